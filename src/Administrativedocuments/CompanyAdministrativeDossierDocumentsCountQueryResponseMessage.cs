@@ -1,0 +1,11 @@
+namespace AlneDex.Services.Marketplace.Contracts.Administrativedocuments
+{
+
+    /// <summary>
+    /// Subclass kept for custom additions outside generated code.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CompanyAdministrativeDossierDocumentsCountQueryResponseMessage : AlneDex.Services.Marketplace.Contracts.Administrativedocuments.Generated.CompanyAdministrativeDossierDocumentsCountQueryResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Administrativedocuments
+{
+    /// <summary>
+    /// Sets the wire name DossierIdFromDocumentTemplateCodeQueryResultSet over its base.
+    /// </summary>
+    [Serializable]
+	[DataContract(Namespace="http://www.alnedex.pt/marketplace/Administrativedocuments", Name="DossierIdFromDocumentTemplateCodeQueryResultSet")]
+	public class DossierIdFromDocumentTemplateCodeQueryResultSetDataContract : Generated.DossierIdFromDocumentTemplateCodeQueryResultSetDataContractGenerated
+	{
+	}
+}

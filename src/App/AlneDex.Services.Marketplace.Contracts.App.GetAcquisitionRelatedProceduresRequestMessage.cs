@@ -1,0 +1,36 @@
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+	using AlneDex.Services.Marketplace.Contracts.App.Generated;
+	using Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.CommonLibrary.BusinessObjectsModel;
+	using Fenlalio.CommonLibrary.Collections;
+	using System.ServiceModel;
+
+	/// <summary>
+	/// Wcf message used to serialize request data.
+	/// </summary>
+	[MessageContract()]
+	public partial class GetAcquisitionRelatedProceduresRequestMessage : GetAcquisitionRelatedProceduresRequestMessageGenerated
+	{
+		/// <summary>
+		/// Default ctor.
+		/// </summary>
+		protected GetAcquisitionRelatedProceduresRequestMessage(): base()
+		{
+		}
+
+		/// <summary>
+		/// Ctor. Sets requester information.
+		/// </summary>
+		public GetAcquisitionRelatedProceduresRequestMessage(IRequestCaller reqCaller): base(reqCaller)
+		{
+		}
+
+		/// <summary>
+		/// Ctor. Sets requester information.
+		/// </summary>
+		public GetAcquisitionRelatedProceduresRequestMessage(RequestMessageInfo reqInfo): base(reqInfo)
+		{
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Marketplace.Contracts;
+
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+	/// <summary>
+	/// Represents the AnnualPurchasingPlan GetByUniqueIdentifierResponseMessage as a WCF Message
+	/// </summary>
+	[MessageContract()]
+	public partial class AnnualPurchasingPlanGetByUniqueIdentifierResponseMessage : Generated.AnnualPurchasingPlanGetByUniqueIdentifierResponseMessageGenerated
+	{
+	}
+}

@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.App;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+    /// <summary>
+    /// Response message
+    ///
+    /// Generated, empty implementation.
+    /// </summary>
+    [MessageContract()]
+    public partial class  CheckIfAppNAImportingHasFinishedResponseMessage : Generated.CheckIfAppNAImportingHasFinishedResponseMessageGenerated
+    {
+        /// <summary>
+        /// A public parameterless constructor, needed for deserialization and for the service to
+        /// build the response.
+        /// </summary>
+        public CheckIfAppNAImportingHasFinishedResponseMessage()
+        {
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.App;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.App.Generated
+{
+    /// <summary>
+    /// Request message - generated
+    /// </summary>
+    [MessageContract()]
+    public partial class CheckIfImportExportAPPHasFinishedRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// This id identifies the import or export job and defaults to 0 when the caller never sets
+        /// it.
+        /// </summary>
+        private long _asyncRequestId;
+        
+        /// <summary>
+        /// Protected, so every request carries a caller or request info.
+        /// </summary>
+        protected CheckIfImportExportAPPHasFinishedRequestMessageGenerated():
+                    base()
+        {
+        }
+        
+        public CheckIfImportExportAPPHasFinishedRequestMessageGenerated(IRequestCaller reqCaller):
+                    base(reqCaller)
+        {
+        }
+        
+        public CheckIfImportExportAPPHasFinishedRequestMessageGenerated(RequestMessageInfo reqInfo):
+                    base(reqInfo)
+        {
+        }
+        
+        [MessageBodyMember()]
+        public long AsyncRequestId
+        {
+            get
+            {
+                return _asyncRequestId;
+            }
+
+            set
+            {
+                _asyncRequestId = value;                
+            }
+        }
+        
+        /// <summary>
+        /// NonSerialized, so the field is left out of binary serialization.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField = default;
+        
+        /// <summary>
+        /// Round-trips members from a newer sender.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+
+            set
+            {
+                _extensionDataField = value;                
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.App;
+using AlneDex.Services.Marketplace.Contracts.App;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.App.Generated
+{ 
+    /// <summary>
+    /// Response with one page of query-result rows.
+    /// </summary>
+    [MessageContract]
+    public class GetAcquisitionsByAPPIdResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject    
+    {
+        private CustomListDataContract<GetAcquisitionsByAPPIdQueryResultSetDataContract> _queryResult;
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        [MessageBodyMember]
+        public CustomListDataContract<GetAcquisitionsByAPPIdQueryResultSetDataContract> QueryResult
+        {
+            get { return this._queryResult; }
+            set { this._queryResult = value; }
+        }
+
+        public ExtensionDataObject ExtensionData
+        {
+            get { return this._extensionDataField; }
+            set { this._extensionDataField = value; }
+        }
+
+    }
+
+
+}

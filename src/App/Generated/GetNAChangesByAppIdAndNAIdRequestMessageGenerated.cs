@@ -1,0 +1,84 @@
+using System;
+
+
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.SOA;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.App.Generated
+{
+    /// <summary>
+    /// Request for 'GetNAChangesByAppIdAndNAId'; only the plan id is sent, with no paging or order
+    /// fields.
+    /// </summary>
+    [MessageContract()]
+    public class GetNAChangesByAppIdAndNAIdRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+    {
+        #region Fields
+
+        /// <summary>
+        /// Non-nullable, so an unset id is sent as zero.
+        /// </summary>
+        private long _aPPId;
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        #endregion Fields
+
+        #region Construtors
+
+        /// <summary>
+        /// Protected so only the serializer creates it without context.
+        /// </summary>
+        protected GetNAChangesByAppIdAndNAIdRequestMessageGenerated()
+            : base()
+        {
+        }
+
+        public GetNAChangesByAppIdAndNAIdRequestMessageGenerated(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        public GetNAChangesByAppIdAndNAIdRequestMessageGenerated(RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        {
+        }
+
+        #endregion Construtors
+
+        #region Properties
+
+        /// <summary>
+        /// Sent as a body member, not a header.
+        /// </summary>
+        [MessageBodyMember()]
+        public long APPId
+        {
+            get
+            {
+                return _aPPId;
+            }
+            set
+            {
+                _aPPId = value;
+            }
+        }
+
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+
+        #endregion Properties
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+
+
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.SOA;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.App.Generated
+{
+    /// <summary>
+    /// Reply for 'GetNAChangesByAppIdAndNAId' as a list of result rows.
+    /// </summary>
+    [MessageContract()]
+    public class GetNAChangesByAppIdAndNAIdResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        #region Fields
+
+        private CustomListDataContract<GetNAChangesByAppIdAndNAIdQueryResultSetDataContract> _queryResult;
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        #endregion Fields
+
+        #region Properties
+
+        /// <summary>
+        /// The list may be null or empty.
+        /// </summary>
+        [MessageBodyMember()]
+        public CustomListDataContract<GetNAChangesByAppIdAndNAIdQueryResultSetDataContract> QueryResult
+        {
+            get
+            {
+                return _queryResult;
+            }
+            set
+            {
+                _queryResult = value;
+            }
+        }
+
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+
+        #endregion Properties
+    }
+}

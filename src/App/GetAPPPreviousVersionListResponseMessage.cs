@@ -1,0 +1,14 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.App.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+    /// <summary>
+    /// The class represents the MessageContract GetAPPPreviousVersionListResponseMessage.
+    /// </summary>
+    [MessageContractAttribute()]
+    public partial class GetAPPPreviousVersionListResponseMessage : GetAPPPreviousVersionListResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using System.ServiceModel;
+using System.Web.Services;
+using System.Xml.Serialization;
+using AlneDex.Services.Marketplace.Contracts.App.Generated;
+using AlneDex.Services.Marketplace.Contracts.App;
+using AlneDex.Services.Marketplace.Contracts.App;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Services.Marketplace.Contracts.App
+{  
+    using AlneDex.Services.Marketplace.Contracts.App.Generated;
+
+    [MessageContract]
+    public class GetAcquisitionsByAPPIdResponseMessage : GetAcquisitionsByAPPIdResponseMessageGenerated
+    {
+        
+    }
+
+}

@@ -1,0 +1,25 @@
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+    using AlneDex.Services.Marketplace.Contracts.App.Generated;
+    using System.CodeDom.Compiler ;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    using System;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common ;
+    using AlneDex.CommonBusiness.Services.Contracts.Common ;
+    using Fenlalio.ReferenceData.Services.Contracts.Common;
+    using Fenlalio.Translator.Services.Contracts.Common;
+
+
+    /// <summary>
+    /// Wire name is fixed by Name, not by the class name; changing it breaks clients bound to the
+    /// existing schema.
+    /// </summary>
+    [Serializable()]
+    [DataContractAttribute(Name="GetAcquisitionsIdsByUniqueIdentifiersQueryResultSet", Namespace="http://www.alnedex.pt/marketplace/App")]
+    public class GetAcquisitionsIdsByUniqueIdentifiersQueryResultSetDataContract : GetAcquisitionsIdsByUniqueIdentifiersQueryResultSetDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,46 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.App.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+    /// <summary>
+    /// The class represents the MessageContract GetAnnualPurchasingPlanForBuyerDossierRequestMessage.
+    /// </summary>
+    [MessageContractAttribute()]
+    public partial class GetAnnualPurchasingPlanForBuyerDossierRequestMessage : GetAnnualPurchasingPlanForBuyerDossierRequestMessageGenerated
+    {
+        #region Constructors
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        protected GetAnnualPurchasingPlanForBuyerDossierRequestMessage() 
+            : base()
+        {
+
+        }
+
+        /// <summary>
+        /// Constructor with custom parameter
+        /// </summary>
+        /// <param name="reqCaller">IRequestCaller parameter</param>
+        /// <remarks>
+        /// This type of constructor is only present on contracts that will be sent to the server
+        /// </remarks>
+        public GetAnnualPurchasingPlanForBuyerDossierRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) 
+            : base(reqCaller)
+        {
+
+        }
+
+        /// <summary>
+        /// Constructor with custom parameter
+        /// </summary>
+        public GetAnnualPurchasingPlanForBuyerDossierRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) 
+            : base(reqInfo)
+        {
+            
+        }
+        #endregion
+    }
+}

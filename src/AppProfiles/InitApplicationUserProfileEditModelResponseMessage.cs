@@ -1,0 +1,10 @@
+namespace AlneDex.Services.Marketplace.Contracts.AppProfiles
+{
+    using System.ServiceModel;
+
+    [MessageContract]
+    public partial class
+        InitApplicationUserProfileEditModelResponseMessage : Generated.InitApplicationUserProfileEditModelResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,22 @@
+namespace AlneDex.Services.Marketplace.Contracts.AppProfiles
+{
+    using AlneDex.Services.Marketplace.Contracts.AppProfiles.Generated;
+    using System.DataContracts;
+    using System.ServiceModel;
+    using Fenlalio.Common;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+
+
+    /// <summary>
+    /// Response message for the InitCreditsManagementModelResponseMessage operation contract.
+    /// </summary>
+
+    [MessageContract()]
+    public class InitCreditsManagementModelResponseMessage : InitCreditsManagementModelResponseMessageGenerated
+    {
+    } // EOC
+} // EOS

@@ -1,0 +1,30 @@
+using System.Data.Sql;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Common;
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.Services.Marketplace.Contracts.Businessunits.Generated;
+using AlneDex.Services.Community.Contracts.Companies.Generated;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages.Common;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Businessunits
+{
+	[MessageContract]
+	public partial class BusinessUnitLastModifiedObjectsRequestMessage : Generated.BusinessUnitLastModifiedObjectsRequestMessageGenerated
+	{
+		/// <summary>
+		/// Protected default constructor is for the serializer only.
+		/// </summary>
+		protected BusinessUnitLastModifiedObjectsRequestMessage() : base() { }
+
+		public BusinessUnitLastModifiedObjectsRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+
+		public BusinessUnitLastModifiedObjectsRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
+
+	}
+
+}

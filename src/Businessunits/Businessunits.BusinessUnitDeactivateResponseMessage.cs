@@ -1,0 +1,18 @@
+namespace AlneDex.Services.Marketplace.Contracts.Businessunits
+{
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.Main;
+	using Fenlalio.CommonLibrary.Services.Contracts.Common;
+	using Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.ReferenceData.Services.Contracts;
+	using Fenlalio.Translator.Services.Contracts;
+
+	/// <summary>
+	/// Empty subclass so that the service signature names a stable type while the generated base
+	/// can be regenerated.
+	/// </summary>
+	[System.ServiceModel.MessageContract]
+	public class BusinessUnitDeactivateResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitDeactivateResponseMessageGenerated
+	{
+	}
+}

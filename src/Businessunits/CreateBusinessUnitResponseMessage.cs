@@ -1,0 +1,10 @@
+namespace AlneDex.Services.Marketplace.Contracts.Businessunits
+{
+    /// <summary>
+    /// Contract that exposes response parameters for CreateBusinessUnit
+    /// </summary>
+    [global::System.ServiceModel.MessageContractAttribute()]
+    public class CreateBusinessUnitResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.CreateBusinessUnitResponseMessageGenerated
+    {
+    }
+}

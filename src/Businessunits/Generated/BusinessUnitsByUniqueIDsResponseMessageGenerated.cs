@@ -1,0 +1,49 @@
+using System;
+using System.Data.Sql;
+
+using System.Runtime.Serialization;
+using System.Security.Permissions;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Marketplace.Contracts.Businessunits;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Businessunits.Generated
+{
+	[MessageContract]
+	public partial class BusinessUnitsByUniqueIDsResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject 
+
+	{
+    	/// <summary>
+    	/// Rows need not match the requested identifiers in count or order on the evidence of this
+    	/// type.
+    	/// </summary>
+    	private CustomListDataContract<BusinessUnitsByUniqueIDsQueryResultSetDataContract> _queryResult;
+
+		[NonSerialized] private ExtensionDataObject _extensionDataField;
+		
+		#region Properties
+
+
+	
+		
+		[MessageBodyMember]
+		public CustomListDataContract<BusinessUnitsByUniqueIDsQueryResultSetDataContract> QueryResult 
+		{
+			get { return this._queryResult; }
+			set { this._queryResult = value; }
+		}
+		
+				
+		#endregion
+
+		public ExtensionDataObject ExtensionData
+		{
+			get { return this._extensionDataField; }
+			set { this._extensionDataField = value; }
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace AlneDex.Services.Marketplace.Contracts.Businessunits
+{
+    using System;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Fixes the wire name to GetContactsFromUserBUQueryParameters in the businessunits namespace.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This is auto-generated code.")]
+    [DataContract(Name="GetContactsFromUserBUQueryParameters", Namespace="http://www.alnedex.pt/marketplace/Businessunits")]
+    [Serializable()]
+    public class GetContactsFromUserBUQueryParametersDataContract : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetContactsFromUserBUQueryParametersDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,35 @@
+namespace AlneDex.Services.Marketplace.Contracts.Businessunits
+{
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    
+    
+    /// <summary>
+    /// Empty subclass built by clients with a caller or request info.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This is auto-generated code.")]
+    [MessageContract()]
+    public class GetRootBusinessUnitsSearchByNameRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsSearchByNameRequestMessageGenerated
+    {
+        
+        /// <summary>
+        /// Protected to match the generated base.
+        /// </summary>
+        protected GetRootBusinessUnitsSearchByNameRequestMessage()
+        {
+        }
+        
+        /// <summary>
+        /// Forwards the caller to the base request contract.
+        /// </summary>
+        public GetRootBusinessUnitsSearchByNameRequestMessage(IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        public GetRootBusinessUnitsSearchByNameRequestMessage(RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Generated;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
+using Fenlalio.Translator.Services.Contracts.Translations;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    /// <summary>
+    /// Empty subclass kept so the service signature stays stable across regeneration.
+    /// </summary>
+    [MessageContract]
+    public class CatalogActivateResponseMessage : CatalogActivateResponseMessageGenerated
+    {
+    }
+}

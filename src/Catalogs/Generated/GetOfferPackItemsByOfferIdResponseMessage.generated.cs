@@ -1,0 +1,49 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Compression;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs.Generated
+{
+[MessageContract]
+public class GetOfferPackItemsByOfferIdResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+{
+    #region Private Fields
+ 	/// <summary>
+ 	/// Each entry has the same shape as the by-references result, so the two queries can be read in
+ 	/// the same way.
+ 	/// </summary>
+ 	private CustomListDataContract<GetOfferPackItemsByOfferIdQueryResultSetDataContract> _queryResult;
+    #endregion
+        
+    #region Public Properties
+	[MessageBodyMember]
+	public CustomListDataContract<GetOfferPackItemsByOfferIdQueryResultSetDataContract> QueryResult
+	{
+		get{ return _queryResult; }
+		set{ _queryResult = value; }
+	}
+    #endregion
+
+    #region Private Members
+    [NonSerialized]
+	private ExtensionDataObject _extensionDataField;
+    #endregion
+    
+	#region Public Methods
+	/// <summary>
+	/// Keeps unknown elements from a newer contract version so a round trip does not drop them.
+	/// </summary>
+	public ExtensionDataObject ExtensionData
+    { 
+        get{ return _extensionDataField; }
+        set{ _extensionDataField = value; }
+    }
+    
+	#endregion
+}
+
+}

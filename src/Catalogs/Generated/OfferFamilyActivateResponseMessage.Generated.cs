@@ -1,0 +1,55 @@
+/* Warning! This file is auto-generated, all changes will be overwritten!
+ * Generated on: 2023-05-02 16:14:30 
+ */
+
+using System;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common; 
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Log;
+using AlneDex.CommonBusiness.Constants;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Services.Marketplace.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Operations;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs.Generated
+{
+	/// <summary>
+	/// Represents an Offer Family Activate from MarketplaceCatalogsOfferFamilyActivateService Service operation
+	/// </summary>
+	[MessageContract]
+    public class OfferFamilyActivateResponseMessageGenerated: ResponseMessageDataContract, IExtensibleDataObject 
+    {
+        /// <summary>
+        /// Out of formatter-based serialization; ExtensionData carries unknown elements.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+        /// <summary>
+        /// Keeps elements this version does not know across a round trip.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+
+    
+		#region Constructor		
+
+		/// <summary>
+		/// Empty: the response has no members of its own.
+		/// </summary>
+		public OfferFamilyActivateResponseMessageGenerated()
+        {
+			
+		}
+
+		#endregion
+    }
+}

@@ -1,0 +1,43 @@
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs.Generated
+{
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class OfferGetInheritedBillingItemsByOfferListResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        #region Private variables
+        /// <summary>
+        /// Rows use the inherited result set contract, one per billing item and offer pair.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<OfferGetInheritedBillingItemsByOfferListQueryResultSetDataContract> _queryResult;
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        #endregion Private variables
+
+        #region Public properties
+        /// <summary>
+        /// This is the only body member this response adds; any paging window applied to it is set
+        /// by the request parameters.
+        /// </summary>
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<OfferGetInheritedBillingItemsByOfferListQueryResultSetDataContract> QueryResult
+        {
+            get { return _queryResult; }
+            set { _queryResult = value; }
+        }
+
+        /// <summary>
+        /// Preserves unknown members across a round trip.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+        #endregion Public properties
+    }
+}

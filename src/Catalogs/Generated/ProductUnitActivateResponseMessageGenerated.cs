@@ -1,0 +1,64 @@
+using System;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.BinaryTree;
+using Fenlalio.CommonLibrary.Cryptography;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Properties;
+using Fenlalio.CommonLibrary.Rules;
+using Fenlalio.CommonLibrary.SOA;
+
+using Fenlalio.ReferenceData.Services.Contracts;
+
+using AlneDex.NextFood.Services.Contracts;
+using AlneDex.NextFood.Properties;
+using AlneDex.NextFood.Helpers;
+using AlneDex.NextFood.Helpers.DataAccess;
+using AlneDex.NextFood.Rules;
+using AlneDex.NextFood.Rules.DataAccessServices;
+using AlneDex.NextFood.Rules.Extensions;
+using AlneDex.NextFood.Extensions;
+using AlneDex.NextFood.Models.Datamodel;
+
+using AlneDex.NextFood.Services.Marketplace.Common;
+
+
+
+
+
+
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs.Generated
+{
+	[MessageContract()]
+	public partial class ProductUnitActivateResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+	{
+		#region Private members
+		#endregion
+		#region Contructors
+		#endregion
+		#region Properties
+		#endregion
+		#region IExtensibleDataObject Members
+		
+		/// <summary>
+		/// The response has no body members of its own, so any result or error comes only through
+		/// the base response message.
+		/// </summary>
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,116 @@
+using System;
+using System.ComponentModel;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.BinaryTree;
+using Fenlalio.CommonLibrary.Cryptography;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Properties;
+using Fenlalio.CommonLibrary.Rules;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+using Fenlalio.ReferenceData.Services.Contracts;
+
+using AlneDex.NextFood.Services.Contracts;
+using AlneDex.NextFood.Properties;
+using AlneDex.NextFood.Helpers;
+using AlneDex.NextFood.Helpers.DataAccess;
+using AlneDex.NextFood.Rules;
+using AlneDex.NextFood.Rules.DataAccessServices;
+using AlneDex.NextFood.Rules.Extensions;
+using AlneDex.NextFood.Extensions;
+using AlneDex.NextFood.Models.Datamodel;
+
+using AlneDex.NextFood.Services.Marketplace.Common;
+
+
+
+
+
+
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs.Generated
+{
+	[Serializable()]
+	[DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/Catalogs")]
+	public partial class ProductUnitCreateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	{
+		#region Private members
+		/// <summary>
+		/// This has the same fields as ProductUnitDataContract. Id and ActivationState are still
+		/// required on create, so a caller has to send them even though the server may assign them.
+		/// </summary>
+		private String _reference;
+		private String _name;
+		private String _description;
+		private Int64 _companyId;
+		private Int64 _id;
+		private BaseStateDataContract _activationState;
+		#endregion
+		#region Contructors
+		#endregion
+		#region Properties
+		[DataMemberAttribute(IsRequired=true)]
+		public String Reference
+		{
+		    get { return _reference; }
+		    set { _reference = value; }
+		}
+		[DataMemberAttribute(IsRequired=true)]
+		public String Name
+		{
+		    get { return _name; }
+		    set { _name = value; }
+		}
+		[DataMemberAttribute(IsRequired=false)]
+		public String Description
+		{
+		    get { return _description; }
+		    set { _description = value; }
+		}
+		/// <summary>
+		/// The company is identified by its numeric id here, while the lookup request uses a
+		/// company code.
+		/// </summary>
+		[DataMemberAttribute(IsRequired=true)]
+		public Int64 CompanyId
+		{
+		    get { return _companyId; }
+		    set { _companyId = value; }
+		}
+		[DataMemberAttribute(IsRequired=true)]
+		public Int64 Id
+		{
+		    get { return _id; }
+		    set { _id = value; }
+		}
+		[DataMemberAttribute(IsRequired=true)]
+		public BaseStateDataContract ActivationState
+		{
+		    get { return _activationState; }
+		    set { _activationState = value; }
+		}
+		#endregion
+		#region IExtensibleDataObject Members
+		
+		/// <summary>
+		/// ExtensionDataObject is not serializable, so it is excluded from binary serialization.
+		/// </summary>
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,22 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Patterns.Specification;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.WCF;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Globalization;
+using Fenlalio.CommonLibrary.SOA;
+
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    /// <summary>
+    /// Class GetBuyerByPaymentNoteReferenceResponseMessage.
+	/// </summary>
+    [MessageContract]
+    public partial class GetBuyerByPaymentNoteReferenceResponseMessage : GetBuyerByPaymentNoteReferenceResponseMessageGenerated 
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+	/// <summary>
+	/// Wire name GetOfferByReferenceQueryResultSet. Keep it stable.
+	/// </summary>
+	[Serializable]
+	[DataContract(Name = "GetOfferByReferenceQueryResultSet", Namespace = "http://www.alnedex.pt/marketplace/Catalogs")]
+	public class GetOfferByReferenceQueryResultSetDataContract : GetOfferByReferenceQueryResultSetDataContractGenerated
+	{	
+	}
+}

@@ -1,0 +1,30 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Generated;
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Performance;
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Pricing;
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Offers;
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Pricing.Grids;
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Shared;
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Offers.Order;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Services.Marketplace.Contracts.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    /// <summary>
+    /// Concrete reply type with no members of its own beyond the generated base.
+    /// </summary>
+    [MessageContract()]
+    public class InitOfferSearchViewModelResponseMessage : InitOfferSearchViewModelResponseMessageGenerated
+    {
+        #region Constructor
+        public InitOfferSearchViewModelResponseMessage()
+            : base()
+        {
+
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,14 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Resources;
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    [MessageContract()]
+    public partial class OfferVersionGetByIdResponseMessage : OfferVersionGetByIdResponseMessageGenerated
+    {
+
+    }
+}

@@ -1,0 +1,20 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Resources;
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    [MessageContract()]
+    public partial class PersistProductUnitRequestMessage : PersistProductUnitRequestMessageGenerated
+    {
+        #region Constructors
+        protected PersistProductUnitRequestMessage() : base() { }
+
+        public PersistProductUnitRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+        public PersistProductUnitRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
+        #endregion
+
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+
+	[Serializable]
+	[DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/Catalogs", Name="PriceListCreate")]
+	public partial class PriceListCreateDataContract : AlneDex.Services.Marketplace.Contracts.Catalogs.Generated.PriceListCreateDataContractGenerated
+	{
+    }
+}

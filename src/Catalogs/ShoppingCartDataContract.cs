@@ -1,0 +1,30 @@
+using AlneDex.Services.Marketplace.Contracts.Catalogs.Generated;
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+	/// <summary>
+	/// Data contract class for entity ShoppingCart
+	/// </summary>
+	/// <remarks>
+	/// <para>
+	/// Class can be used to add customizations to data contract.
+	/// </para>
+	/// </remarks>
+    [DataContract(Name="ShoppingCart", Namespace="http://www.alnedex.pt/marketplace/Catalogs")]
+	[Serializable]
+    public partial class ShoppingCartDataContract : ShoppingCartDataContractGenerated
+    {
+		#region Constructors
+
+		/// <summary>
+		/// Default Constructor
+		/// </summary>
+        public ShoppingCartDataContract() : base()
+		{
+		}
+
+		#endregion Constructors
+	}
+} // end of namespace AlneDex.Services.Marketplace.Contracts.Catalogs

@@ -1,0 +1,19 @@
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    
+    using Services.Marketplace;
+    using Services.Marketplace.Contracts;
+    using Fenlalio.CommonLibrary.RuntimeEx;
+    using Fenlalio.CommonLibrary.SOA;
+    using Generated;
+	
+	/// <summary>
+	/// Empty subclass used as the service-facing type.
+	/// </summary>
+	[MessageContract()]
+    public class ShoppingCartPurchaseSuccessfulInProviderMarketplaceResponseMessage : ShoppingCartPurchaseSuccessfulInProviderMarketplaceResponseMessageGenerated
+    {
+    }
+}

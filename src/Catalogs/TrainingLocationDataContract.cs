@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    /// <summary>
+    /// Metadata contract for the TrainingLocation
+    /// </summary>
+    /// <remarks>
+    /// No changelog has been defined.
+    /// </remarks>
+    [global::System.SerializableAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name = "TrainingLocation", Namespace = "http://contracts.example/marketplace/Catalogs")]
+    public class TrainingLocationDataContract : Generated.TrainingLocationDataContractGenerated
+    {
+
+    }
+}

@@ -1,0 +1,20 @@
+using AlneDex.Services.Marketplace.Contracts.CatalogsConnect.Generated;
+using System.ServiceModel;
+namespace AlneDex.Services.Marketplace.Contracts.CatalogsConnect
+{
+     /// <summary>
+     /// WCF Message that contains the ConnectCatalogsRequestsHistoryGetAll Response info - Generated
+     /// </summary>
+    [MessageContract()]
+    public partial class ConnectCatalogsRequestsHistoryGetAllResponseMessage : ConnectCatalogsRequestsHistoryGetAllResponseMessageGenerated
+     {
+        #region Constructor
+            /// <summary>
+            /// Public parameterless constructor used by the service to build the response.
+            /// </summary>
+            public ConnectCatalogsRequestsHistoryGetAllResponseMessage() 
+            {
+            }
+        #endregion
+     }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Common.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Common
+{
+    /// <summary>
+    /// Wire name DecimalValuePairUpdate; keep Name and Namespace fixed for existing clients.
+    /// </summary>
+    [Serializable] 
+    [DataContract(Name=@"DecimalValuePairUpdate", Namespace= @"http://www.alnedex.pt/marketplace/Common")]
+    public class DecimalValuePairUpdateDataContract : DecimalValuePairUpdateDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Common.Generated
+{
+    /// <summary>
+    /// Create form of the pair; it mirrors the read form, including the required Id.
+    /// </summary>
+    [Serializable]
+    [DataContract(Namespace= @"http://www.alnedex.pt/marketplace/Common")]
+    public class DecimalValuePairCreateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+        private decimal _key;
+		private string _value;
+		private long _id;
+        
+        #region Properties
+        
+        [DataMember(IsRequired = true)]
+        public decimal Key
+        {
+            get
+            {
+                return _key;
+            }
+            set
+            {
+                _key = value;
+            }
+        }
+
+        [DataMember(IsRequired = false)]
+        public string Value
+        {
+            get
+            {
+                return _value;
+            }
+            set
+            {
+                _value = value;
+            }
+        }
+
+        [DataMember(IsRequired = true)]
+        public long Id
+        {
+            get
+            {
+                return _id;
+            }
+            set
+            {
+                _id = value;
+            }
+        }
+
+        /// <summary>
+        /// Excluded from binary serialization; only the data contract serializer uses it.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,21 @@
+namespace AlneDex.Services.Marketplace.Contracts.Common
+{
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.Configuration;
+    using Fenlalio.CommonLibrary.Common.Annotations;
+    using System.ServiceModel;
+    using AlneDex.Services.Marketplace.Contracts.Common.Generated;
+
+    /// <summary>
+    /// Response for the global actions screen.
+    /// </summary>
+    [MessageContract]
+    public class InitNextGlobalActionsModelResponseMessage : InitNextGlobalActionsModelResponseMessageGenerated
+    {
+        public InitNextGlobalActionsModelResponseMessage() :
+            base()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace AlneDex.Services.Marketplace.Contracts.Common
+{
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.Configuration;
+    using Fenlalio.CommonLibrary.Common.Annotations;
+    using System.ServiceModel;
+    using AlneDex.Services.Marketplace.Contracts.Common.Generated;
+
+    /// <summary>
+    /// Response for the no-access preview screen.
+    /// </summary>
+    [MessageContract]
+    public class InitNoAccessQuickPreviewModelResponseMessage : InitNoAccessQuickPreviewModelResponseMessageGenerated
+    {
+        public InitNoAccessQuickPreviewModelResponseMessage() :
+            base()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using AlneDex.Services.Marketplace.Contracts.Common;
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Common
+{
+    /// <summary>
+    /// MarketplaceContentItemCreate contract.
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name = "MarketplaceContentItemCreate", Namespace = "http://www.vendor.example/marketplace/Common")]
+    public class MarketplaceContentItemCreateDataContract : Common.Generated.MarketplaceContentItemCreateDataContractGenerated
+    {
+
+    }
+}
+namespace AlneDex.Services.Marketplace.Contracts.Common
+{
+
+    /// <summary>
+    /// List of create/updates operations.
+    /// </summary>
+    [Serializable()]
+    [DataContract(Namespace = "http://www.vendor.example/marketplace/Common")]
+    public class MarketplaceContentItemCUDListDataContract : CUDListDataContract<MarketplaceContentItemCreateDataContract, MarketplaceContentItemUpdateDataContract>
+    {
+
+    }
+}

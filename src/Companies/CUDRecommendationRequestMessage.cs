@@ -1,0 +1,51 @@
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Filtering;
+using Fenlalio.CommonLibrary.Entity.Contracts;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Attachment;
+using ReferenceData = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypes;
+using AlneDex.Services.Marketplace.Contracts.References;
+using ReferenceDataGenerated = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypesGenerated;
+using AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{ 
+	/// <summary>
+	/// Batch request for recommendations. It adds only forwarding constructors.
+	/// </summary>
+	[MessageContract()]
+	public class CUDRecommendationRequestMessage : AlneDex.Services.Marketplace.Contracts.Companies.Generated.CUDRecommendationRequestMessageGenerated
+	{
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		protected CUDRecommendationRequestMessage() : 
+				base()
+		{
+		}
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		public CUDRecommendationRequestMessage(IRequestCaller reqCaller) : 
+				base(reqCaller)
+		{
+		}
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		public CUDRecommendationRequestMessage(RequestMessageInfo reqInfo) : 
+				base(reqInfo)
+		{
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Filtering;
+using Fenlalio.CommonLibrary.Entity.Contracts;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Attachment;
+using ReferenceData = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypes;
+using AlneDex.Services.Marketplace.Contracts.References;
+using ReferenceDataGenerated = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypesGenerated;
+using AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{ 
+    /// <summary>
+    /// Name pins the wire name to "ConnectAccessCreate", so the class can be renamed without
+    /// changing the contract. The generated members come from the base class.
+    /// </summary>
+    [DataContract(Name="ConnectAccessCreate", Namespace="http://www.alnedex.example/marketplace/Companies")]
+    [Serializable]
+	public class ConnectAccessCreateDataContract : AlneDex.Services.Marketplace.Contracts.Companies.Generated.ConnectAccessCreateDataContractGenerated
+	{
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		public ConnectAccessCreateDataContract()
+		{
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Filtering;
+using Fenlalio.CommonLibrary.Entity.Contracts;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Attachment;
+using ReferenceData = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypes;
+using AlneDex.Services.Marketplace.Contracts.References;
+using ReferenceDataGenerated = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypesGenerated;
+using AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{ 
+    /// <summary>
+    /// The wire name "ConnectAccess" is fixed here, separately from the CLR type name.
+    /// </summary>
+    [DataContract(Name="ConnectAccess", Namespace="http://www.alnedex.example/marketplace/Companies")]
+    [Serializable]
+	public class ConnectAccessDataContract : AlneDex.Services.Marketplace.Contracts.Companies.Generated.ConnectAccessDataContractGenerated
+	{
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		public ConnectAccessDataContract()
+		{
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Filtering;
+using Fenlalio.CommonLibrary.Entity.Contracts;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Attachment;
+using ReferenceData = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypes;
+using AlneDex.Services.Marketplace.Contracts.References;
+using ReferenceDataGenerated = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypesGenerated;
+using AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{ 
+	/// <summary>
+	/// Concrete request type. Its constructors only forward to the base and add no members.
+	/// </summary>
+	[MessageContract()]
+	public class CreateInterestLeadsOrOpportunitiesRequestMessage : AlneDex.Services.Marketplace.Contracts.Companies.Generated.CreateInterestLeadsOrOpportunitiesRequestMessageGenerated
+	{
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		protected CreateInterestLeadsOrOpportunitiesRequestMessage() : 
+				base()
+		{
+		}
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		public CreateInterestLeadsOrOpportunitiesRequestMessage(IRequestCaller reqCaller) : 
+				base(reqCaller)
+		{
+		}
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		public CreateInterestLeadsOrOpportunitiesRequestMessage(RequestMessageInfo reqInfo) : 
+				base(reqInfo)
+		{
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Filtering;
+using Fenlalio.CommonLibrary.Entity.Contracts;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Attachment;
+using ReferenceData = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypes;
+using AlneDex.Services.Marketplace.Contracts.References;
+using ReferenceDataGenerated = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypesGenerated;
+using AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{ 
+	/// <summary>
+	/// Concrete export request. It carries no filter of its own.
+	/// </summary>
+	[MessageContract()]
+	public class ExportExcelInterestsRequestMessage : AlneDex.Services.Marketplace.Contracts.Companies.Generated.ExportExcelInterestsRequestMessageGenerated
+	{
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		protected ExportExcelInterestsRequestMessage() : 
+				base()
+		{
+		}
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		public ExportExcelInterestsRequestMessage(IRequestCaller reqCaller) : 
+				base(reqCaller)
+		{
+		}
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		public ExportExcelInterestsRequestMessage(RequestMessageInfo reqInfo) : 
+				base(reqInfo)
+		{
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Filtering;
+using Fenlalio.CommonLibrary.Entity.Contracts;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Attachment;
+using ReferenceData = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypes;
+using AlneDex.Services.Marketplace.Contracts.References;
+using ReferenceDataGenerated = Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.ComplexTypesGenerated;
+using AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{ 
+	/// <summary>
+	/// Response for the Excel export of interests.
+	/// </summary>
+	[MessageContract()]
+	public class ExportExcelInterestsResponseMessage : AlneDex.Services.Marketplace.Contracts.Companies.Generated.ExportExcelInterestsResponseMessageGenerated
+	{
+		
+		/// <summary>
+        /// Constructor
+        /// </summary>
+		public ExportExcelInterestsResponseMessage() : 
+				base()
+		{
+		}
+	}
+}

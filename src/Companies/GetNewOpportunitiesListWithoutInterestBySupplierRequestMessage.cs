@@ -1,0 +1,29 @@
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
+    /// <summary>
+    /// Hand-written subclass re-declaring the base constructors, which C# does not inherit.
+    /// </summary>
+    [MessageContract]
+    public class GetNewOpportunitiesListWithoutInterestBySupplierRequestMessage : GetNewOpportunitiesListWithoutInterestBySupplierRequestMessageGenerated
+    {
+        
+
+        protected GetNewOpportunitiesListWithoutInterestBySupplierRequestMessage()
+        {
+
+        }
+
+        public GetNewOpportunitiesListWithoutInterestBySupplierRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        public GetNewOpportunitiesListWithoutInterestBySupplierRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        {
+        }
+    }
+}

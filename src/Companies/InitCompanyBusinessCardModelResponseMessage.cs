@@ -1,0 +1,38 @@
+namespace AlneDex.Services.Marketplace.Contracts.Companies {
+    using System.ServiceModel;
+    using System.ComponentModel.DataAnnotations;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Community.Contracts.BusinessObjects;
+    using AlneDex.Services.Community.Contracts.Communities;
+    using AlneDex.Services.Community.Contracts.Common;
+    using AlneDex.Services.Community.Contracts.Groups;
+    using AlneDex.Services.Community.Contracts.Notifications;
+    using AlneDex.Services.Community.Contracts.Companies;
+    using AlneDex.Services.Community.Contracts.Users;
+    using AlneDex.Services.Community.Contracts.Supplier;
+    using Fenlalio.Translator.Services.Contracts.Core;
+    using AlneDex.Services.Community.Contracts.SupportData;				
+    using Fenlalio.ReferenceData.Services.Contracts.Core;
+    using Fenlalio.CommonLibrary.Common;
+    using AlneDex.Services.Community.Contracts.Forum;
+    using AlneDex.Services.Community.Contracts.Catalog;
+    using AlneDex.Services.Community.Contracts.Supplier.Importing;
+    using AlneDex.Services.Community.Contracts.Questionnaires;
+    using AlneDex.Services.Community.Contracts.RFx;
+    using Fenlalio.CommonLibrary.Services.Contracts.Core;
+    using Fenlalio.CommonLibrary.AuthProvider;
+    using Fenlalio.CommonLibrary.Services.Contracts.Attachments;
+    
+    /// <summary>
+    /// Concrete business card response. It adds nothing to the generated base, which keeps
+    /// hand-written code separate from generated code.
+    /// </summary>
+    [MessageContractAttribute()]
+    public class InitCompanyBusinessCardModelResponseMessage : AlneDex.Services.Marketplace.Contracts.Companies.Generated.InitCompanyBusinessCardModelResponseMessageGenerated {
+        /// <summary>
+        /// Public so the service can create the reply without caller context.
+        /// </summary>
+        public InitCompanyBusinessCardModelResponseMessage() {
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace AlneDex.Services.Marketplace.Contracts.Companies {
+    using System.ServiceModel;
+    using System.ComponentModel.DataAnnotations;
+    using AlneDex.Services.Community.Contracts.BusinessObjects;
+    using AlneDex.Services.Community.Contracts.Communities;
+    using AlneDex.Services.Community.Contracts.Common;
+    using AlneDex.Services.Community.Contracts.Groups;
+    using AlneDex.Services.Community.Contracts.Notifications;
+    using AlneDex.Services.Community.Contracts.Companies;
+    using AlneDex.Services.Community.Contracts.Users;
+    using AlneDex.Services.Community.Contracts.Supplier;
+    using Fenlalio.Translator.Services.Contracts.Core;
+    using AlneDex.Services.Community.Contracts.SupportData;				
+    using Fenlalio.ReferenceData.Services.Contracts.Core;
+    using Fenlalio.CommonLibrary.Common;
+    using AlneDex.Services.Community.Contracts.Forum;
+    using AlneDex.Services.Community.Contracts.Catalog;
+    using AlneDex.Services.Community.Contracts.Supplier.Importing;
+    using AlneDex.Services.Community.Contracts.Questionnaires;
+    using AlneDex.Services.Community.Contracts.RFx;
+    using Fenlalio.CommonLibrary.Services.Contracts.Core;
+    using Fenlalio.CommonLibrary.AuthProvider;
+    using Fenlalio.CommonLibrary.Services.Contracts.Attachments;
+    
+    
+    /// <summary>
+    /// Concrete display response with no additions beyond the generated base.
+    /// </summary>
+    [MessageContractAttribute()]
+    public class InitCompanyDisplayModelResponseMessage : AlneDex.Services.Marketplace.Contracts.Companies.Generated.InitCompanyDisplayModelResponseMessageGenerated {
+        /// <summary>
+        /// Public parameterless constructor for the service and for deserialization.
+        /// </summary>
+        public InitCompanyDisplayModelResponseMessage() {
+        }
+    }
+}

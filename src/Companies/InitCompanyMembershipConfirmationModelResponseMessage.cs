@@ -1,0 +1,23 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Security.Authentication;
+using Fenlalio.CommonLibrary.SOA.Security.Authentication.Local;
+using Fenlalio.CommonLibrary.SOA.Security.Authorization;
+using Fenlalio.CommonLibrary.SOA.Security.Authorization.Local;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
+    /// <summary>
+    /// Hand-written partner of the generated response; add custom members here, not in the
+    /// generated file.
+    /// </summary>
+    [MessageContract()]
+public class InitCompanyMembershipConfirmationModelResponseMessage : InitCompanyMembershipConfirmationModelResponseMessageGenerated 
+{
+}
+
+}

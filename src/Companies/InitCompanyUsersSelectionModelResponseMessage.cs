@@ -1,0 +1,27 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.References;
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
+    #region Using Directives
+	using System.ServiceModel;
+	using System.Xml.Serialization;
+	using Fenlalio.CommonLibrary.SOA;
+	using System.ServiceModel.Description;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Devel;
+	using System.ComponentModel.DataAnnotations;
+	using Fenlalio.Translator.Entities;
+
+    #endregion using directives
+    
+	
+	/// <summary>
+    /// Request/Response Message containing the view model classes and the relative submit and save data instance.
+    /// </summary>
+    [MessageContract()]
+    public partial class InitCompanyUsersSelectionModelResponseMessage : Generated.InitCompanyUsersSelectionModelResponseMessageGenerated
+    {
+
+    }
+}

@@ -1,0 +1,48 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
+    #region Using Directives
+	using System.ServiceModel;
+	using System.Xml.Serialization;
+	using Fenlalio.CommonLibrary.SOA;
+	using System.ServiceModel.Description;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Devel;
+	using System.ComponentModel.DataAnnotations;
+	using Fenlalio.Translator.Entities;
+
+    #endregion using directives
+    
+	
+	/// <summary>
+    /// Request/Response Message containing the view model classes and the relative submit and save data instance.
+    /// </summary>
+    [MessageContract()]
+    public partial class InitCountrySearchViewModelRequestMessage : Generated.InitCountrySearchViewModelRequestMessageGenerated
+    {
+        /// <summary>
+        /// Instance constructor made protected to be used only by the framework to instantiate the class.
+        /// </summary>
+        protected InitCountrySearchViewModelRequestMessage() : 
+                base()
+        {
+        }
+        
+        /// <summary>
+        /// Forwards the caller to the generated base constructor.
+        /// </summary>
+        public InitCountrySearchViewModelRequestMessage(IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        /// <summary>
+        /// Forwards the request info to the generated base constructor.
+        /// </summary>
+        public InitCountrySearchViewModelRequestMessage(RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.CompilerServices;
+using Gen = AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
+	/// <summary>
+	/// Represents an outgoing request for the InitInterestManagementBulkActionModel operation.
+	/// <p>Executes the default initialization action of the Farm Bulk Action screen when data has previously been prepared on the session.</p>
+	/// </summary>
+	[MessageContract]
+	public class InitInterestManagementBulkActionModelRequestMessage : Gen.InitInterestManagementBulkActionModelRequestMessageGenerated
+	{
+	    /// <summary>
+	    /// Constructs a new message including initialization of mandatory fields as required.
+	    /// </summary>
+	    protected InitInterestManagementBulkActionModelRequestMessage()
+	    { }
+
+	    /// <summary>
+	    /// Constructs a new message including initialization of mandatory fields as required.
+	    /// </summary>
+	    /// <param name="reqCaller">The caller instance providing some data to the request message instance being created.
+	    /// This parameter is typically provided by clients in which the service and contract will exist 
+	    /// at the same time in the same physical Application Server, so the call to the service will be done though a dedicated dispatcher.</param>
+	    public InitInterestManagementBulkActionModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller)
+	    : base(reqCaller)
+        {
+        }
+		/// <summary>
+		/// Constructs a new message including initialization of mandatory fields as required.
+		/// </summary>
+		/// <param name="reqInfo">The request message information instance being used to create the current instance.
+		/// This parameter provides control over all the aspects of the execution of the service.</param>
+		public InitInterestManagementBulkActionModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo)
+		: base(reqInfo)
+		{
+		}
+	} // class InitInterestManagementBulkActionModelRequestMessage
+} // namespace AlneDex.Services.Marketplace.Contracts.Companies

@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
+    /// <summary>
+    /// Extension point over the generated reply.
+    /// </summary>
+    [MessageContract()]
+    public class RecommendationRequestResponseMessage : AlneDex.Services.Marketplace.Contracts.Companies.Generated.RecommendationRequestResponseMessageGenerated
+    {
+    }
+}

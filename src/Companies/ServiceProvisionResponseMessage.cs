@@ -1,0 +1,23 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{	
+    /// <summary>
+    /// Request/response pairs are linked via the service interface through the Action field specified by ServiceKnownType attributes.
+    /// However if the asynchronous programming model is used, such attributes cannot be used, thus the Action will appear empty.
+    /// As such this class stands as the link between a Request and a Response in an asynchronous programming environment.
+    /// </summary>
+    [MessageContract]
+    public class ServiceProvisionResponseMessage : AlneDex.Services.Marketplace.Contracts.Companies.Generated.ServiceProvisionResponseMessageGenerated
+    {
+        /// <summary>
+        /// Public parameterless constructor required by WCF to create the reply.
+        /// </summary>
+        public ServiceProvisionResponseMessage() {}
+	}
+}

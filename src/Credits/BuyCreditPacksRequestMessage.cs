@@ -1,0 +1,41 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Credits
+{	
+    #region Enumerations
+
+    #endregion
+
+    /// <summary>
+    /// Request/response pairs are linked via the service interface through the Action field specified by ServiceKnownType attributes.
+    /// However if the asynchronous programming model is used, such attributes cannot be used, thus the Action will appear empty.
+    /// As such this class stands as the link between a Request and a Response in an asynchronous programming environment.
+    /// </summary>
+    [MessageContract]
+    public class BuyCreditPacksRequestMessage : AlneDex.Services.Marketplace.Contracts.Credits.Generated.BuyCreditPacksRequestMessageGenerated
+    {
+        /// <summary>
+        /// Protected so a purchase request is never built outside the serializer without caller
+        /// information.
+        /// </summary>
+        protected BuyCreditPacksRequestMessage() {} // default constructor added to allow ServiceKnownTypes to be created
+          
+        /// <summary>
+        /// Forwards the caller to the generated base holding all purchase fields.
+        /// </summary>
+        public BuyCreditPacksRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller) {}
+
+        /// <summary>
+        /// Overload for prebuilt request metadata.
+        /// </summary>
+        public BuyCreditPacksRequestMessage(RequestMessageInfo reqInfo)
+            : base(reqInfo) {}
+  
+	}
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+namespace AlneDex.Services.Marketplace.Contracts.Credits {
+	/// <summary>
+	/// Hand-written extension point for the account line response.
+	/// </summary>
+	[MessageContractAttribute()]
+	public class CUDCreditAccountLineResponseMessage : Generated.CUDCreditAccountLineResponseMessageGenerated {
+	}
+}

@@ -1,0 +1,37 @@
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Crm.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Crm
+{
+    /// <summary>
+    /// This datacontract is defined in the "CrmService" service that provides the CUD operations for the AccountContact entity.
+    /// </summary>
+    [System.ServiceModel.MessageContract]
+    public class CUDAccountContactRequestMessage : CUDAccountContactRequestMessageGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        protected CUDAccountContactRequestMessage() : base()
+        {
+        }
+        /// <summary>
+        /// Constructor that upcasts a IRequestMessage.
+        /// </summary>
+        /// <param name="reqCaller"></param>
+        public CUDAccountContactRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+        /// <summary>
+        /// Constructor that receives a RequestInfo.
+        /// </summary>
+        /// <param name="reqInfo"></param>
+        public CUDAccountContactRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+        #endregion
+
+    }
+}

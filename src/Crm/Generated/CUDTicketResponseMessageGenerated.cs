@@ -1,0 +1,64 @@
+namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using System.ServiceModel.Channels;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Response returning the tickets that were created and updated. Deletes have no list of their
+    /// own here.
+    /// </summary>
+    [MessageContract()]
+    public class CUDTicketResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        
+        private CustomListDataContract<TicketDataContract> _createdEntities;
+        
+        private CustomListDataContract<TicketDataContract> _updatedEntities;
+        
+        [NonSerializedAttribute()]
+        private ExtensionDataObject _extensionDataField;
+        
+        [MessageBodyMember()]
+        public CustomListDataContract<TicketDataContract> CreatedEntities
+        {
+            get
+            {
+                return this._createdEntities;
+            }
+            set
+            {
+                this._createdEntities = value;
+            }
+        }
+        
+        [MessageBodyMember()]
+        public CustomListDataContract<TicketDataContract> UpdatedEntities
+        {
+            get
+            {
+                return this._updatedEntities;
+            }
+            set
+            {
+                this._updatedEntities = value;
+            }
+        }
+        
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

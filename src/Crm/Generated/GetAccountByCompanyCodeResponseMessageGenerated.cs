@@ -1,0 +1,48 @@
+namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using System.ServiceModel.Channels;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Response holding a single account rather than a list. The result may be null.
+    /// </summary>
+    [MessageContract()]
+    public class GetAccountByCompanyCodeResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        
+        private AccountDataContract _queryResult;
+        
+        [NonSerializedAttribute()]
+        private ExtensionDataObject _extensionDataField;
+        
+        [MessageBodyMember()]
+        public AccountDataContract QueryResult
+        {
+            get
+            {
+                return this._queryResult;
+            }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+        
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Services.Marketplace.Contracts.DataSheet
+{
+  /// <summary>
+  /// COLLECTION
+  /// </summary>
+  [CollectionDataContract]
+  public class IDataLineContainerCollectionDataContract : CustomList<IDataLineContainerDataContract>
+  {
+  }
+}

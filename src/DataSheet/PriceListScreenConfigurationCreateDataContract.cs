@@ -1,0 +1,15 @@
+using AlneDex.Services.Marketplace.Contracts.DataSheet.Generated;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.DataSheet
+{
+  /// <summary>
+  /// CREATE
+  /// Represents the information for a given marketplace platform that will be used in the pricing calculation.
+  /// </summary>
+  [DataContract(Name="PriceListScreenConfigurationCreate", Namespace="http://www.alnedex.example/marketplace/DataSheet"), System.SerializableAttribute]
+  public class PriceListScreenConfigurationCreateDataContract:PriceListScreenConfigurationCreateDataContractGenerated
+  {
+  }
+}

@@ -1,0 +1,25 @@
+#pragma warning disable 1591
+
+#region using
+
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+
+#endregion
+
+namespace AlneDex.Services.Marketplace.Contracts.Eauctions
+{
+  /// <summary>
+  /// Result Set For [MarketPlace.GetAuctionByProcedureRequestId] Query.
+  /// </summary>
+  [DataContract(Name="GetAuctionByProcedureRequestIdQueryResultSet", Namespace = "http://www.alnedex.example/marketplace/Eauctions")]
+  [Serializable()]
+  public class GetAuctionByProcedureRequestIdQueryResultSetDataContract : AlneDex.Services.Marketplace.Contracts.Eauctions.Generated.GetAuctionByProcedureRequestIdQueryResultSetDataContractGenerated 
+  {
+    
+  }
+}
+#pragma warning restore 1591

@@ -1,0 +1,17 @@
+namespace AlneDex.Services.Marketplace.Contracts.Eauctions
+{
+	using System;
+	using System.Runtime.Serialization;
+	using Fenlalio.CommonLibrary;
+	using Fenlalio.CommonLibrary.SOA;
+	using Generated = AlneDex.Services.Marketplace.Contracts.Eauctions.Generated;
+
+	/// <summary>
+	/// Fixes the wire name, so renaming the class does not change the contract.
+	/// </summary>
+	[DataContract(Name  = "GetEAuctionIsPublishedByBuyerDossierUniqueIdentifierQueryParameters",Namespace = "http://contracts.example/marketplace/Eauctions")]
+	[Serializable()]
+	public class GetEAuctionIsPublishedByBuyerDossierUniqueIdentifierQueryParametersDataContract :Generated.GetEAuctionIsPublishedByBuyerDossierUniqueIdentifierQueryParametersDataContractGenerated
+	{		
+	}
+}

@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Marketplace.Contracts.Eauctions
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ParticipantSelectedUpdate", Namespace="http://www.alnedex.example/marketplace/Eauctions")]
+    public partial class ParticipantSelectedUpdateDataContract : AlneDex.Services.Marketplace.Contracts.Eauctions.Generated.ParticipantSelectedUpdateDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA; 
+#pragma warning restore 1591
+
+namespace AlneDex.Services.Marketplace.Contracts.Events
+{
+    /// <summary>
+    /// Data contract for GetAlertSubscriptionEmailByCompanyCodeAndEmailAlertGroupIdQueryParameters 
+    /// </summary>
+    [DataContract(Namespace = "http://www.alnedex.pt/marketplace/Events",Name="GetAlertSubscriptionEmailByCompanyCodeAndEmailAlertGroupIdQueryParameters")]
+    [Serializable]
+    public partial class GetAlertSubscriptionEmailByCompanyCodeAndEmailAlertGroupIdQueryParametersDataContract : AlneDex.Services.Marketplace.Contracts.Events.Generated.GetAlertSubscriptionEmailByCompanyCodeAndEmailAlertGroupIdQueryParametersDataContractGenerated {
+    }
+}

@@ -1,0 +1,20 @@
+#region Directives
+
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Events.Generated;
+using Fenlalio.CommonLibrary.SOA;
+
+#endregion
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Events
+{
+	/// <summary>
+	/// Response message contract for GetCompanyCodesByAlertGroup query.
+	/// </summary>	
+	[MessageContract]
+	public class GetCompanyCodesByAlertGroupResponseMessage
+		: GetCompanyCodesByAlertGroupResponseMessageGenerated
+	{
+	}
+}

@@ -1,0 +1,30 @@
+using AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
+{
+    /// <summary>
+    /// Request message to make CUD operations on AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Entities.SIIFIntegrationItem
+    /// </summary>
+    /// <requirements>ei_external_integration</requirements>
+
+    [MessageContract()]
+    public partial class CUDSIIFIntegrationItemRequestMessage : CUDSIIFIntegrationItemRequestMessageGenerated
+    {
+        /// <summary>
+        /// Deserialization constructor
+        /// </summary>
+        protected CUDSIIFIntegrationItemRequestMessage() { }
+
+        /// <summary>
+        /// Initialization constructor with a IRequestCaller
+        /// </summary>
+        public CUDSIIFIntegrationItemRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+
+        /// <summary>
+        /// Initialization constructor with RequestMessageInfo to get request info from other request.
+        /// </summary>
+        public CUDSIIFIntegrationItemRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
+    }
+}

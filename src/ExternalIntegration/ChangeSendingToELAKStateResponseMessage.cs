@@ -1,0 +1,12 @@
+using System.Diagnostics.CodeAnalysis;
+using System.ServiceModel;
+using Generated = AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration {
+    /// <summary>
+    /// Response message for operation: ChangeSendingToELAKState.
+    /// </summary>
+    [MessageContract]
+    public class ChangeSendingToELAKStateResponseMessage : Generated.ChangeSendingToELAKStateResponseMessageGenerated {
+    }
+}

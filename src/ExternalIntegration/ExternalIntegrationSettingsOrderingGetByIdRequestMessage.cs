@@ -1,0 +1,21 @@
+namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
+{
+	using System.ServiceModel;
+	using System.ServiceModel.Channels;
+
+	using Fenlalio.CommonLibrary;
+	using Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+	/// <summary>
+	/// This is a concrete message class. Please, insert here all your changes.
+	/// Do not change the definition line to maintain the generation capabilities.
+	/// </summary>
+	[MessageContract]
+	public partial class ExternalIntegrationSettingsOrderingGetByIdRequestMessage : Generated.ExternalIntegrationSettingsOrderingGetByIdRequestMessageGenerated
+	{
+		protected ExternalIntegrationSettingsOrderingGetByIdRequestMessage() { }
+		public ExternalIntegrationSettingsOrderingGetByIdRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+		public ExternalIntegrationSettingsOrderingGetByIdRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
+	}
+}

@@ -1,0 +1,57 @@
+#pragma warning disable 1591
+
+namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated {
+    
+    
+    /// <summary>
+    /// Response message for operation: BPINItemGetByUniqueIdentifier.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CustomRules", "NAV0100:SoaMessageContractsAndEntitiesShouldBeInTheRightNamespace", Justification="This is a partial class file")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CustomRules", "NAV0101:SoaMessageParametersShouldNotUseAttributes", Justification="This is a partial class file")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CustomRules", "NAV0103:SoaMessagesMustContainResponseMessageBase", Justification="This is a partial class file")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CustomRules", "NAV0109:SoaMessagesShouldUseDataContractSerialization", Justification="This is a partial class file")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CustomRules", "NAV0115:AllDataMembersShouldImplementXmlSerializable", Justification="This is a partial class file")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CustomRules", "NAV0116:AllDataMembersMustDeclareAnExplicitOrder", Justification="This is a partial class file")]
+    [global::System.ServiceModel.MessageContractAttribute()]
+    public partial class BPINItemGetByUniqueIdentifierResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        /// <summary>
+        /// May be null when no item has the given identifier.
+        /// </summary>
+        private BPINItemDataContract _queryResult;
+        
+        /// <summary>
+        /// Excluded from binary serialization.
+        /// </summary>
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+                
+        /// <summary>
+        /// Typed as the derived contract, so the wire name is BPINItem.
+        /// </summary>
+        [global::System.ServiceModel.MessageBodyMemberAttribute()]
+        public BPINItemDataContract QueryResult {
+            get {
+                return this._queryResult;
+            }
+            set {
+                this._queryResult = value;
+            }
+        }
+
+        /// <summary>
+        /// Keeps unknown elements across a round trip.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return _extensionDataField;
+            }
+            set {
+                _extensionDataField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,74 @@
+namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
+{
+    /// <summary>
+    /// Response message to make CUD operations on AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Entities.SIIFIntegrationItem
+    /// </summary>
+    /// <requirements>ei_external_integration</requirements>
+    [System.SerializableAttribute()]
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class CUDSIIFIntegrationItemResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        /// <summary>
+        /// Null until set, as nothing here initialises it.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<SIIFIntegrationItemDataContract> _createdEntities;
+        
+        /// <summary>
+        /// Returns full item records after update, not the update input type.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<SIIFIntegrationItemDataContract> _updatedEntities;
+
+        /// <summary>
+        /// Excluded from binary serialization. It only backs ExtensionData.
+        /// </summary>
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Entidades criadas por uma operação de create/import
+        /// </summary>
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=0)]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<SIIFIntegrationItemDataContract> CreatedEntities
+        {
+            get
+            {
+                return this._createdEntities;
+            }
+            set
+            {
+                this._createdEntities = value;
+            }
+        }
+        
+        /// <summary>
+        /// Entidades atualizadas por uma operação de update/import
+        /// </summary>
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<SIIFIntegrationItemDataContract> UpdatedEntities
+        {
+            get
+            {
+                return this._updatedEntities;
+            }
+            set
+            {
+                this._updatedEntities = value;
+            }
+        }
+        
+        /// <summary>
+        /// Holds unknown members so newer data survives being read and resent.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
+{
+    /// <summary>
+    /// The Name attribute sets the wire name. Renaming it breaks existing clients.
+    /// </summary>
+    [System.Reflection.Obfuscation(Exclude = true)]
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated Code")]
+    [Serializable]
+    [DataContractAttribute(Name = "JOUERequestAmendmentDetailMapping", Namespace = "http://www.marketplace.example/marketplace/ExternalIntegration")]
+    public class JOUERequestAmendmentDetailMappingDataContract : JOUERequestAmendmentDetailMappingDataContractGenerated
+    {
+        public JOUERequestAmendmentDetailMappingDataContract() { }
+    }
+}

@@ -1,0 +1,29 @@
+namespace AlneDex.Services.Marketplace.Contracts.Guaranting
+{
+    using AlneDex.Services.Common.Contracts.Entities;
+    using AlneDex.Services.Common.Contracts.Entities.SortInformations;
+    using AlneDex.Services.Common.Contracts.Translator.Entities;
+    using AlneDex.Services.Marketplace.Contracts;
+    using AlneDex.Services.Marketplace.Contracts.Guaranting.Generated;
+    using System.CodeDom.Compiler;
+    using System.Runtime.CompilerServices;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Created and updated maps come back as full map contracts. Nothing is returned for deletions.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CUDPaymentMapResponseMessage : CUDPaymentMapResponseMessageGenerated
+    {
+        #region Constructors
+        /// <summary>
+        /// WCF needs this parameterless constructor to build the response.
+        /// </summary>
+        public CUDPaymentMapResponseMessage()
+        {
+        }
+        #endregion
+    }
+}

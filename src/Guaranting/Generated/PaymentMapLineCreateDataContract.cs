@@ -1,0 +1,301 @@
+namespace AlneDex.Services.Marketplace.Contracts.Guaranting.Generated
+{
+    /// <summary>
+    /// PaymentMapLineCreate.
+    /// </summary>
+    [global::System.Serializable]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/Guaranting")]
+    public class PaymentMapLineCreateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
+    {
+        private string _name;
+        
+        private string _issuerName;
+        
+        private string _financialDossier;
+        
+        /// <summary>
+        /// IssueDate and PaymentDeadline are required value types, so unset values still serialize
+        /// as DateTime.MinValue; nothing here checks their order.
+        /// </summary>
+        private System.DateTime _issueDate;
+        
+        private System.DateTime _paymentDeadline;
+        
+        /// <summary>
+        /// A decimal amount with its currency in AmountCurrencyCode; it is required, while the
+        /// currency is optional and may be null.
+        /// </summary>
+        private decimal _amount;
+        
+        /// <summary>
+        /// Type and State use the Tendering financial document enums and are nullable, so either
+        /// may be left out.
+        /// </summary>
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentTypeDataContract> _type;
+        
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentStateDataContract> _state;
+        
+        /// <summary>
+        /// Nullable, so a line need not refer to an existing financial document.
+        /// </summary>
+        private System.Nullable<long> _financialDocumentId;
+        
+        private long _id;
+        
+        private string _amountCurrencyCode;
+        
+        /// <summary>
+        /// The id of the owning map's lines collection; null when the line is not yet attached to a
+        /// map.
+        /// </summary>
+        private System.Nullable<long> _paymentMapPaymentMapLinesId;
+        
+        [global::System.NonSerialized]
+        private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Name.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string Name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+        
+        /// <summary>
+        /// IssuerName.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string IssuerName
+        {
+            get
+            {
+                return this._issuerName;
+            }
+            set
+            {
+                this._issuerName = value;
+            }
+        }
+        
+        /// <summary>
+        /// FinancialDossier.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string FinancialDossier
+        {
+            get
+            {
+                return this._financialDossier;
+            }
+            set
+            {
+                this._financialDossier = value;
+            }
+        }
+        
+        /// <summary>
+        /// IssueDate.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime IssueDate
+        {
+            get
+            {
+                return this._issueDate;
+            }
+            set
+            {
+                this._issueDate = value;
+            }
+        }
+        
+        /// <summary>
+        /// PaymentDeadline.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime PaymentDeadline
+        {
+            get
+            {
+                return this._paymentDeadline;
+            }
+            set
+            {
+                this._paymentDeadline = value;
+            }
+        }
+        
+        /// <summary>
+        /// Amount.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public decimal Amount
+        {
+            get
+            {
+                return this._amount;
+            }
+            set
+            {
+                this._amount = value;
+            }
+        }
+        
+        /// <summary>
+        /// Type.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentTypeDataContract> Type
+        {
+            get
+            {
+                return this._type;
+            }
+            set
+            {
+                this._type = value;
+            }
+        }
+        
+        /// <summary>
+        /// State.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentStateDataContract> State
+        {
+            get
+            {
+                return this._state;
+            }
+            set
+            {
+                this._state = value;
+            }
+        }
+        
+        /// <summary>
+        /// FinancialDocumentId.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> FinancialDocumentId
+        {
+            get
+            {
+                return this._financialDocumentId;
+            }
+            set
+            {
+                this._financialDocumentId = value;
+            }
+        }
+        
+        /// <summary>
+        /// Id.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+        
+        /// <summary>
+        /// AmountCurrencyCode.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string AmountCurrencyCode
+        {
+            get
+            {
+                return this._amountCurrencyCode;
+            }
+            set
+            {
+                this._amountCurrencyCode = value;
+            }
+        }
+        
+        /// <summary>
+        /// PaymentMapPaymentMapLinesId.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> PaymentMapPaymentMapLinesId
+        {
+            get
+            {
+                return this._paymentMapPaymentMapLinesId;
+            }
+            set
+            {
+                this._paymentMapPaymentMapLinesId = value;
+            }
+        }
+
+        /// <summary>
+        /// Keeps unknown elements across round trips.
+        /// </summary>
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}
+namespace AlneDex.Services.Marketplace.Contracts.Guaranting
+{
+    /// <summary>
+    /// PaymentMapLineCreate.
+    /// </summary>
+    [global::System.Serializable]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="PaymentMapLineCreate", Namespace="http://www.alnedex.pt/marketplace/Guaranting")]
+    public class PaymentMapLineCreateDataContract : AlneDex.Services.Marketplace.Contracts.Guaranting.Generated.PaymentMapLineCreateDataContractGenerated
+    {
+        
+        /// <summary>
+        /// Public parameterless constructor; members start at their defaults.
+        /// </summary>
+        public PaymentMapLineCreateDataContract() : 
+                base()
+        {
+        }
+    }
+}
+namespace AlneDex.Services.Marketplace.Contracts.Guaranting
+{
+    /// <summary>
+    /// Request update list for PaymentMapLine entity.
+    /// </summary>
+    [global::System.Serializable]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/Guaranting")]
+    public class PaymentMapLineCUDListDataContract : Fenlalio.CommonLibrary.SOA.CUDListDataContract<AlneDex.Services.Marketplace.Contracts.Guaranting.PaymentMapLineCreateDataContract, AlneDex.Services.Marketplace.Contracts.Guaranting.PaymentMapLineUpdateDataContract>
+    {
+        
+        /// <summary>
+        /// The list type used for PaymentMapLines on both the create and the read shapes of a map.
+        /// </summary>
+        public PaymentMapLineCUDListDataContract() : 
+                base()
+        {
+        }
+    }
+}

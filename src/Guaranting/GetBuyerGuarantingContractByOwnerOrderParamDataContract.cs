@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.Services.Marketplace.Contracts.Guaranting
+{
+    /// <summary>
+    /// Sort by Id. The first member, ascending, is the default value.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public enum GetBuyerGuarantingContractByOwnerOrderParamDataContract
+    {
+        [EnumMember]
+        IdASC,
+        [EnumMember]
+        IdDESC
+    }
+}

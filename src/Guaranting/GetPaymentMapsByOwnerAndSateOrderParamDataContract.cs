@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.Services.Marketplace.Contracts.Guaranting
+{
+    /// <summary>
+    /// Sort by Id. The first member, ascending, is the default value; keep Sate as it is spelled.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public enum GetPaymentMapsByOwnerAndSateOrderParamDataContract
+    {
+        [EnumMember]
+        IdASC,
+        [EnumMember]
+        IdDESC
+    }
+}

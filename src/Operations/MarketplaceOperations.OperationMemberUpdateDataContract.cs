@@ -1,0 +1,14 @@
+namespace AlneDex.Services.Marketplace.Contracts.Operations {
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    using System;
+    using System.ServiceModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OperationMemberUpdate", Namespace="http://www.tradehub.example/marketplace/Operations")]
+    public class OperationMemberUpdateDataContract : AlneDex.Services.Marketplace.Contracts.Operations.Generated.OperationMemberUpdateDataContractGenerated
+    {
+    }
+}

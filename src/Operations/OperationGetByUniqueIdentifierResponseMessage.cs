@@ -1,0 +1,25 @@
+namespace AlneDex.Services.Marketplace.Contracts.Operations
+{
+	using AlneDex.Services.Marketplace.Contracts.Operations;
+	using AlneDex.Services.Marketplace.Contracts.Operations.Generated;
+	using Fenlalio.CommonLibrary.SOA;
+	using System.ServiceModel;
+	
+	
+	/// <summary>
+	/// Response Message DataContract for OperationGetByUniqueIdentifier.
+	/// </summary>
+	[MessageContract()]
+	public partial class OperationGetByUniqueIdentifierResponseMessage : OperationGetByUniqueIdentifierResponseMessageGenerated
+	{
+		#region Constructors
+		/// <summary>
+		/// Public parameterless constructor lets WCF create the response; no added state.
+		/// </summary>
+		public OperationGetByUniqueIdentifierResponseMessage() : 
+				base()
+		{
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,14 @@
+using AlneDex.Services.Marketplace.Contracts.PlatformAlerts.Generated;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.PlatformAlerts
+{
+    /// <summary>
+    /// Empty subclass over the generated type. Hand-written members go here, not in the Generated
+    /// file.
+    /// </summary>
+    [MessageContract]
+    public class InitPlatformAlertManagementBulkActionModelResponseMessage : InitPlatformAlertManagementBulkActionModelResponseMessageGenerated
+    {
+    }
+}

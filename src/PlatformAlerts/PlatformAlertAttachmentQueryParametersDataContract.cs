@@ -1,0 +1,33 @@
+namespace AlneDex.Services.Marketplace.Contracts.PlatformAlerts
+{
+	using System;
+	using System.Security.Cryptography;
+	using System.Runtime.Serialization;
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Common.Entities;
+	using Fenlalio.CommonLibrary.Common.Entities.Info;
+	using Fenlalio.CommonLibrary.Common.Entities.Info.Base;
+	using Fenlalio.CommonLibrary.Common.Entities.Info.Base.Filters;
+	using Fenlalio.CommonLibrary.Common.Entities.Info.Base.Filters.Comparable;
+	using Fenlalio.CommonLibrary.Common.Entities.Info.Base.Filters.Ordering;
+	using Fenlalio.CommonLibrary.Common.Entities.Info.Base.Filters.Validation;
+	using Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.CommonLibrary.Common.Entities.Info.Base.MultiLanguageSupport;
+	using Fenlalio.CommonLibrary.Emitters;
+	using Fenlalio.CommonLibrary.Common.Entities.Info.Validation;
+	using Fenlalio.CommonLibrary.Services.Contracts.Common;
+	using AlneDex.Services.Community.Contracts.Common;
+	using AlneDex.CommonBusiness.Services.Contracts.Common;
+	using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
+	using Fenlalio.Translator.Services.Contracts.Translations;
+	using AlneDex.Services.Marketplace.Contracts.Common;
+
+
+
+	[System.SerializableAttribute()]
+	[System.Runtime.Serialization.DataContractAttribute(Name="PlatformAlertAttachmentQueryParameters", Namespace="http://www.alnedex.example/marketplace/PlatformAlerts")]
+	public partial class PlatformAlertAttachmentQueryParametersDataContract : AlneDex.Services.Marketplace.Contracts.PlatformAlerts.Generated.PlatformAlertAttachmentQueryParametersDataContractGenerated
+	{
+	}
+}

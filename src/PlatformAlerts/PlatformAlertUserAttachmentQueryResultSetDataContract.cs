@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.PlatformAlerts
+{
+	[Serializable]
+	[DataContract(Name="PlatformAlertUserAttachmentQueryResultSet", Namespace="http://contracts.example/marketplace/PlatformAlerts")]
+	public partial class PlatformAlertUserAttachmentQueryResultSetDataContract : AlneDex.Services.Marketplace.Contracts.PlatformAlerts.Generated.PlatformAlertUserAttachmentQueryResultSetDataContractGenerated
+	{
+	}
+}

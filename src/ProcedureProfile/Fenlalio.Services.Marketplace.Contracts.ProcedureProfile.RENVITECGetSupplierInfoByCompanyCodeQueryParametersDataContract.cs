@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+
+using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+{
+    /// <summary>
+    /// The explicit Name fixes the wire name for these query parameters.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="RENVITECGetSupplierInfoByCompanyCodeQueryParameters", Namespace="http://www.alnedex.pt/marketplace/ProcedureProfile")]
+    [global::System.SerializableAttribute()]
+    public class RENVITECGetSupplierInfoByCompanyCodeQueryParametersDataContract : RENVITECGetSupplierInfoByCompanyCodeQueryParametersDataContractGenerated
+    {
+    }
+}

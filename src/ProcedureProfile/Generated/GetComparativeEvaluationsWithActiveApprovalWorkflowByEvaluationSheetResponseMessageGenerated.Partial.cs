@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using System.Diagnostics.CodeAnalysis;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated
+{
+    /// <summary>
+    /// Partial class for "GetComparativeEvaluationsWithActiveApprovalWorkflowByEvaluationSheetResponseMessageGenerated".
+    /// </summary>
+    [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification = "Should be visible by external consumers of service contract.")]
+    public partial class GetComparativeEvaluationsWithActiveApprovalWorkflowByEvaluationSheetResponseMessageGenerated
+    {
+        //Intentionally left empty.
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using System.Diagnostics.CodeAnalysis;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated
+{
+    /// <summary>
+    /// Partial class for "GetDocUniqueIdentifierByNameAndPPIQueryResultSetDataContractGenerated".
+    /// </summary>
+    [SuppressMessage("Microsoft.Performance", "CA1819:PropertiesShouldNotReturnArrays", Justification = "Array required for Service Contract serialization.")]
+    [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification = "Should be visible by external consumers of service contract.")]
+    public partial class GetDocUniqueIdentifierByNameAndPPIQueryResultSetDataContractGenerated
+    {
+        //Intentionally left empty.
+    }
+}

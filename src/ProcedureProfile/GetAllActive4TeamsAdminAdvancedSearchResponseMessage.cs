@@ -1,0 +1,10 @@
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+{
+    using System.ServiceModel;
+
+    [MessageContract]
+    public class GetAllActive4TeamsAdminAdvancedSearchResponseMessage
+        : Generated.GetAllActive4TeamsAdminAdvancedSearchResponseMessageGenerated
+    {
+    }
+}

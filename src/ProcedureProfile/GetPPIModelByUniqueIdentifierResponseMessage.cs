@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.ReferenceData.Business.Entities;
+using Fenlalio.CommonLibrary;
+using AlneDex.CommonBusiness.BusinessFlow.Entities;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+{
+	[System.ServiceModel.MessageContract]
+	public partial class GetPPIModelByUniqueIdentifierResponseMessage : Generated.GetPPIModelByUniqueIdentifierResponseMessageGenerated
+	{
+        /// <summary>
+        /// Public constructor so the service can build the response; the other responses rely on
+        /// the implicit one.
+        /// </summary>
+        public GetPPIModelByUniqueIdentifierResponseMessage()
+		{
+		}
+
+    }
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile {
+    
+    
+    /// <summary>
+    /// Public request type; constructors are repeated because they are not inherited.
+    /// </summary>
+    [global::System.ServiceModel.MessageContractAttribute()]
+    public class GetProcedureProfileCatalogModelByPPIRequestMessage : Generated.GetProcedureProfileCatalogModelByPPIRequestMessageGenerated {
+        
+        protected GetProcedureProfileCatalogModelByPPIRequestMessage() {}
+        
+        public GetProcedureProfileCatalogModelByPPIRequestMessage(global::Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {}
+        
+        public GetProcedureProfileCatalogModelByPPIRequestMessage(global::Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {}
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile {
+    
+    
+    /// <summary>
+    /// Public response type over the generated base.
+    /// </summary>
+    [global::System.ServiceModel.MessageContractAttribute()]
+    public class GetProcedureProfileInstanceByBudgetUniqueIdentifierResponseMessage : Generated.GetProcedureProfileInstanceByBudgetUniqueIdentifierResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile {
+    using System.Runtime.Serialization;
+    
+    using Generated = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated;
+    
+    
+    /// <summary>
+    ///Indexed retrieval of instances of the entity class
+    /// <returns>
+    ///Indexed retrieval of instances of the entity class
+    ///</returns>
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProcedureDocumentsCatalogIndexedSearchQueryResultSet", Namespace="http://www.alnedex.example/marketplace/ProcedureProfile")]
+    [System.SerializableAttribute()]
+    public class ProcedureDocumentsCatalogIndexedSearchQueryResultSetDataContract : AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated.ProcedureDocumentsCatalogIndexedSearchQueryResultSetDataContractGenerated {
+    }
+}

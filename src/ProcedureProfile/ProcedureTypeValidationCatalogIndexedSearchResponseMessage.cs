@@ -1,0 +1,9 @@
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+{
+    [MessageContract]
+    public partial class ProcedureTypeValidationCatalogIndexedSearchResponseMessage : Generated.ProcedureTypeValidationCatalogIndexedSearchResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+{
+	/// <summary>
+	/// This is the read form of an option. Its wire name is fixed here independent of the class
+	/// name.
+	/// </summary>
+	[Serializable]
+	[DataContract(Name = "StepMetaDataOption", Namespace = "http://www.alnedex.pt/marketplace/ProcedureProfile")]
+	public class StepMetaDataOptionDataContract : StepMetaDataOptionDataContractGenerated
+	{
+	}
+}

@@ -1,0 +1,70 @@
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Generated
+{
+    using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
+    using System;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    
+
+    /// <summary>
+    /// Request body carries a single query parameters object.
+    /// </summary>
+    [MessageContract()]
+    public class GetUsersGroupByCompanyCodeRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        #region Private fields
+        private GetUsersGroupByCompanyCodeQueryParametersDataContract _queryParameters;
+
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        #endregion
+
+        #region Constructors
+        protected GetUsersGroupByCompanyCodeRequestMessageGenerated() : 
+                base()
+        {
+        }
+
+        public GetUsersGroupByCompanyCodeRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+
+        public GetUsersGroupByCompanyCodeRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+        #endregion
+
+        #region Public properties
+        /// <summary>
+        /// Null is serialized as nil, so the service must handle missing parameters.
+        /// </summary>
+        [MessageBodyMember()]
+        public GetUsersGroupByCompanyCodeQueryParametersDataContract QueryParameters
+        {
+            get
+            {
+                return _queryParameters;
+            }
+            set
+            {
+                _queryParameters = value;
+            }
+        }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Community.Contracts.Service;
+using Fenlalio.CommonLibrary.Contracts.LocaleService;
+using Fenlalio.CommonLibrary.Contracts.ManagementService;
+using AlneDex.CommonBusiness.Services.Contracts.ReportingService;
+using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
+using Fenlalio.CommonLibrary.Services.Contracts.ReportingService;
+using AlneDex.CommonBusiness.Services.Contracts.ManagementService;
+using Fenlalio.Translator.Services.Contracts.TranslationManagement;
+using Fenlalio.CommonLibrary.SOA;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.LocaleService;
+using Fenlalio.ReferenceData.Services.Contracts.ManagementService;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
+{
+	[global::System.Serializable()]
+	[global::System.Runtime.Serialization.DataContractAttribute(Name="GetHookNameOfProcedureTeamProcedureByTaskTemplateUniqueIdentifierQueryParameters", Namespace="http://www.alnedex.pt/marketplace/ProcedureTeams")]
+	public partial class GetHookNameOfProcedureTeamProcedureByTaskTemplateUniqueIdentifierQueryParametersDataContract : global::AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Generated.GetHookNameOfProcedureTeamProcedureByTaskTemplateUniqueIdentifierQueryParametersDataContractGenerated
+	{
+				
+		/// <summary>
+		/// <para xml:lang="en">Default constructor.</para>
+		/// </summary>
+		public GetHookNameOfProcedureTeamProcedureByTaskTemplateUniqueIdentifierQueryParametersDataContract()
+		{	
+		}
+	}
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
+{
+	using System;
+	using System.Runtime.Serialization;
+	using System.Xml.Serialization;
+	
+	using AlneDex.Services.Marketplace.Contracts;
+	using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Generated;
+
+	/// <summary>
+	/// Data contract representation of GetUsersGroupMembersByUsersGroupUniqueIdentifierQueryResultSet.
+	/// </summary>
+	[Serializable]
+	[DataContract(Name="GetUsersGroupMembersByUsersGroupUniqueIdentifierQueryResultSet", Namespace= "http://www.alnedex.pt/marketplace/ProcedureTeams")]
+	public class GetUsersGroupMembersByUsersGroupUniqueIdentifierQueryResultSetDataContract : GetUsersGroupMembersByUsersGroupUniqueIdentifierQueryResultSetDataContractGenerated 
+	{
+	}
+}

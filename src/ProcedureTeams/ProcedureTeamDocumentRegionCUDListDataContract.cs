@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.SOA;
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using System.Runtime.CompilerServices;
+using System.Resources;
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams {
+    /// <summary>
+    /// Defines the data collection for ProcedureTeamDocumentRegionCUDListDataContract.
+    /// </summary>
+    [DataContract(Namespace="http://www.alnedex.pt/marketplace/ProcedureTeams")]
+    [Serializable]
+    [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
+    public partial class ProcedureTeamDocumentRegionCUDListDataContract : CUDListDataContract<ProcedureTeamDocumentRegionCreateDataContract,ProcedureTeamDocumentRegionUpdateDataContract>   {
+    }
+}

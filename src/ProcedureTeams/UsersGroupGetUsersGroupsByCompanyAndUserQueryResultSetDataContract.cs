@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
+{
+	/// <summary>
+	/// Data contract class that represents UsersGroupGetUsersGroupsByCompanyAndUserQueryResultSet.
+	/// </summary>
+	[DataContract(Name = "UsersGroupGetUsersGroupsByCompanyAndUserQueryResultSet", Namespace = "http://www.alnedex.example/marketplace/ProcedureTeams")]
+    [Serializable]
+    public class UsersGroupGetUsersGroupsByCompanyAndUserQueryResultSetDataContract : UsersGroupGetUsersGroupsByCompanyAndUserQueryResultSetDataContractGenerated
+	{
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Translator = Fenlalio.Translator.Services.Contracts;
+using ReferenceData = Fenlalio.ReferenceData.Services.Contracts;
+using CommunityService = AlneDex.Services.Community.Contracts;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
+{
+	/// <summary>
+	/// These are the same members as UsersGroupSearchOrderParamDataContract, but the two are
+	/// distinct contract types. A change to one is not reflected in the other.
+	/// </summary>
+	[Serializable]
+	[System.Runtime.Serialization.DataContract]
+	public enum UsersGroupIndexedSearchOrderParamDataContract
+	{
+		[System.Runtime.Serialization.EnumMember]
+		NameASC,
+		[System.Runtime.Serialization.EnumMember]
+		NameDESC,
+		[System.Runtime.Serialization.EnumMember]
+		Name_CZ_ASC,
+		[System.Runtime.Serialization.EnumMember]
+		Name_CZ_DESC,
+		[System.Runtime.Serialization.EnumMember]
+		DescriptionASC,
+		[System.Runtime.Serialization.EnumMember]
+		DescriptionDESC,
+		[System.Runtime.Serialization.EnumMember]
+		Description_CZ_ASC,
+		[System.Runtime.Serialization.EnumMember]
+		Description_CZ_DESC,
+		[System.Runtime.Serialization.EnumMember]
+		ActivationStateASC,
+		[System.Runtime.Serialization.EnumMember]
+		ActivationStateDESC,
+		[System.Runtime.Serialization.EnumMember]
+		VersionDateASC,
+		[System.Runtime.Serialization.EnumMember]
+		VersionDateDESC,
+	}
+
+}

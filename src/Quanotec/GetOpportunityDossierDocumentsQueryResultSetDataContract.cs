@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+namespace AlneDex.Services.Marketplace.Contracts.Quanotec
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    using AlneDex.Services.Marketplace.Contracts.Quanotec.Generated;
+
+    [Serializable()]
+    [DataContract(Name = "GetOpportunityDossierDocumentsQueryResultSet", Namespace ="http://www.alnedex.pt/marketplace/Quanotec")]
+    public partial class GetOpportunityDossierDocumentsQueryResultSetDataContract : GetOpportunityDossierDocumentsQueryResultSetDataContractGenerated
+    {
+    }
+}
+#pragma warning restore 1591

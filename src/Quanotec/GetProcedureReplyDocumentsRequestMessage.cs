@@ -1,0 +1,39 @@
+namespace AlneDex.Services.Marketplace.Contracts.Quanotec
+{
+    using AlneDex.Services.Marketplace.Contracts.Quanotec.Generated;
+    
+    /// <summary>
+    /// Represents a 'Get procedure reply documents' request <i>message contract</i>. <br/>
+    /// This means that this class is to be used when communicating with SOA compliant apps. <br/>
+    /// The base class type 'GetProcedureReplyDocumentsRequestMessageGenerated' of this class is generated from the CabinetWebApp/class/message/request/class.xml to form a data structure blueprint.<br/>
+    /// Methods and properties can be added to 'GetProcedureReplyDocumentsRequestMessage' using a partial class definition, without regard to code regeneration for the CabinetWebApp/class/message/request/class.xml.<br/>
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetProcedureReplyDocumentsRequestMessage : GetProcedureReplyDocumentsRequestMessageGenerated
+    {
+        /// <summary>
+        /// Default consttructor
+        /// </summary>
+        protected GetProcedureReplyDocumentsRequestMessage()
+        {
+        }
+        
+        /// <summary>
+        /// Constructor accepting a IRequestCaller parameter to be used as the request caller.
+        /// </summary>
+        /// <param name="reqCaller">IRequestCaller to be used as the request caller</param>
+        public GetProcedureReplyDocumentsRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        /// <summary>
+        /// Constructor accepting a RequestMessageInfo parameter describing the request caller.
+        /// </summary>
+        /// <param name="reqInfo">RequestCaller info</param>
+        public GetProcedureReplyDocumentsRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

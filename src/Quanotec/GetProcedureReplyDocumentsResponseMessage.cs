@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Marketplace.Contracts.Quanotec
+{
+    using AlneDex.Services.Marketplace.Contracts.Quanotec.Generated;
+    
+    /// <summary>
+    /// Represents a 'Get procedure reply documents' response <i>message contract</i>. <br/>
+    /// This means that this class is to be used when communicating with SOA compliant apps. <br/>
+    /// The base class type 'GetProcedureReplyDocumentsResponseMessageGenerated' of this class is generated from the CabinetWebApp/class/message/response/class.xml to form a data structure blueprint.<br/>
+    /// Methods and properties can be added to 'GetProcedureReplyDocumentsResponseMessage' using a partial class definition, without regard to code regeneration for the CabinetWebApp/class/message/response/class.xml.<br/>
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class GetProcedureReplyDocumentsResponseMessage : GetProcedureReplyDocumentsResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+namespace AlneDex.Services.Marketplace.Contracts.Quanotec
+{
+    using AlneDex.Services.Marketplace.Contracts.Quanotec.Generated;
+    
+    /// <summary>
+    /// Represents a 'Get reply analysis documents' query filter <i>data contract</i>. <br/>
+    /// This means that this data structure is to be used either internally or thru remote communication. <br/>
+    /// The base class type 'GetReplyAnalysisDocumentsQueryParametersDataContractGenerated' of this class is generated from the CabinetWebApp/Datacontract/query dataContract to form a data structure blueprint.<br/>
+    /// Methods and properties can be added to 'GetReplyAnalysisDocumentsQueryParametersDataContract' using a partial class definition, without regard to code regeneration for the CabinetWebApp/Datacontract/query dataContract.<br/>
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetReplyAnalysisDocumentsQueryParameters", Namespace="http://www.alnedex.pt/marketplace/Quanotec")]
+    public class GetReplyAnalysisDocumentsQueryParametersDataContract : GetReplyAnalysisDocumentsQueryParametersDataContractGenerated
+    {
+    }
+}

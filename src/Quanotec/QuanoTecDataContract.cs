@@ -1,0 +1,16 @@
+using System;
+using System.Data.SqlClient;
+using AlneDex.Services.Marketplace.Contracts.Quanotec.Generated;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Quanotec
+{
+    /// <summary>
+    /// Sets the wire name QuanoTec.
+    /// </summary>
+    [DataContract(Namespace="http://www.alnedex.pt/marketplace/Quanotec", Name="QuanoTec")]
+    [Serializable]
+    public class QuanoTecDataContract : QuanoTecDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.Services.Marketplace.Contracts.References
+{
+    using System.ServiceModel;
+    
+    
+    [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Telerik Entities are ment to have a high flow coupling")]
+    [MessageContract()]
+    public partial class GetActiveUserRefByCompanyResponseMessage : AlneDex.Services.Marketplace.Contracts.References.Generated.GetActiveUserRefByCompanyResponseMessageGenerated
+    {
+    }
+}

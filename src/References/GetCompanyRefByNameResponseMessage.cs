@@ -1,0 +1,14 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.References.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.References
+{
+    /// <summary>
+    /// Public response type for the name lookup; it adds nothing to its base.
+    /// </summary>
+    [MessageContract]
+	public class GetCompanyRefByNameResponseMessage : GetCompanyRefByNameResponseMessageGenerated
+	{	
+	}
+}

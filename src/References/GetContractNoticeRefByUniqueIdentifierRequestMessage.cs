@@ -1,0 +1,40 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
+using AlneDex.CommonBusiness.Services.Contracts.Companies;
+using AlneDex.CommonBusiness.Services.Contracts.Products;
+using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
+using Fenlalio.CommonLibrary.Services.Contracts.Workflows;
+using AlneDex.Services.Marketplace.Contracts.Community.References;
+using AlneDex.Services.Marketplace.Contracts.References.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.References
+{
+	/// <summary>
+	/// User code for GetContractNoticeRefByUniqueIdentifierRequestMessage.
+	/// </summary>
+	[System.ServiceModel.MessageContract]
+    public class GetContractNoticeRefByUniqueIdentifierRequestMessage : GetContractNoticeRefByUniqueIdentifierRequestMessageGenerated
+    {
+		/// <summary>
+		/// User code for GetContractNoticeRefByUniqueIdentifierRequestMessage constructor.
+		/// </summary>
+		protected GetContractNoticeRefByUniqueIdentifierRequestMessage() : base()
+		{
+		}
+
+		/// <summary>
+		/// User code for GetContractNoticeRefByUniqueIdentifierRequestMessage constructor.
+		/// </summary>
+		public GetContractNoticeRefByUniqueIdentifierRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+		{
+		}
+
+		/// <summary>
+		/// User code for GetContractNoticeRefByUniqueIdentifierRequestMessage constructor.
+		/// </summary>
+		public GetContractNoticeRefByUniqueIdentifierRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+		{
+		}
+    }
+}

@@ -1,0 +1,27 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.References
+{
+    /// <summary>
+    /// Class GetUserApplicationProfilesResponseMessage 
+	/// 
+	/// Key features:
+	/// - Exposes all generated properties and adds support to extend the generated class through partial functions.
+	/// - Is ready to use out-of-the-box.
+	/// 
+	/// You can extend this class to implement some custom behaviors.
+	/// Use AlneDex.Marketplace.Contracts/References/02_reference/GetUserApplicationProfilesResponseMessage.cs 
+	/// to add methods and properties to this class 
+    /// </summary>
+    [MessageContract]
+    public partial class GetUserApplicationProfilesResponseMessage : AlneDex.Services.Marketplace.Contracts.References.Generated.GetUserApplicationProfilesResponseMessageGenerated
+    {
+		/// <summary>
+		/// Public parameterless constructor for the serializer and the service.
+		/// </summary>
+		public GetUserApplicationProfilesResponseMessage() { }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.References
+{
+    /// <summary>
+    /// Data Contract GetUserKeysFromUserCodeAndPPIQueryParameters 
+	/// 
+	/// Key features:
+	/// - Exposes all generated properties and adds support to extend the generated class through partial functions.
+	/// - Is ready to use out-of-the-box.
+	/// 
+	/// You can extend this class to implement some custom behaviors.
+	/// Use AlneDex.Marketplace.Contracts/References/02_reference/GetUserKeysFromUserCodeAndPPIQueryParametersDataContract.cs 
+	/// to add methods and properties to this class 
+    /// </summary>
+    [System.Serializable]
+	[DataContract(Name = "GetUserKeysFromUserCodeAndPPIQueryParameters", Namespace = "http://www.alnedex.pt/marketplace/References")]
+	public partial class GetUserKeysFromUserCodeAndPPIQueryParametersDataContract : AlneDex.Services.Marketplace.Contracts.References.Generated.GetUserKeysFromUserCodeAndPPIQueryParametersDataContractGenerated
+    {
+		/// <summary>
+		/// Keep this public parameterless constructor for serialization.
+		/// </summary>
+		public GetUserKeysFromUserCodeAndPPIQueryParametersDataContract()
+		{
+		}
+
+	}
+}

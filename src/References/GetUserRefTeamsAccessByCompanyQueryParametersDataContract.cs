@@ -1,0 +1,14 @@
+using AlneDex.Services.Marketplace.Contracts.References.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.References
+{
+    /// <summary>
+    /// Represents the parameters for getting user ref teams of a given company.
+    /// </summary>
+    [System.Serializable]
+    [System.Runtime.Serialization.DataContract(Name = "GetUserRefTeamsAccessByCompanyQueryParameters", Namespace = "http://www.alnedex.pt/marketplace/References")]
+    public class GetUserRefTeamsAccessByCompanyQueryParametersDataContract : GetUserRefTeamsAccessByCompanyQueryParametersDataContractGenerated
+    {
+
+    }
+}

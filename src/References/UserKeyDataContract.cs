@@ -1,0 +1,17 @@
+namespace AlneDex.Services.Marketplace.Contracts.References
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Common.EntityBase;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Document Entity Data Contract Class
+    /// </summary>
+    [global::System.Serializable()]
+    [DataContract(Name="UserKey", Namespace="http://www.alnedex.example/marketplace/References")]
+    public class UserKeyDataContract : AlneDex.Services.Marketplace.Contracts.References.Generated.UserKeyDataContractGenerated
+    {
+    }
+}

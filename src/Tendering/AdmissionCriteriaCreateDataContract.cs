@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Using the AdmissionCriteria suffix means this class is used typically to map child tables within a Create operation. 
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "AdmissionCriteriaCreate", Namespace = "http://www.alnedex.pt/marketplace/Tendering")]
+    public partial class AdmissionCriteriaCreateDataContract : AdmissionCriteriaCreateDataContractGenerated
+    {
+    }
+}

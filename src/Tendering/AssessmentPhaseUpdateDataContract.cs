@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common.Enumerations;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Represents a data Contract for the AssessmentPhase entity, However it's a restrict update version only providing access to the proprieties that the calling user has
+	/// permission to write on, since some proprieties can be exclusively edited by the system. Service operation methods will use this contract to exchange data.
+	/// </summary>
+	[DataContract(Namespace = @"http://www.alnedex.example/marketplace/Tendering", Name = @"AssessmentPhaseUpdate")]
+	[Serializable]
+	public class AssessmentPhaseUpdateDataContract : AssessmentPhaseUpdateDataContractGenerated
+	{
+		// Include any manual changes below.
+
+		public AssessmentPhaseUpdateDataContract()
+		{
+		}
+	} // End of class.
+
+} // End of namespace.

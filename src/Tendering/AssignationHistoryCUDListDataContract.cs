@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.ServiceModel.Dispatcher;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Enumerations;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Utils;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Represents the generic Contract for Create, Update and Delete Operations of the AssignationHistory entity
+	/// </summary>
+	[DataContract(Namespace = @"http://www.alnedex.example/marketplace/Tendering")]
+	[Serializable]
+	public class AssignationHistoryCUDListDataContract : CUDListDataContract<AssignationHistoryCreateDataContract, AssignationHistoryUpdateDataContract>
+	{
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common.Enumerations;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Represents a data Contract for the AssignationHistoryItem entity. Service operation methods will use this contract to exchange data.
+	/// </summary>
+	[DataContract(Namespace = @"http://www.alnedex.example/marketplace/Tendering", Name = @"AssignationHistoryItem")]
+	[Serializable]
+	public class AssignationHistoryItemDataContract : AssignationHistoryItemDataContractGenerated
+	{
+		// Include any manual changes below.
+
+		public AssignationHistoryItemDataContract()
+		{
+		}
+	} // End of class.
+
+} // End of namespace.

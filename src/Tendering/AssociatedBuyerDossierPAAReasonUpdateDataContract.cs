@@ -1,0 +1,26 @@
+#region Using Directives
+
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+using Day.Model.Basic;
+
+#endregion
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Represents the AssociatedBuyerDossierPAAReasonUpdateDataContract
+    /// </summary>    
+    [DataContract(Name = "AssociatedBuyerDossierPAAReasonUpdate", Namespace = "http://www.tenderhub.example/marketplace/Tendering")]
+    [Serializable]
+    public class AssociatedBuyerDossierPAAReasonUpdateDataContract : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.AssociatedBuyerDossierPAAReasonUpdateDataContractGenerated
+    {        
+    }
+}

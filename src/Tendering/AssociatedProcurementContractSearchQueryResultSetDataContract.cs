@@ -1,0 +1,22 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+
+    using Fenlalio.CommonLibrary.Data;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+    using AlneDex.Core.CommonBusiness;
+
+
+
+    /// <summary>
+    /// AssociatedProcurementContractSearchQueryResultSetDataContract.cs
+    /// </summary>
+    [Serializable()]
+    [DataContractAttribute(Name="AssociatedProcurementContractSearchQueryResultSet", Namespace="http://www.alnedex.pt/marketplace/Tendering")]
+    public partial class AssociatedProcurementContractSearchQueryResultSetDataContract : AssociatedProcurementContractSearchQueryResultSetDataContractGenerated
+    {
+    }
+}

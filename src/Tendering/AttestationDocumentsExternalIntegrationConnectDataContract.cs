@@ -1,0 +1,26 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	#region Using
+	using System;
+	using System.Runtime.Serialization;
+	using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+	using Fenlalio.CommonLibrary.SOA;
+	#endregion
+
+	#region DC
+	/// <summary>
+	/// Wire name AttestationDocumentsExternalIntegrationConnect. Keep it stable for existing
+	/// clients.
+	/// </summary>
+	[Serializable]
+	[DataContract(Name = "AttestationDocumentsExternalIntegrationConnect", Namespace = "http://www.alnedex.example/marketplace/Tendering")]
+	public class AttestationDocumentsExternalIntegrationConnectDataContract : AttestationDocumentsExternalIntegrationConnectDataContractGenerated
+	{
+		#region Constructors
+		public AttestationDocumentsExternalIntegrationConnectDataContract()
+		{
+		}
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,20 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// <para>
+    /// Data contract that represents the output of a query based on restrictions.
+    /// </para>
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name="AwardSearchQueryResultSet", Namespace="http://www.procurement-portal.example/marketplace/Tendering")]
+    public class AwardSearchQueryResultSetDataContract : AwardSearchQueryResultSetDataContractGenerated {
+        
+    }
+}

@@ -1,0 +1,30 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using System.ServiceModel;
+    
+    
+    /// <summary>
+    /// Hand-written subclass. It repeats each constructor, because C# does not inherit
+    /// constructors.
+    /// </summary>
+    [MessageContractAttribute()]
+    public class BuyerCatalogByPPIRequestMessage : Generated.BuyerCatalogByPPIRequestMessageGenerated
+    {
+        protected BuyerCatalogByPPIRequestMessage()
+        {
+        }
+
+        public BuyerCatalogByPPIRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        public BuyerCatalogByPPIRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.Services.Contracts.Messages;
+    using Fenlalio.ReferenceData.Services.Contracts;
+    using Fenlalio.Translator.Services.Contracts;
+    using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+    
+    
+    [System.SerializableAttribute()]
+    [DataContractAttribute(Name="BuyerDossierLastModifiedObjectsQueryParameters", Namespace="http://www.alnedex.pt/marketplace/Tendering")]
+    public partial class BuyerDossierLastModifiedObjectsQueryParametersDataContract : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.BuyerDossierLastModifiedObjectsQueryParametersDataContractGenerated
+    {
+    }
+}

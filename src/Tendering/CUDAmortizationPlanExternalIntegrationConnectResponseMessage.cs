@@ -1,0 +1,15 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common.Generated;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{	
+	/// <summary>
+	/// Editable subclass with no members; it relies on the implicit public constructor.
+	/// </summary>
+	[MessageContract]
+	public class CUDAmortizationPlanExternalIntegrationConnectResponseMessage : CUDAmortizationPlanExternalIntegrationConnectResponseMessageGenerated{
+	}
+}

@@ -1,0 +1,16 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Reply to the comparative evaluation batch call. It is empty, and members live in the
+	/// generated base.
+	/// </summary>
+	[MessageContract]
+	public  class CUDComparativeEvaluationResponseMessage : Generated.CUDComparativeEvaluationResponseMessageGenerated
+	{
+
+	}
+}

@@ -1,0 +1,15 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Reply to the linked procedure batch call. Members are added in the generated base.
+	/// </summary>
+	[MessageContract]
+	public  class CUDConnectProcedureResponseMessage : Generated.CUDConnectProcedureResponseMessageGenerated
+	{
+
+	}
+}

@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Response for contract-link changes, with the default public constructor.
+    /// </summary>
+    [MessageContract]
+    public class CUDGetProcurementContractConnectResponseMessage : CUDGetProcurementContractConnectResponseMessageGenerated
+    {
+       
+    }
+}

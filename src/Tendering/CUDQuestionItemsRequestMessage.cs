@@ -1,0 +1,36 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Auto-Generated .
+    /// </summary>
+    [MessageContract]
+    public class CUDQuestionItemsRequestMessage : CUDQuestionItemsRequestMessageGenerated
+    {
+
+        #region Constructors
+
+        /// <summary>
+        /// Explicit Constructor.
+        /// </summary>
+        protected CUDQuestionItemsRequestMessage() {}
+
+        /// <summary>
+        /// Implicit Constructor.
+        /// </summary>        
+        /// <param name="reqCaller">Request Caller</param>
+        public CUDQuestionItemsRequestMessage(IRequestCaller reqCaller) : base(reqCaller) {}
+
+        /// <summary>
+        /// Implicit Constructor.
+        /// </summary>        
+        /// <param name="reqInfo">Request Information</param>
+        public CUDQuestionItemsRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) {}
+
+        #endregion
+    }
+}

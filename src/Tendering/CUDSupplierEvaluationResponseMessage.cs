@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Hand-written extension point over the generated evaluation response.
+    /// </summary>
+    [MessageContract]
+    public class CUDSupplierEvaluationResponseMessage : Generated.CUDSupplierEvaluationResponseMessageGenerated 
+    {
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary;
+using Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using Fenlalio.Translator.Services.Contracts;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// The explicit Name fixes the wire contract as "CentralPurchasingBodyCreate".
+    /// </summary>
+    [DataContract(Name = "CentralPurchasingBodyCreate", Namespace = "http://www.tenderhub.example/marketplace/Tendering")]
+    [Serializable]
+    public class CentralPurchasingBodyCreateDataContract : CentralPurchasingBodyCreateDataContractGenerated
+    {
+    }
+}

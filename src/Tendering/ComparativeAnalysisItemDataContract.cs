@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using AlneDex.Services.Marketplace.Contracts.Utilities;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Data contract representing an ComparativeAnalysisItem.
+	/// </summary>
+	[DataContract(Name = "ComparativeAnalysisItem", Namespace = "http://www.alnedex.example/marketplace/Tendering")]
+    [Serializable()]
+	public class ComparativeAnalysisItemDataContract : ComparativeAnalysisItemDataContractGenerated
+	{
+	}
+}

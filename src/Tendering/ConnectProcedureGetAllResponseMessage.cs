@@ -1,0 +1,5 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering {
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class ConnectProcedureGetAllResponseMessage : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ConnectProcedureGetAllResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Fixes the wire name as ContractDocListRefresh.
+	/// </summary>
+	[Serializable]
+	[DataContract(Name = "ContractDocListRefresh", Namespace = "http://www.alnedex.example/marketplace/Tendering")]
+	
+    public class ContractDocListRefreshDataContract : ContractDocListRefreshDataContractGenerated
+    {
+
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Common.Backoffice;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// A data contract for ListElementsOfTheOfferDocumentsCreate.
+    /// </summary>
+    [Serializable]
+    [DataContract(Namespace = "http://www.alnedex.pt/marketplace/Tendering")]
+    public class ElementsOfTheOfferDocumentsCUDListDataContract : CUDListDataContract<ElementsOfTheOfferDocumentsCreateDataContract, ElementsOfTheOfferDocumentsUpdateDataContract>
+    {
+    }
+}

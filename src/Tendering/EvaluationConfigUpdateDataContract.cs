@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.CommonBusiness.Services.Contracts.ICommon;
+using AlneDex.CommonBusiness.Services.Contracts.IDates;
+using AlneDex.CommonBusiness.Services.Contracts.INumerationItem;
+using AlneDex.CommonBusiness.Services.Contracts.IRequest;
+using AlneDex.CommonBusiness.Services.Contracts.IUser;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.ReferenceData.Services.Contracts.References.Filters;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Entity: EvaluationConfigUpdate Used for Update operation
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name = "EvaluationConfigUpdate", Namespace = "http://www.alnedex.pt/marketplace/Tendering")]
+    public class EvaluationConfigUpdateDataContract : Generated.EvaluationConfigUpdateDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.CommonBusiness.Services.Contracts.ICommon;
+using AlneDex.CommonBusiness.Services.Contracts.IDates;
+using AlneDex.CommonBusiness.Services.Contracts.INumerationItem;
+using AlneDex.CommonBusiness.Services.Contracts.IRequest;
+using AlneDex.CommonBusiness.Services.Contracts.IUser;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.ReferenceData.Services.Contracts.References.Filters;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Entity: EvaluationSheet
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name = "EvaluationSheet", Namespace = "http://www.alnedex.pt/marketplace/Tendering")]
+    public class EvaluationSheetDataContract : Generated.EvaluationSheetDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Infrastructure;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CoolBlue.Common.Validations;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// **Entity comment**
+	/// <para>
+	/// Type: <see cref="AlneDex.Services.Marketplace.Contracts.Tendering.FinalReportCreateDataContract"/>
+	/// </para>
+	/// </summary>
+	[System.Serializable]
+	[System.Runtime.Serialization.DataContract(Name="FinalReportCreate", Namespace="http://www.alnedex.pt/marketplace/Tendering")]
+	public class FinalReportCreateDataContract : FinalReportCreateDataContractGenerated
+	{
+		#region Open Members
+		/// <summary>
+		/// Parameterless constructor to allow type instantiation for serialization, ...
+		/// </summary>
+		public FinalReportCreateDataContract() : base()
+		{
+		} // End of Constructor FinalReportCreateDataContract
+		#endregion // Open Members
+	} // End of Class 'FinalReportCreateDataContract'
+} // End of Namespace 'AlneDex.Services.Marketplace.Contracts.Tendering'

@@ -1,0 +1,31 @@
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Infrastructure;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CoolBlue.Common.Validations;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// **Entity comment**
+	/// <para>
+	/// Type: <see cref="AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentBulkRequestAdvancementQueryParametersDataContract"/>
+	/// </para>
+	/// </summary>
+	[System.Serializable]
+	[System.Runtime.Serialization.DataContract(Name="FinancialDocumentBulkRequestAdvancementQueryParameters", Namespace="http://www.alnedex.pt/marketplace/Tendering")]
+	public class FinancialDocumentBulkRequestAdvancementQueryParametersDataContract : FinancialDocumentBulkRequestAdvancementQueryParametersDataContractGenerated
+	{
+		#region Open Members
+		/// <summary>
+		/// Parameterless constructor to allow type instantiation for serialization, ...
+		/// </summary>
+		public FinancialDocumentBulkRequestAdvancementQueryParametersDataContract() : base()
+		{
+		} // End of Constructor FinancialDocumentBulkRequestAdvancementQueryParametersDataContract
+		#endregion // Open Members
+	} // End of Class 'FinancialDocumentBulkRequestAdvancementQueryParametersDataContract'
+} // End of Namespace 'AlneDex.Services.Marketplace.Contracts.Tendering'

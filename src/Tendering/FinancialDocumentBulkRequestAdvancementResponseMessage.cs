@@ -1,0 +1,31 @@
+using System;
+using Fenlalio.CommonLibrary.Infrastructure;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CoolBlue.Common.Validations;
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// **Message comment**
+	/// <para>
+	/// Type: <see cref="AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentBulkRequestAdvancementResponseMessage"/>
+	/// </para>
+	/// </summary>
+	[MessageContract]
+	public class FinancialDocumentBulkRequestAdvancementResponseMessage : FinancialDocumentBulkRequestAdvancementResponseMessageGenerated
+	{
+		#region Open Members
+
+		/// <summary>
+		/// Default constructor of the class.
+		/// </summary>
+		public FinancialDocumentBulkRequestAdvancementResponseMessage() : base()
+		{
+		} // End of Constructor FinancialDocumentBulkRequestAdvancementResponseMessage
+		#endregion // Open Members
+	} // End of Class 'FinancialDocumentBulkRequestAdvancementResponseMessage'
+} // End of Namespace 'AlneDex.Services.Marketplace.Contracts.Tendering'

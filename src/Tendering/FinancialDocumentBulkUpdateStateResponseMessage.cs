@@ -1,0 +1,13 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+   
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	[MessageContract]
+    public partial class FinancialDocumentBulkUpdateStateResponseMessage: FinancialDocumentBulkUpdateStateResponseMessageGenerated 
+	{
+		public FinancialDocumentBulkUpdateStateResponseMessage(): base() {}
+	}
+}

@@ -1,0 +1,52 @@
+#pragma warning disable 1591
+
+#region Usings
+using System;
+using System.Security;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using System.Resources;
+using Fenlalio.CommonLibrary.Auditing;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.BOA;
+using log4net;
+#endregion
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    [MessageContract]
+    public partial class NegotiationReplyGetByUniqueIdentifierResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        #region Class Members
+        /// <summary>
+        /// QueryResult holds one reply or null, with the same shape as the by-id response.
+        /// </summary>
+        NegotiationReplyDataContract _queryResult;
+        /// <summary>
+        /// This preserves unrecognized body members across contract versions.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        #endregion
+
+        #region Properties
+        [MessageBodyMember()]
+        public NegotiationReplyDataContract QueryResult
+        {
+            get { return _queryResult; }
+            set { _queryResult = value; }
+        }
+		public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+
+        #endregion
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,317 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    
+    
+    /// <summary>
+    /// The DataContract generated class that represents the data of the domain entity <t>AwardSupplierContractReport</t>.
+    /// </summary>
+    [Serializable()]
+    [DataContract(Namespace="http://www.procurement-portal.example/marketplace/Tendering")]
+    public class AwardSupplierContractReportDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// Same member set and required flags as the create and update contracts; keep the three in
+        /// step when a member is added or changed.
+        /// </summary>
+        private string _replyAnalysisUniqueIdentifier;
+        
+        private string _contractUniqueIdentifier;
+        
+        private string _supplierCode;
+        
+        /// <summary>
+        /// Nullable so a missing count can be told apart from a count of zero.
+        /// </summary>
+        private Nullable<int> _lotCount;
+        
+        private Nullable<int> _lineCount;
+        
+        /// <summary>
+        /// Null means no total was supplied; 0 means an explicit zero total.
+        /// </summary>
+        private Nullable<decimal> _awardTotalPrice;
+        
+        private string _supplierName;
+        
+        /// <summary>
+        /// Nullable enum; stays null when the sender omits it.
+        /// </summary>
+        private Nullable<ProcurementContractTypeDataContract> _contractType;
+        
+        private Nullable<int> _numberOfAwardQualificationItem;
+        
+        private Nullable<int> _numberOfAttachments;
+        
+        /// <summary>
+        /// Nullable int despite the name, so only whole numbers or null are carried.
+        /// </summary>
+        private Nullable<int> _buyerSideContractComents;
+        
+        private string _replyAnalysisReference;
+        
+        /// <summary>
+        /// Report award type, kept separate from the AwardTypeDataContract used in the search
+        /// results.
+        /// </summary>
+        private Nullable<AwardReportTypeDataContract> _awardType;
+        
+        /// <summary>
+        /// Required, so it is always present on the wire; the contract places no range rule on it.
+        /// </summary>
+        private long _id;
+        
+        /// <summary>
+        /// Excluded from binary serialization; unknown members round-trip only through
+        /// ExtensionData.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Gets or sets the UniqueIdentifier for the replyAnalysis.
+        /// </summary>
+        [DataMember(IsRequired=true)]
+        public string ReplyAnalysisUniqueIdentifier
+        {
+            get
+            {
+                return this._replyAnalysisUniqueIdentifier;
+            }
+            set
+            {
+                this._replyAnalysisUniqueIdentifier = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the UniqueIdentifier for the contract.
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public string ContractUniqueIdentifier
+        {
+            get
+            {
+                return this._contractUniqueIdentifier;
+            }
+            set
+            {
+                this._contractUniqueIdentifier = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the SupplierCode.
+        /// </summary>
+        [DataMember(IsRequired=true)]
+        public string SupplierCode
+        {
+            get
+            {
+                return this._supplierCode;
+            }
+            set
+            {
+                this._supplierCode = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the LotCount.
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public Nullable<int> LotCount
+        {
+            get
+            {
+                return this._lotCount;
+            }
+            set
+            {
+                this._lotCount = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the LineCount.
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public Nullable<int> LineCount
+        {
+            get
+            {
+                return this._lineCount;
+            }
+            set
+            {
+                this._lineCount = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the AwardTotalPrice.
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public Nullable<decimal> AwardTotalPrice
+        {
+            get
+            {
+                return this._awardTotalPrice;
+            }
+            set
+            {
+                this._awardTotalPrice = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the SupplierName.
+        /// </summary>
+        [DataMember(IsRequired=true)]
+        public string SupplierName
+        {
+            get
+            {
+                return this._supplierName;
+            }
+            set
+            {
+                this._supplierName = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets ContractType.
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public Nullable<ProcurementContractTypeDataContract> ContractType
+        {
+            get
+            {
+                return this._contractType;
+            }
+            set
+            {
+                this._contractType = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets NumberOfAwardQualificationItem.
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public Nullable<int> NumberOfAwardQualificationItem
+        {
+            get
+            {
+                return this._numberOfAwardQualificationItem;
+            }
+            set
+            {
+                this._numberOfAwardQualificationItem = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets NumberOfAttachments.
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public Nullable<int> NumberOfAttachments
+        {
+            get
+            {
+                return this._numberOfAttachments;
+            }
+            set
+            {
+                this._numberOfAttachments = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets BuyerSideContractComents.
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public Nullable<int> BuyerSideContractComents
+        {
+            get
+            {
+                return this._buyerSideContractComents;
+            }
+            set
+            {
+                this._buyerSideContractComents = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets ReplyAnalysisReference.
+        /// </summary>
+        [DataMember(IsRequired=true)]
+        public string ReplyAnalysisReference
+        {
+            get
+            {
+                return this._replyAnalysisReference;
+            }
+            set
+            {
+                this._replyAnalysisReference = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets AwardType.
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public Nullable<AwardReportTypeDataContract> AwardType
+        {
+            get
+            {
+                return this._awardType;
+            }
+            set
+            {
+                this._awardType = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets domain attribute only for contract usage.
+        /// </summary>
+        [DataMember(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the ExtensionDataObject that is used to retain unknown data between send/receive calls for forward compatibility.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            // Returning this object unchanged keeps members added by newer senders.
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,148 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Create shape of a central purchasing body. The code, name, VAT, location and id members are
+    /// all required on the wire.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tenderhub.example/marketplace/Tendering")]
+    [System.SerializableAttribute()]
+    public class CentralPurchasingBodyCreateDataContractGenerated : EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        private string _companyCode;
+        
+        private string _name;
+        
+        private string _vAT;
+        
+        private string _location;
+        
+        /// <summary>
+        /// Required even on create, so the caller must send a value.
+        /// </summary>
+        private long _id;
+        
+        /// <summary>
+        /// Optional link fields. Each one is null unless a lot or a procedure request refers to
+        /// this body.
+        /// </summary>
+        private System.Nullable<long> _lotCentralPurchasingBodiesId;
+        
+        private System.Nullable<long> _procedureRequestCentralPurchasingBodiesId;
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string CompanyCode
+        {
+            get
+            {
+                return this._companyCode;
+            }
+            set
+            {
+                this._companyCode = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string VAT
+        {
+            get
+            {
+                return this._vAT;
+            }
+            set
+            {
+                this._vAT = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Location
+        {
+            get
+            {
+                return this._location;
+            }
+            set
+            {
+                this._location = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> LotCentralPurchasingBodiesId
+        {
+            get
+            {
+                return this._lotCentralPurchasingBodiesId;
+            }
+            set
+            {
+                this._lotCentralPurchasingBodiesId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> ProcedureRequestCentralPurchasingBodiesId
+        {
+            get
+            {
+                return this._procedureRequestCentralPurchasingBodiesId;
+            }
+            set
+            {
+                this._procedureRequestCentralPurchasingBodiesId = value;
+            }
+        }
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+
+        public CentralPurchasingBodyCreateDataContractGenerated() 
+        {
+        }
+    }
+}

@@ -1,0 +1,165 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+	
+	/// <summary>
+	/// Class CompanyGroupForReplyCreateDataContractGenerated.
+	/// </summary>
+	[global::System.Serializable()]
+	[global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/Tendering")]
+	public partial class CompanyGroupForReplyCreateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
+	{
+		/// <summary>
+		/// The company fields are optional on the wire, so any of them may arrive null.
+		/// </summary>
+		private string _companyIdentifier;
+		private string _companyName;
+		private string _companyLocation;
+		private string _companyCode;
+		/// <summary>
+		/// Decimal share of the group; nothing here checks its range or that the members add up to
+		/// a total.
+		/// </summary>
+		private decimal _percentage;
+		/// <summary>
+		/// Nothing here enforces one leader per group; duplicates or a group with no leader pass
+		/// through this type.
+		/// </summary>
+		private bool _isLeader;
+		/// <summary>
+		/// Required even on create, where it defaults to zero when the caller leaves it unset.
+		/// </summary>
+		private long _id;
+		/// <summary>
+		/// Optional link to the reply analysis; null means none.
+		/// </summary>
+		private System.Nullable<long> _replyAnalysisCompanyGroupForReplyId;
+		[global::System.NonSerializedAttribute()]
+		private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+				
+		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string CompanyIdentifier
+		{
+			get
+			{
+				return this._companyIdentifier;
+			}
+			set
+			{
+				this._companyIdentifier = value;
+			}
+		}
+		
+		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string CompanyName
+		{
+			get
+			{
+				return this._companyName;
+			}
+			set
+			{
+				this._companyName = value;
+			}
+		}
+		
+		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string CompanyLocation
+		{
+			get
+			{
+				return this._companyLocation;
+			}
+			set
+			{
+				this._companyLocation = value;
+			}
+		}
+		
+		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string CompanyCode
+		{
+			get
+			{
+				return this._companyCode;
+			}
+			set
+			{
+				this._companyCode = value;
+			}
+		}
+		
+		/// <summary>
+		/// Required, so a missing share is refused instead of silently read as zero.
+		/// </summary>
+		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+		public decimal Percentage
+		{
+			get
+			{
+				return this._percentage;
+			}
+			set
+			{
+				this._percentage = value;
+			}
+		}
+		
+		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+		public bool IsLeader
+		{
+			get
+			{
+				return this._isLeader;
+			}
+			set
+			{
+				this._isLeader = value;
+			}
+		}
+		
+		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+		public long Id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				this._id = value;
+			}
+		}
+		
+		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public System.Nullable<long> ReplyAnalysisCompanyGroupForReplyId
+		{
+			get
+			{
+				return this._replyAnalysisCompanyGroupForReplyId;
+			}
+			set
+			{
+				this._replyAnalysisCompanyGroupForReplyId = value;
+			}
+		}
+		
+		/// <summary>
+		/// Represents the IExtensibleDataObject.ExtensionData property.
+		/// </summary>
+		public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return this._extensionDataField;
+			}
+			set
+			{
+				this._extensionDataField = value;
+			}
+		}
+
+		public CompanyGroupForReplyCreateDataContractGenerated()
+		{
+		}
+	}
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    /// <summary>
+    /// Data object used to transfer data between the service and its clients of the entity 'CpvObjectDataContractGenerated'.
+    /// </summary>
+    [Serializable]
+	[DataContract(Namespace="http://www.alnedex.pt/marketplace/Tendering")]
+	public class CpvObjectDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	{
+		/// <summary>
+		/// Same member set as the create contract; renaming any property changes the element name
+		/// on the wire for both sides.
+		/// </summary>
+		private string _mainObjectClassificationCPVDescription;
+		[DataMember(IsRequired=false)]
+		public string MainObjectClassificationCPVDescription {
+			get { return _mainObjectClassificationCPVDescription; }
+			set { _mainObjectClassificationCPVDescription = value; }
+		}
+		private string _supplementaryObjectClassificationCPVDescription;
+		[DataMember(IsRequired=false)]
+		public string SupplementaryObjectClassificationCPVDescription {
+			get { return _supplementaryObjectClassificationCPVDescription; }
+			set { _supplementaryObjectClassificationCPVDescription = value; }
+		}
+		/// <summary>
+		/// Required on the wire; a missing element fails deserialization instead of defaulting.
+		/// </summary>
+		private long _id;
+		[DataMember(IsRequired=true)]
+		public long Id {
+			get { return _id; }
+			set { _id = value; }
+		}
+		/// <summary>
+		/// Optional strings deserialize as null when absent, so consumers must allow null for every
+		/// classification field.
+		/// </summary>
+		private string _mainClassificationCPVCode;
+		[DataMember(IsRequired=false)]
+		public string MainClassificationCPVCode {
+			get { return _mainClassificationCPVCode; }
+			set { _mainClassificationCPVCode = value; }
+		}
+		private string _mainClassificationCPVVersion;
+		[DataMember(IsRequired=false)]
+		public string MainClassificationCPVVersion {
+			get { return _mainClassificationCPVVersion; }
+			set { _mainClassificationCPVVersion = value; }
+		}
+		private string _mainClassificationCPVNorm;
+		[DataMember(IsRequired=false)]
+		public string MainClassificationCPVNorm {
+			get { return _mainClassificationCPVNorm; }
+			set { _mainClassificationCPVNorm = value; }
+		}
+		private string _mainClassificationCPVDefaultCategoryCode;
+		[DataMember(IsRequired=false)]
+		public string MainClassificationCPVDefaultCategoryCode {
+			get { return _mainClassificationCPVDefaultCategoryCode; }
+			set { _mainClassificationCPVDefaultCategoryCode = value; }
+		}
+		private string _supplementaryClassificationCPVCode;
+		[DataMember(IsRequired=false)]
+		public string SupplementaryClassificationCPVCode {
+			get { return _supplementaryClassificationCPVCode; }
+			set { _supplementaryClassificationCPVCode = value; }
+		}
+		private string _supplementaryClassificationCPVVersion;
+		[DataMember(IsRequired=false)]
+		public string SupplementaryClassificationCPVVersion {
+			get { return _supplementaryClassificationCPVVersion; }
+			set { _supplementaryClassificationCPVVersion = value; }
+		}
+		private string _supplementaryClassificationCPVNorm;
+		[DataMember(IsRequired=false)]
+		public string SupplementaryClassificationCPVNorm {
+			get { return _supplementaryClassificationCPVNorm; }
+			set { _supplementaryClassificationCPVNorm = value; }
+		}
+		private string _supplementaryClassificationCPVDefaultCategoryCode;
+		[DataMember(IsRequired=false)]
+		public string SupplementaryClassificationCPVDefaultCategoryCode {
+			get { return _supplementaryClassificationCPVDefaultCategoryCode; }
+			set { _supplementaryClassificationCPVDefaultCategoryCode = value; }
+		}
+		#region IExtensibleDataObject Members
+
+		/// <summary>
+		/// Extension data is not binary-serialized; it only round-trips through data contract
+		/// serialization.
+		/// </summary>
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+
+		public ExtensionDataObject ExtensionData {
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+		#endregion
+
+	}
+
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{	
+    /// <summary>
+    /// Widget search response; QueryResult holds the rows and stays null unless the service sets
+    /// it.
+    /// </summary>
+    [MessageContractAttribute]
+	public class DocumentGroupDetailSearch4WidgetResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, IExtensibleDataObject
+	{
+				#region private members
+		
+		private CustomListDataContract<DocumentGroupDetailSearch4WidgetQueryResultSetDataContract> _queryResult;
+		/// <summary>
+		/// Excluded from binary serialization.
+		/// </summary>
+		[NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+		#endregion
+		
+		#region public properties   
+        
+        [MessageBodyMemberAttribute()]
+        public CustomListDataContract<DocumentGroupDetailSearch4WidgetQueryResultSetDataContract> QueryResult
+        {
+            get { return this._queryResult; }
+            set { this._queryResult = value; }
+        }
+        
+		public ExtensionDataObject ExtensionData
+        {
+    		get { return this._extensionDataField; }
+    		set { this._extensionDataField = value; }
+    	}
+        #endregion
+        #region constructors
+		
+		public DocumentGroupDetailSearch4WidgetResponseMessageGenerated() : base()
+		{}		
+        #endregion
+	}
+}

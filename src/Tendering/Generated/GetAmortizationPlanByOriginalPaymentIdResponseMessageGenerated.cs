@@ -1,0 +1,62 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    #region Message-Contract Response
+
+    /// <summary>
+    /// Response holding a single plan, not a list.
+    /// </summary>
+    [MessageContract]
+    public class GetAmortizationPlanByOriginalPaymentIdResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        private AmortizationPlanDataContract _queryResult;
+
+        [NonSerialized]
+        ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// May be null when no plan is set.
+        /// </summary>
+        [MessageBodyMember]
+        public AmortizationPlanDataContract QueryResult
+        {
+            get
+            {
+                return _queryResult;
+            }
+            set
+            {
+                _queryResult = value;
+            }
+        }
+
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+    }
+
+    #endregion
+}
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    #region Message-Contract Response
+
+    [MessageContract]
+    public class GetAmortizationPlanByOriginalPaymentIdResponseMessage : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.GetAmortizationPlanByOriginalPaymentIdResponseMessageGenerated
+    {
+        public GetAmortizationPlanByOriginalPaymentIdResponseMessage()
+        {
+        }
+    }
+
+    #endregion
+}

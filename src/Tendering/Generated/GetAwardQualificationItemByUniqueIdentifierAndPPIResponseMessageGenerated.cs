@@ -1,0 +1,53 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Utilities;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    /// <summary>
+    /// Response for the unique identifier and PPI lookup. It returns a list, so several items may
+    /// match one pair of keys.
+    /// </summary>
+    [MessageContract()]
+    public class GetAwardQualificationItemByUniqueIdentifierAndPPIResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        private CustomListDataContract<AwardQualificationItemDataContract> _queryResult;
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// May be null or empty when nothing matched; callers handle both.
+        /// </summary>
+        [MessageBodyMember()]
+        public CustomListDataContract<AwardQualificationItemDataContract> QueryResult
+        {
+            get
+            {
+                return this._queryResult;
+            }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+
+        public GetAwardQualificationItemByUniqueIdentifierAndPPIResponseMessageGenerated()
+        {
+        }
+    }
+}

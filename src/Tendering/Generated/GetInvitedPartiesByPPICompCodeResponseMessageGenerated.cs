@@ -1,0 +1,51 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+	using System;
+	using System.Runtime.Serialization;
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.SOA;
+
+	/// <summary>
+	/// Data Contract related to entity [alnedex_tendering_0].[GetInvitedPartiesByPPICompCodeQueryParameters].
+	/// </summary>
+	[MessageContract]
+	public class GetInvitedPartiesByPPICompCodeResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+	{
+		/// <summary>
+		/// Can arrive null if the response body omits the element; callers should check before
+		/// enumerating.
+		/// </summary>
+		private CustomListDataContract<InvitedPartiesDataContract> _queryResult;
+
+
+		/// <summary>
+		/// Excluded from binary serialization; only the data contract round trip uses it.
+		/// </summary>
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+		
+		/// <summary>
+		/// QueryResult
+		/// </summary>
+		[MessageBodyMember]
+		public CustomListDataContract<InvitedPartiesDataContract> QueryResult
+		{
+			get { return _queryResult; }
+			set { _queryResult = value; }
+		}
+		
+		/// <summary>
+		/// Gets or sets the extension data object.
+		/// </summary>
+		/// <value>The extension data object.</value>
+		/// <returns>The extension data.</returns>
+		/// <exception cref="T:System.ServiceModel.CommunicationException">There is an error in the structure of the
+		/// <see cref="T:System.Runtime.Serialization.ExtensionDataObject"></see> class.</exception>
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.DataAccessLayer;
+using Fenlalio.CommonLibrary.Collections.Generated;
+using Fenlalio.SM.Base.Processor;
+using Fenlalio.SM.Base.Entities;
+using Fenlalio.SM.Base.Serializers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+	/// <summary>
+	/// Response listing OpenProtocolReportDataContract rows. The list is null until it is assigned.
+	/// </summary>
+	[MessageContract]
+	public class GetOpenProtocolReportByPPIAndStateResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+	{
+		private CustomListDataContract<OpenProtocolReportDataContract> _queryResult;
+		[NonSerialized()]
+		private ExtensionDataObject _extensionDataField;
+		[MessageBodyMember]
+		public CustomListDataContract<OpenProtocolReportDataContract> QueryResult
+		{
+			get
+			{
+				return _queryResult;
+			}
+			set
+			{
+				_queryResult = value;
+			}
+		}
+		public ExtensionDataObject ExtensionData 
+		{
+			get 
+			{ 
+				return _extensionDataField; 
+			}
+			set 
+			{ 
+				_extensionDataField = value; 
+			}
+		}
+	}
+}

@@ -1,0 +1,70 @@
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Messaging;
+using System.Runtime.Serialization;
+using System.Transactions;
+using System.Runtime.Serialization.Json;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using ReferenceData = Fenlalio.ReferenceData.Services.Contracts.Entities.ReferenceData;
+using System.ServiceModel;
+using System.Data.Linq;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+	/// <summary>
+	/// No Name is set here, so the class name is used. Only the subclass appears in messages under
+	/// the short name.
+	/// </summary>
+	[Serializable]
+	[DataContract(
+		Namespace = "http://www.procurement.example/marketplace/Tendering")]
+	public class GetPPIByLastUpdateDateBuyerDossierQueryResultSetDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	{
+
+		/// <summary>
+		/// PPI is the only payload field of a buyer dossier result row.
+		/// </summary>
+		private System.String _pPI;
+		/// <summary>
+		/// ExtensionData is excluded from [Serializable] serialization. It only holds unknown
+		/// data-contract elements.
+		/// </summary>
+		[NonSerialized]
+		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+		/// <summary>
+		/// Deserialization fails if the PPI element is missing entirely. A null value is still
+		/// accepted.
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public System.String PPI
+		{
+			get
+			{
+				return this._pPI;
+			}
+			set
+			{
+				this._pPI = value;
+			}
+		}
+
+		/// <summary>
+		/// This keeps elements this contract does not know about, so a round trip does not drop
+		/// them.
+		/// </summary>
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get { return this._extensionDataField; }
+			set { this._extensionDataField = value; }
+		}
+
+		
+		public GetPPIByLastUpdateDateBuyerDossierQueryResultSetDataContractGenerated()
+		{
+
+		}
+	}
+}

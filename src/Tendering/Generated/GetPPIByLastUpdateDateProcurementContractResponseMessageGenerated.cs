@@ -1,0 +1,64 @@
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Messaging;
+using System.Runtime.Serialization;
+using System.Transactions;
+using System.Runtime.Serialization.Json;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using ReferenceData = Fenlalio.ReferenceData.Services.Contracts.Entities.ReferenceData;
+using System.ServiceModel;
+using System.Data.Linq;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+	/// <summary>
+	/// The response carries one body member, the result list. Common response data comes from
+	/// ResponseMessageDataContract.
+	/// </summary>
+	[MessageContract]
+	public class GetPPIByLastUpdateDateProcurementContractResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+	{
+
+		/// <summary>
+		/// QueryResult remains null until it is set. Consumers must handle a null list as well as
+		/// an empty one.
+		/// </summary>
+		private CustomListDataContract<GetPPIByLastUpdateDateProcurementContractQueryResultSetDataContract> _queryResult;
+		/// <summary>
+		/// This field is excluded from binary serialization. It only holds unknown elements during
+		/// data-contract round trips.
+		/// </summary>
+		[NonSerialized]
+		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+		[MessageBodyMember]
+		public CustomListDataContract<GetPPIByLastUpdateDateProcurementContractQueryResultSetDataContract> QueryResult
+		{
+			get
+			{
+				return this._queryResult;
+			}
+			set
+			{
+				this._queryResult = value;
+			}
+		}
+
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get { return this._extensionDataField; }
+			set { this._extensionDataField = value; }
+		}
+
+		
+		/// <summary>
+		/// The constructor assigns nothing, so QueryResult starts as null.
+		/// </summary>
+		public GetPPIByLastUpdateDateProcurementContractResponseMessageGenerated()
+		{
+
+		}
+	}
+}

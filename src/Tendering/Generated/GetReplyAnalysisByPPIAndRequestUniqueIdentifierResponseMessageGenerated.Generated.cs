@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    /// <summary>
+    /// Reply analysis response; rows arrive in a paged CustomListDataContract.
+    /// </summary>
+    [MessageContract]
+    public class GetReplyAnalysisByPPIAndRequestUniqueIdentifierResponseMessageGenerated: ResponseMessageDataContract, IExtensibleDataObject
+    {
+        private CustomListDataContract<GetReplyAnalysisByPPIAndRequestUniqueIdentifierQueryResultSetDataContract> _queryResult;
+
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+        #region Properties
+
+		
+
+        /// <summary>
+        /// May be null; check before iterating.
+        /// </summary>
+        [MessageBodyMember]
+        public CustomListDataContract<GetReplyAnalysisByPPIAndRequestUniqueIdentifierQueryResultSetDataContract> QueryResult
+        {
+            get
+            {
+                return this._queryResult;
+            }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+
+        /// <summary>
+        /// Keeps unknown elements from newer contract versions.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get { return this._extensionDataField; }
+            set { this._extensionDataField = value; }
+        }
+        #endregion //Properties
+    }
+}

@@ -1,0 +1,56 @@
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    using System.Runtime.Serialization;
+    using System;
+    using System.ServiceModel;
+
+    /// <summary>
+    /// Mensagem de Saída de serviços
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetRequestsByBuyerDossierResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// Null unless assigned; an empty result and a missing list are different cases for
+        /// consumers.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<GetRequestsByBuyerDossierQueryResultSetDataContract> _queryResult;
+        
+        [global::System.NonSerializedAttribute()]
+        private ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Campo do tipo CustomListDataContract<GetRequestsByBuyerDossierQueryResultSetDataContract>
+        /// </summary>
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<GetRequestsByBuyerDossierQueryResultSetDataContract> QueryResult
+        {
+            get
+            {
+                return this._queryResult;
+            }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+
+        /// <summary>
+        /// File ExtensionData para os message contracts
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

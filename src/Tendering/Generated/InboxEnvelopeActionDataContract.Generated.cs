@@ -1,0 +1,152 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    /// <summary>
+    /// InboxEnvelopeActionDataContract Data Contract class
+    /// </summary>
+    [Serializable]
+    [DataContract(Namespace = "http://www.procurement.example/marketplace/Tendering")]
+    public class InboxEnvelopeActionDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Read-side shape of the action; member list matches the create contract.
+        /// </summary>
+        public InboxEnvelopeActionDataContractGenerated()
+        {
+        }
+
+		#endregion
+		
+		#region Members		
+        /// <summary> 
+        /// RoleName
+        /// </summary>
+        private String _roleName;
+		/// <summary> 
+		/// UserId
+		/// </summary>
+		private Nullable<Int64> _userId;
+		/// <summary> 
+		/// UserCode
+		/// </summary>
+		private String _userCode;
+		/// <summary> 
+		/// EffectiveDateTime
+		/// </summary>
+		private Nullable<DateTime> _effectiveDateTime;
+		/// <summary> 
+		/// Description
+		/// </summary>
+		private String _description;
+		/// <summary> 
+		/// Index
+		/// </summary>
+		private Nullable<Int32> _index;
+		/// <summary> 
+		/// Id
+		/// </summary>
+		private Int64 _id;
+		/// <summary> 
+		/// InboxEnvelopeActionsLogId
+		/// </summary>
+		private Nullable<Int64> _inboxEnvelopeActionsLogId;
+		/// <summary>
+		/// Excluded from binary serialisation; only the data contract path fills it.
+		/// </summary>
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+
+		#endregion
+		
+		#region Accessors
+		/// <summary> 
+        /// RoleName
+        /// </summary>
+		[DataMember(IsRequired = true)]
+        public String RoleName
+        {
+            get => _roleName;
+            set => _roleName = value;
+		}
+		/// <summary> 
+		/// UserId
+		/// </summary>
+		[DataMember(IsRequired = false)]
+		public Nullable<Int64> UserId
+		{
+			get => _userId;
+			set => _userId = value;
+		}
+		/// <summary> 
+		/// UserCode
+		/// </summary>
+		[DataMember(IsRequired = false)]
+		public String UserCode
+		{
+			get => _userCode;
+			set => _userCode = value;
+		}
+		/// <summary> 
+		/// EffectiveDateTime
+		/// </summary>
+		[DataMember(IsRequired = false)]
+		public Nullable<DateTime> EffectiveDateTime
+		{
+			get => _effectiveDateTime;
+			set => _effectiveDateTime = value;
+		}
+		/// <summary> 
+		/// Description
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public String Description
+		{
+			get => _description;
+			set => _description = value;
+		}
+		/// <summary> 
+		/// Index
+		/// </summary>
+		[DataMember(IsRequired = false)]
+		public Nullable<Int32> Index
+		{
+			get => _index;
+			set => _index = value;
+		}
+		/// <summary> 
+		/// Id
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public Int64 Id
+		{
+			// Required non-nullable Id; zero is accepted as a value, only absence is rejected.
+			get => _id;
+			set => _id = value;
+		}
+		/// <summary> 
+		/// InboxEnvelopeActionsLogId
+		/// </summary>
+		[DataMember(IsRequired = false)]
+		public Nullable<Int64> InboxEnvelopeActionsLogId
+		{
+			get => _inboxEnvelopeActionsLogId;
+			set => _inboxEnvelopeActionsLogId = value;
+		}
+
+		/// <summary>
+		/// Keeps unknown members so they survive a read and resend.
+		/// </summary>
+		public ExtensionDataObject ExtensionData
+		{
+			get => _extensionDataField;
+			set => _extensionDataField = value;
+		}
+		#endregion
+	}
+}

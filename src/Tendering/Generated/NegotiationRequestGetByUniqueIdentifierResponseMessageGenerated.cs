@@ -1,0 +1,58 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using ReferenceDataServices = Fenlalio.ReferenceData.Services.Contracts;
+using CoreServices = Fenlalio.CommonLibrary.Services.Contracts;
+using SharedServices = AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    [MessageContract]
+    public partial class NegotiationRequestGetByUniqueIdentifierResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, IExtensibleDataObject
+	{
+
+
+        #region vars 
+
+        /// <summary>
+        /// This holds the single matching request, or null. Callers should check before use.
+        /// </summary>
+        private NegotiationRequestDataContract _queryResult;
+        
+            [NonSerialized()]
+            private ExtensionDataObject _extensionDataField;
+        #endregion
+
+        
+        [MessageBodyMember]
+		public NegotiationRequestDataContract QueryResult
+        {
+			get 
+            {
+				return _queryResult;
+			}
+			set
+            {
+				_queryResult = value;
+			}
+		}
+        
+        /// <summary>
+        /// This preserves unknown elements across a round trip.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+                {
+			get
+                    {
+				return _extensionDataField;
+			}
+			set
+                    {
+				_extensionDataField = value;
+			}
+		}
+    } 
+} 

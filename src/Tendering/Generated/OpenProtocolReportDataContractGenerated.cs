@@ -1,0 +1,211 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+
+    /// <summary>
+    /// This class is an automatically generated DataContract supporting basic data transfer, 
+    /// and represents the base class for the DataContract OpenProtocolReport.  
+    /// <br /><br />
+    /// Objects of this type should not be used directly and may be subject to changes. 
+    /// Clients should instead use the concrete <see cref="OpenProtocolReportDataContract"/> class, which implements this class and adds any additional specialization. 
+    /// <br /><br />
+    /// This DataContract is used to hold and transfer, without behavior,  the public and user-changeable properties of the entity 'OpenProtocolReport'.
+    /// <br /><br />
+    /// <i>Template:</i>@Resources/Templates/CSharp/CodeElements/Contracts/EntityDataContractGenerated.cs.esl<br />
+    /// <i>BusinessType:</i>AlneDex.Services.Marketplace.Contracts.Tendering.OpenProtocolReportDataContract
+    /// </summary>
+    [DataContract(Namespace = "http://www.tenderplatform.example/marketplace/Tendering")]
+    [Serializable]
+    public class OpenProtocolReportDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// These members match the create and update report contracts field for field, except that
+        /// there is no VersionNumber. A member added to one of the three must be added to the
+        /// others to keep them in line.
+        /// </summary>
+        private Nullable<System.DateTime> _submissionDate;
+
+        private string _announcementMessage;
+
+        private AggregationListDataContract _openProtocolReportDocumentsIds;
+
+        /// <summary>
+        /// State is a non-nullable required enum, so its default member is written whenever it is
+        /// left unset.
+        /// </summary>
+        private OpenProtocolReportStateDataContract _state;
+
+        /// <summary>
+        /// OrderNumber is nullable, so a report with no order assigned serializes as nil instead of
+        /// 0.
+        /// </summary>
+        private Nullable<int> _orderNumber;
+
+        private Nullable<int> _numberOfDocumentsSent;
+
+        private Nullable<int> _numberOfDocumentsSigned;
+
+        /// <summary>
+        /// Id defaults to 0 when unset and still meets IsRequired.
+        /// </summary>
+        private long _id;
+
+        ///<summary>
+        /// Specifies the context, specially for the IExtensibleDataObject pattern. Should be called only by constructors.
+        ///<para><i>Template:</i>@Resources/Templates/CSharp/Contracts/DataMemberContractProperty.cs.esl</para>
+        ///<para><i>EslValue:</i>$entity.SaveDataSchemaInfo</para>
+        ///</summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Gets or sets the value of field <c>SubmissionDate</c>.
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public Nullable<System.DateTime> SubmissionDate
+        {
+			get
+			{
+                return this._submissionDate;
+			}
+
+			set
+			{
+                this._submissionDate = value;
+			}
+        }
+        /// <summary>
+        /// Gets or sets the value of field <c>AnnouncementMessage</c>.
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public string AnnouncementMessage
+        {
+			get
+			{
+                return this._announcementMessage;
+			}
+
+			set
+			{
+                this._announcementMessage = value;
+			}
+        }
+        /// <summary>
+        /// Gets or sets the value of field <c>OpenProtocolReportDocumentsIds</c>.
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public AggregationListDataContract OpenProtocolReportDocumentsIds
+        {
+			get
+			{
+                return this._openProtocolReportDocumentsIds;
+			}
+
+			set
+			{
+                this._openProtocolReportDocumentsIds = value;
+			}
+        }
+        /// <summary>
+        /// Gets or sets the value of field <c>State</c>.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public OpenProtocolReportStateDataContract State
+        {
+			get
+			{
+                return this._state;
+			}
+
+			set
+			{
+                this._state = value;
+			}
+        }
+        /// <summary>
+        /// Gets or sets the value of field <c>OrderNumber</c>.
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public Nullable<int> OrderNumber
+        {
+			get
+			{
+                return this._orderNumber;
+			}
+
+			set
+			{
+                this._orderNumber = value;
+			}
+        }
+        /// <summary>
+        /// Gets or sets the value of field <c>NumberOfDocumentsSent</c>.
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public Nullable<int> NumberOfDocumentsSent
+        {
+			get
+			{
+                return this._numberOfDocumentsSent;
+			}
+
+			set
+			{
+                this._numberOfDocumentsSent = value;
+			}
+        }
+        /// <summary>
+        /// Gets or sets the value of field <c>NumberOfDocumentsSigned</c>.
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public Nullable<int> NumberOfDocumentsSigned
+        {
+			get
+			{
+                return this._numberOfDocumentsSigned;
+			}
+
+			set
+			{
+                this._numberOfDocumentsSigned = value;
+			}
+        }
+        /// <summary>
+        /// Gets or sets the value of field <c>Id</c>.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public long Id
+        {
+			get
+			{
+                return this._id;
+			}
+
+			set
+			{
+                this._id = value;
+			}
+        }
+
+        /// <summary>
+        ///  Gets or sets the value of object of the extended data.
+        ///<para><i>Template:</i>@Resources/Templates/CSharp/CodeElements/Contracts/Common/ExtendedDataDataMemberProperty.cs.esl</para>
+        ///<para><i>EslValue:</i>$entity.SaveDataSchemaInfo</para>
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData 
+		{ 
+            get
+            {
+            	return this._extensionDataField;
+            }
+
+            set
+            {
+            	this._extensionDataField = value;
+            }
+		}	
+	}
+}

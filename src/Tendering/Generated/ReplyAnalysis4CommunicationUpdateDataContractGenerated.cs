@@ -1,0 +1,125 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    /// <summary>
+    /// Update payload; it has the Create members plus VersionNumber.
+    /// </summary>
+    [DataContract(Namespace="http://www.alnedex.example/marketplace/Tendering")]
+    [Serializable()]
+    public class ReplyAnalysis4CommunicationUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, IExtensibleDataObject
+    {
+        #region Private Variables 
+        
+        private ReplyAnalysisCommunicationCreationDataContract _replyAnalysisCommunicationCreation;
+
+        private string _companyCode;
+
+        private string _userCode;
+
+        private string _buyerPPI;
+
+        private string _supplierPPI;
+
+        private Fenlalio.CommonLibrary.Services.Contracts.Common.LongCUDListDataContract _inboxEnvelopeIds;
+
+        private Nullable<bool> _automaticallyOpened;
+
+        private Nullable<bool> _isExternalProposal;
+
+        private long _id;
+
+        /// <summary>
+        /// Required version number sent with an update; it is carried as given and not checked
+        /// here.
+        /// </summary>
+        private int _versionNumber;
+
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        #endregion Private Variables 
+        
+        #region Public Properties 
+        
+        [DataMember(IsRequired=true)]
+        public ReplyAnalysisCommunicationCreationDataContract ReplyAnalysisCommunicationCreation 
+        { 
+            get { return _replyAnalysisCommunicationCreation; } 
+            set { _replyAnalysisCommunicationCreation = value; } 
+        }
+
+        [DataMember(IsRequired=true)]
+        public string CompanyCode 
+        { 
+            get { return _companyCode; } 
+            set { _companyCode = value; } 
+        }
+
+        [DataMember(IsRequired=true)]
+        public string UserCode 
+        { 
+            get { return _userCode; } 
+            set { _userCode = value; } 
+        }
+
+        [DataMember(IsRequired=true)]
+        public string BuyerPPI 
+        { 
+            get { return _buyerPPI; } 
+            set { _buyerPPI = value; } 
+        }
+
+        [DataMember(IsRequired=true)]
+        public string SupplierPPI 
+        { 
+            get { return _supplierPPI; } 
+            set { _supplierPPI = value; } 
+        }
+
+        [DataMember(IsRequired=false)]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.LongCUDListDataContract InboxEnvelopeIds 
+        { 
+            get { return _inboxEnvelopeIds; } 
+            set { _inboxEnvelopeIds = value; } 
+        }
+
+        [DataMember(IsRequired=false)]
+        public Nullable<bool> AutomaticallyOpened 
+        { 
+            get { return _automaticallyOpened; } 
+            set { _automaticallyOpened = value; } 
+        }
+
+        [DataMember(IsRequired=false)]
+        public Nullable<bool> IsExternalProposal 
+        { 
+            get { return _isExternalProposal; } 
+            set { _isExternalProposal = value; } 
+        }
+
+        [DataMember(IsRequired=true)]
+        public long Id 
+        { 
+            get { return _id; } 
+            set { _id = value; } 
+        }
+
+        [DataMember(IsRequired=true)]
+        public int VersionNumber 
+        { 
+            get { return _versionNumber; } 
+            set { _versionNumber = value; } 
+        }
+
+        /// <summary>
+        /// Keeps unknown members from newer senders across a round trip.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+        #endregion Public Properties 
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.Common;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+/// <summary>
+/// RequestAttestationPeriodDataContractGenerated matches RequestAttestationPeriod.
+/// </summary>
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    /// <summary>
+    /// The contract name defaults to this class name, and the exposed name comes from
+    /// RequestAttestationPeriodDataContract. Without Order, members are written alphabetically.
+    /// </summary>
+    [Serializable]
+    [DataContract(Namespace="http://www.alnedex.example/marketplace/Tendering")]
+    public class RequestAttestationPeriodDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+	{
+		private System.Nullable<System.Int32> _year;
+
+		private System.Nullable<AlneDex.Services.Marketplace.Contracts.Common.YearFractionsLovDataContract> _yearFraction;
+
+		private System.Int64 _id;
+
+		private System.Nullable<System.Int64> _requestAttestationPeriodsId;
+
+		[System.NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+
+		[DataMember(IsRequired = false)]
+		public System.Nullable<System.Int32> Year
+		{
+			get
+			{
+				 return this._year; 
+			}
+
+			set
+			{
+				 this._year = value; 
+			}
+		}
+
+		/// <summary>
+		/// Absent means null, because no default fraction is substituted.
+		/// </summary>
+		[DataMember(IsRequired = false)]
+		public System.Nullable<AlneDex.Services.Marketplace.Contracts.Common.YearFractionsLovDataContract> YearFraction
+		{
+			get
+			{
+				 return this._yearFraction; 
+			}
+
+			set
+			{
+				 this._yearFraction = value; 
+			}
+		}
+
+		/// <summary>
+		/// Required: a message missing Id cannot be deserialized.
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public System.Int64 Id
+		{
+			get
+			{
+				 return this._id; 
+			}
+
+			set
+			{
+				 this._id = value; 
+			}
+		}
+
+		[DataMember(IsRequired = false)]
+		public System.Nullable<System.Int64> RequestAttestationPeriodsId
+		{
+			get
+			{
+				 return this._requestAttestationPeriodsId; 
+			}
+
+			set
+			{
+				 this._requestAttestationPeriodsId = value; 
+			}
+		}
+
+		/// <summary>
+		/// Stores unrecognized elements and writes them back. The backing field is skipped by
+		/// [Serializable]-based copies.
+		/// </summary>
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				 return this._extensionDataField; 
+			}
+
+			set
+			{
+				 this._extensionDataField = value; 
+			}
+		}
+	}
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Core;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+	#region Generated code
+
+	/// <summary>
+	/// Update shape: create members plus a required version number.
+	/// </summary>
+	[System.Serializable]
+	[DataContract(
+	Namespace="http://www.alnedex.example/marketplace/Tendering")]
+	public class RequestTermsUpdateDataContractGenerated : EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+	{
+
+		private string _invitationMessageTemplate;
+		private long _id;
+		/// <summary>
+		/// Version number sent with the update.
+		/// </summary>
+		private int _versionNumber;
+
+		/// <summary>
+		/// Not binary-serialized; used by the data contract serializer only.
+		/// </summary>
+		[NonSerialized]
+		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+		/// <summary>
+		/// Optional; missing means null.
+		/// </summary>
+		[DataMember(IsRequired=false)]
+		public string InvitationMessageTemplate 
+		{
+			get
+			{
+				return this._invitationMessageTemplate;
+			}
+			set 
+			{			
+				this._invitationMessageTemplate = value;
+			}
+		}
+		/// <summary>
+		/// Required identifier of the terms to update.
+		/// </summary>
+		[DataMember(IsRequired=true)]
+		public long Id 
+		{
+			get
+			{
+				return this._id;
+			}
+			set 
+			{			
+				this._id = value;
+			}
+		}
+		/// <summary>
+		/// Required, so an update with no version fails at deserialization instead of reading as
+		/// zero.
+		/// </summary>
+		[DataMember(IsRequired=true)]
+		public int VersionNumber 
+		{
+			get
+			{
+				return this._versionNumber;
+			}
+			set 
+			{			
+				this._versionNumber = value;
+			}
+		}
+		/// <summary>
+		/// Keeps unknown members through round trips.
+		/// </summary>
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return this._extensionDataField;
+			}
+			set
+			{
+				this._extensionDataField = value;
+			}
+		}
+	}
+	#endregion Generated code
+
+}

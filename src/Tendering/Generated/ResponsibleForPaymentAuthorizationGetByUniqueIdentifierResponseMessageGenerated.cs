@@ -1,0 +1,48 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Fenlalio.CommonLibrary.SvcUtil", "0.12.7.315")]
+    [System.ServiceModel.MessageContractAttribute()]
+    public class ResponsibleForPaymentAuthorizationGetByUniqueIdentifierResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// Same result type as get by id, so the two responses stay interchangeable for consumers.
+        /// </summary>
+        private ResponsibleForPaymentAuthorizationDataContract _queryResult;
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public ResponsibleForPaymentAuthorizationDataContract QueryResult
+        {
+            get
+            {
+                return this._queryResult;
+            }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

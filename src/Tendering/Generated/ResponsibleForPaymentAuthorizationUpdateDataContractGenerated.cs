@@ -1,0 +1,192 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    using System.Runtime.Serialization;
+    using System;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Generated update contract. It matches the create contract plus a required VersionNumber.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Fenlalio.CommonLibrary.SvcUtil", "0.12.7.315")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/Tendering")]
+    public class ResponsibleForPaymentAuthorizationUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// Required string members; presence is enforced, content is not.
+        /// </summary>
+        private string _name;
+        
+        private string _code;
+        
+        private string _typeOfDocument;
+        
+        private string _documentNumber;
+        
+        private bool _wasNotified;
+        
+        /// <summary>
+        /// Required, and identifies which record the update targets.
+        /// </summary>
+        private long _id;
+        
+        private string _uniqueIdentifier;
+        
+        private System.Nullable<long> _procurementContractResponsiblesForPaymentAuthorizationId;
+        
+        private System.Nullable<long> _salesContractResponsiblesForPaymentAuthorizationId;
+        
+        /// <summary>
+        /// The caller must send back the version it read; without it the update cannot be checked
+        /// against the stored version.
+        /// </summary>
+        private int _versionNumber;
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Code
+        {
+            get
+            {
+                return this._code;
+            }
+            set
+            {
+                this._code = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string TypeOfDocument
+        {
+            get
+            {
+                return this._typeOfDocument;
+            }
+            set
+            {
+                this._typeOfDocument = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string DocumentNumber
+        {
+            get
+            {
+                return this._documentNumber;
+            }
+            set
+            {
+                this._documentNumber = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool WasNotified
+        {
+            get
+            {
+                return this._wasNotified;
+            }
+            set
+            {
+                this._wasNotified = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string UniqueIdentifier
+        {
+            get
+            {
+                return this._uniqueIdentifier;
+            }
+            set
+            {
+                this._uniqueIdentifier = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> ProcurementContractResponsiblesForPaymentAuthorizationId
+        {
+            get
+            {
+                return this._procurementContractResponsiblesForPaymentAuthorizationId;
+            }
+            set
+            {
+                this._procurementContractResponsiblesForPaymentAuthorizationId = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> SalesContractResponsiblesForPaymentAuthorizationId
+        {
+            get
+            {
+                return this._salesContractResponsiblesForPaymentAuthorizationId;
+            }
+            set
+            {
+                this._salesContractResponsiblesForPaymentAuthorizationId = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int VersionNumber
+        {
+            get
+            {
+                return this._versionNumber;
+            }
+            set
+            {
+                this._versionNumber = value;
+            }
+        }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

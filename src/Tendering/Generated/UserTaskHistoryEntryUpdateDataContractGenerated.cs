@@ -1,0 +1,147 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts;
+    
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.example/marketplace/Tendering")]
+    [System.SerializableAttribute()]
+    public partial class UserTaskHistoryEntryUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        /// <summary>
+        /// Unknown members are kept only for data contract serialization; binary serialization
+        /// drops them.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        // CODEGEN: Generating member 'Action' as required by it's ValidationModifier 'Mandatory'
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public UserTaskHistoryActionDataContract Action {
+            get {
+                return this._action;
+            }
+            set {
+                this._action = value;
+            }
+        }
+        
+        // CODEGEN: Generating member 'UserId' as required by it's ValidationModifier 'Mandatory'
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long UserId {
+            // Required long: a sender that leaves it out is rejected rather than read as zero.
+            get {
+                return this._userId;
+            }
+            set {
+                this._userId = value;
+            }
+        }
+        
+        // CODEGEN: Generating member 'UserDisplayName' as required by it's ValidationModifier 'Optional'
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string UserDisplayName {
+            // Optional, so null is a valid incoming value.
+            get {
+                return this._userDisplayName;
+            }
+            set {
+                this._userDisplayName = value;
+            }
+        }
+        
+        // CODEGEN: Generating member 'Date' as required by it's ValidationModifier 'Mandatory'
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime Date {
+            get {
+                return this._date;
+            }
+            set {
+                this._date = value;
+            }
+        }
+        
+        // CODEGEN: Generating member 'ResultTaskState' as required by it's ValidationModifier 'Mandatory'
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public UserTaskStateDataContract ResultTaskState {
+            get {
+                return this._resultTaskState;
+            }
+            set {
+                this._resultTaskState = value;
+            }
+        }
+        
+        // CODEGEN: Generating member 'Id' as required by it's ValidationModifier 'Mandatory'
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id {
+            get {
+                return this._id;
+            }
+            set {
+                this._id = value;
+            }
+        }
+        
+        // CODEGEN: Generating member 'UserTaskHistoryId' as required by it's ValidationModifier 'Optional'
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public Nullable<long> UserTaskHistoryId {
+            // Nullable so a missing parent id stays distinct from zero.
+            get {
+                return this._userTaskHistoryId;
+            }
+            set {
+                this._userTaskHistoryId = value;
+            }
+        }
+        
+        // Generating the default 'VersionNumber' field's data-member.
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int VersionNumber {
+            // VersionNumber appears only on the update forms and is required, so every update must
+            // send the version it was based on.
+            get {
+                return this._versionNumber;
+            }
+            set {
+                this._versionNumber = value;
+            }
+        }
+        
+        /// <summary>
+        /// Get/Set the Extension Data for this DataContract.
+        /// </summary>
+        /// <value>
+        /// A System.Runtime.Serialization.ExtensionDataObject that stores data from a different version of the same DataContract.
+        /// </value>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+        
+        #region ================================ [ Members ] ================================
+        private UserTaskHistoryActionDataContract _action;
+        
+        private long _userId;
+        
+        private string _userDisplayName;
+        
+        private System.DateTime _date;
+        
+        private UserTaskStateDataContract _resultTaskState;
+        
+        private long _id;
+        
+        private Nullable<long> _userTaskHistoryId;
+        
+        // Generating the default 'VersionNumber' field.
+        private int _versionNumber;
+        #endregion
+    }
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    /// DataContract Class: GetAmendmentPublicContractDocumentsDocumentModelQueryResultSetDataContract
+    /// </summary>
+    [DataContract(Namespace="http://www.alnedex.pt/marketplace/Tendering", Name="GetAmendmentPublicContractDocumentsDocumentModelQueryResultSet")]
+    [Serializable()]
+    public partial class GetAmendmentPublicContractDocumentsDocumentModelQueryResultSetDataContract : Generated.GetAmendmentPublicContractDocumentsDocumentModelQueryResultSetDataContractGenerated
+    {   
+    }
+}

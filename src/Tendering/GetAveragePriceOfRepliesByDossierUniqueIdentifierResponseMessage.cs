@@ -1,0 +1,20 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// This class is used to define the GetAveragePriceOfRepliesByDossierUniqueIdentifier reponse message, since this is equal to the "generated" response message, the developer class finishes the definition of this class by inheriting the "generated" class and  making sure all 'automatically generated' fields are visible.
+	/// </summary>
+	[MessageContract]
+	public partial class GetAveragePriceOfRepliesByDossierUniqueIdentifierResponseMessage : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.GetAveragePriceOfRepliesByDossierUniqueIdentifierResponseMessageGenerated
+	{
+		/// <summary>
+		/// This is the public constructor the service uses to build the reply. It adds no members
+		/// to the generated class.
+		/// </summary>
+		public GetAveragePriceOfRepliesByDossierUniqueIdentifierResponseMessage() { }
+	}
+}

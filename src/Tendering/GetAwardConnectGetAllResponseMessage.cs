@@ -1,0 +1,19 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// This class is used to define the GetAwardConnectGetAll reponse message, since this is equal to the "generated" response message, the developer class finishes the definition of this class by inheriting the "generated" class and  making sure all 'automatically generated' fields are visible.
+	/// </summary>
+	[MessageContract]
+	public partial class GetAwardConnectGetAllResponseMessage : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.GetAwardConnectGetAllResponseMessageGenerated
+	{
+		/// <summary>
+		/// This is the public constructor the service uses to build the reply.
+		/// </summary>
+		public GetAwardConnectGetAllResponseMessage() { }
+	}
+}

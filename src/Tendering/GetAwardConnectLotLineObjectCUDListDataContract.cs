@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Represents a contract to be used as a list of GetAwardConnectLotLineObjectCreate and GetAwardConnectLotLineObjectUpdate with metadata to control Create/Update/Delete operations
+    /// </summary>    
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.example/marketplace/Tendering")]
+
+    public class GetAwardConnectLotLineObjectCUDListDataContract : CUDListDataContract<GetAwardConnectLotLineObjectCreateDataContract, GetAwardConnectLotLineObjectUpdateDataContract>
+    {
+
+    }
+}

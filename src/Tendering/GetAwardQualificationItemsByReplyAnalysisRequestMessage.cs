@@ -1,0 +1,55 @@
+/**   AlneDex.Services.Marketplace.Contracts.Tendering.GetAwardQualificationItemsByReplyAnalysisRequestMessage.cs
+*/
+
+using System.ServiceModel;
+using Community = AlneDex.Services.Community.Contracts;
+using DomainObjectState = Fenlalio.CommonLibrary.SOA.DomainObjectState;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts;
+using Common = AlneDex.Services.Marketplace.Contracts.Common;
+using Contract = AlneDex.Services.Marketplace.Contracts.Contract;
+using Organization = AlneDex.Services.Marketplace.Contracts.Organization;
+using Project = AlneDex.Services.Marketplace.Contracts.Project;
+using Tendering = AlneDex.Services.Marketplace.Contracts.Tendering;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Message for GetAwardQualificationItemsByReplyAnalysis Request
+    /// </summary>
+    [MessageContract]
+    public class GetAwardQualificationItemsByReplyAnalysisRequestMessage : Generated.GetAwardQualificationItemsByReplyAnalysisRequestMessageGenerated
+    {
+		
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		protected GetAwardQualificationItemsByReplyAnalysisRequestMessage()
+		{
+		}
+
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		/// <param name="reqCaller">
+		/// The source of this request.
+		/// </param>
+		public GetAwardQualificationItemsByReplyAnalysisRequestMessage(IRequestCaller reqCaller) : base (reqCaller)
+		{
+		}
+
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		/// <param name="reqInfo">
+		/// Message information.
+		/// </param>
+		public GetAwardQualificationItemsByReplyAnalysisRequestMessage(RequestMessageInfo reqInfo) : base (reqInfo)
+		{
+		}
+    }
+}

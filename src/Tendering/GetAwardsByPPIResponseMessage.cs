@@ -1,0 +1,35 @@
+/**   AlneDex.Services.Marketplace.Contracts.Tendering.GetAwardsByPPIResponseMessage.cs
+*/
+
+using System.ServiceModel;
+using Community = AlneDex.Services.Community.Contracts;
+using DomainObjectState = Fenlalio.CommonLibrary.SOA.DomainObjectState;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts;
+using Common = AlneDex.Services.Marketplace.Contracts.Common;
+using Contract = AlneDex.Services.Marketplace.Contracts.Contract;
+using Organization = AlneDex.Services.Marketplace.Contracts.Organization;
+using Project = AlneDex.Services.Marketplace.Contracts.Project;
+using Tendering = AlneDex.Services.Marketplace.Contracts.Tendering;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Message for GetAwardsByPPI Response
+    /// </summary>
+    [MessageContract]
+    public class GetAwardsByPPIResponseMessage : Generated.GetAwardsByPPIResponseMessageGenerated
+    {
+		
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		public GetAwardsByPPIResponseMessage()
+		{
+		}
+    }
+}

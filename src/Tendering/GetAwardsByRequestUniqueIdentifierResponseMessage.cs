@@ -1,0 +1,20 @@
+using System.ServiceModel;
+
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Concrete response type for awards by request identifier, adding nothing to the generated
+    /// base.
+    /// </summary>
+    [MessageContract]
+    public class GetAwardsByRequestUniqueIdentifierResponseMessage : GetAwardsByRequestUniqueIdentifierResponseMessageGenerated
+    {
+        public GetAwardsByRequestUniqueIdentifierResponseMessage()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Hand-written extension point over the generated reply. Keep the MessageContract attribute so
+    /// it stays a message.
+    /// </summary>
+    [MessageContract]
+    public class GetBuyerCatalogByReferenceResponseMessage : GetBuyerCatalogByReferenceResponseMessageGenerated
+    {        
+    }
+}

@@ -1,0 +1,13 @@
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Hand-written extension of the generated reply. Keep the MessageContract attribute.
+    /// </summary>
+    [MessageContract]
+    public class GetBuyerCatalogModelByUniqueIdentifierResponseMessage : GetBuyerCatalogModelByUniqueIdentifierResponseMessageGenerated
+    {        
+    }
+}

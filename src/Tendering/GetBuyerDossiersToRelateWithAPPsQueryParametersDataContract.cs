@@ -1,0 +1,17 @@
+	using System;
+	using System.Runtime.Serialization;
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.SOA;
+
+	namespace AlneDex.Services.Marketplace.Contracts.Tendering {
+		using Fenlalio.CommonLibrary.Collections;
+		
+
+		/// <summary>
+		/// DTO class for GetBuyerDossiersToRelateWithAPPsQueryParameters message.
+		/// </summary>
+		[Serializable]
+		[DataContract(Name = "GetBuyerDossiersToRelateWithAPPsQueryParameters", Namespace = "http://www.alnedex.pt/marketplace/Tendering")]
+		public class GetBuyerDossiersToRelateWithAPPsQueryParametersDataContract : Generated.GetBuyerDossiersToRelateWithAPPsQueryParametersDataContractGenerated {
+		}
+	}

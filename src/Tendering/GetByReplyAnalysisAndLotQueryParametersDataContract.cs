@@ -1,0 +1,17 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Defines the GetByReplyAnalysisAndLot data contract parameters.
+	/// 
+	/// </summary>
+	[Serializable]
+	[DataContract(Name="GetByReplyAnalysisAndLotQueryParameters", Namespace="http://www.tenderhub.example/marketplace/Tendering")]
+	public class GetByReplyAnalysisAndLotQueryParametersDataContract : GetByReplyAnalysisAndLotQueryParametersDataContractGenerated
+	{
+	}
+}

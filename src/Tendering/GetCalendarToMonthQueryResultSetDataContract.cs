@@ -1,0 +1,17 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Defines the GetCalendarToMonth query result set.
+	/// 
+	/// </summary>
+	[Serializable]
+	[DataContract(Name="GetCalendarToMonthQueryResultSet", Namespace="http://www.tenderhub.example/marketplace/Tendering")]
+	public class GetCalendarToMonthQueryResultSetDataContract : GetCalendarToMonthQueryResultSetDataContractGenerated
+	{
+	}
+}

@@ -1,0 +1,22 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+    /// <summary>
+    /// DataContract representing QueryResult GetQueryResultSet.
+    /// </summary>
+    [SerializableAttribute()]
+    [DataContractAttribute(Name = "GetContractInvoicesValuesByContractUniqueIdentifierAndSideQueryResultSet", Namespace = "http://www.alnedex.pt/marketplace/Tendering")]
+    public partial class GetContractInvoicesValuesByContractUniqueIdentifierAndSideQueryResultSetDataContract : GetContractInvoicesValuesByContractUniqueIdentifierAndSideQueryResultSetDataContractGenerated
+    {
+        /// <summary>
+        /// Creates a new DataContract instance.
+        /// </summary>
+        public GetContractInvoicesValuesByContractUniqueIdentifierAndSideQueryResultSetDataContract()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	[DataContract(Name = "GetExecutionDocumentsBySalesContractUniqueIdentifierQueryResultSet", Namespace = "http://www.alnedex.pt/marketplace/Tendering")]
+    [Serializable]
+	public partial class GetExecutionDocumentsBySalesContractUniqueIdentifierQueryResultSetDataContract : Generated.GetExecutionDocumentsBySalesContractUniqueIdentifierQueryResultSetDataContractGenerated
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	[DataContract(Name = "GetExternalProposalUnderCreationQueryResultSet", Namespace = "http://www.alnedex.pt/marketplace/Tendering")]
+    [Serializable]
+	public partial class GetExternalProposalUnderCreationQueryResultSetDataContract : Generated.GetExternalProposalUnderCreationQueryResultSetDataContractGenerated
+	{
+	}
+}

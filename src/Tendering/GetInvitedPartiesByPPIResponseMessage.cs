@@ -1,0 +1,23 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.Attributes.Entity;
+	using Fenlalio.CommonLibrary.Localization;
+	using Fenlalio.CommonLibrary.Plugin;
+	using Fenlalio.CommonLibrary.SOA;
+	using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+	
+	#region GetInvitedPartiesByPPIResponseMessage Class
+	
+	/// <summary>
+	/// Data Contract related to entity [alnedex_tendering_0].[GetInvitedPartiesByPPIQueryParameters].
+    /// This class is designed to be manually edited.
+	/// </summary>
+	[MessageContract]
+	public class GetInvitedPartiesByPPIResponseMessage
+		: GetInvitedPartiesByPPIResponseMessageGenerated
+	{
+	}
+	
+	#endregion GetInvitedPartiesByPPIResponseMessage Class
+}

@@ -1,0 +1,44 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.Attributes.Entity;
+	using Fenlalio.CommonLibrary.Localization;
+	using Fenlalio.CommonLibrary.Plugin;
+	using Fenlalio.CommonLibrary.SOA;
+	using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+	
+	#region GetLastContractModificationByContractUniqueIdentifierRequestMessage Class
+	
+	/// <summary>
+	/// Data Contract related to entity [alnedex_tendering_0].[GetLastContractModificationByContractUniqueIdentifierQueryParameters].
+    /// This class is designed to be manually edited.
+	/// </summary>
+	[MessageContract]
+	public class GetLastContractModificationByContractUniqueIdentifierRequestMessage
+		: GetLastContractModificationByContractUniqueIdentifierRequestMessageGenerated
+	{
+		/// <summary>
+		/// Protected, so instances without caller context come only from deserialization or
+		/// subclasses.
+		/// </summary>
+		protected GetLastContractModificationByContractUniqueIdentifierRequestMessage() : base()
+		{
+		
+		}
+		
+		/// <summary>
+		/// Passes the caller context to the generated base without change.
+		/// </summary>
+		public GetLastContractModificationByContractUniqueIdentifierRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+		{
+		
+		}
+		
+		public GetLastContractModificationByContractUniqueIdentifierRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+		{
+		
+		}
+	}
+	
+	#endregion GetLastContractModificationByContractUniqueIdentifierRequestMessage Class
+}

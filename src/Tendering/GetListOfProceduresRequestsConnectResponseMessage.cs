@@ -1,0 +1,25 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.Attributes.Entity;
+	using Fenlalio.CommonLibrary.Localization;
+	using Fenlalio.CommonLibrary.Plugin;
+	using Fenlalio.CommonLibrary.SOA;
+	using AlneDex.Services.Community.Contracts.Companies;
+	using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
+	using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+	
+	#region GetListOfProceduresRequestsConnectResponseMessage Class
+	
+	/// <summary>
+	/// Data Contract related to entity [alnedex_tendering_0].[GetProceduresRequestsByCompanyCodeQueryParameters].
+    /// This class is designed to be manually edited.
+	/// </summary>
+	[MessageContract]
+	public class GetListOfProceduresRequestsConnectResponseMessage
+		: GetListOfProceduresRequestsConnectResponseMessageGenerated
+	{
+	}
+	
+	#endregion GetListOfProceduresRequestsConnectResponseMessage Class
+}

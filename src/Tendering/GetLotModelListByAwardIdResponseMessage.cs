@@ -1,0 +1,13 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    
+    
+    [MessageContract()]
+    public partial class GetLotModelListByAwardIdResponseMessage : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.GetLotModelListByAwardIdResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    
+    
+    [DataContract(Name="GetLotModelListByProcurementContractIdQueryResultSet", Namespace=@"http://www.alnedex.pt/marketplace/Tendering")]
+    [Serializable()]
+    public partial class GetLotModelListByProcurementContractIdQueryResultSetDataContract : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.GetLotModelListByProcurementContractIdQueryResultSetDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Extensions;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Utility;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    #region Response Message
+    /// <summary>
+    /// Editable subclass of the generated replies-count response.
+    /// </summary>
+    [MessageContract]
+    public class GetNumberOfRepliesByDossierAndRequestUniqueIdentifierResponseMessage : Generated.GetNumberOfRepliesByDossierAndRequestUniqueIdentifierResponseMessageGenerated
+    {
+        /// <summary>
+        /// The parameterless constructor is needed by the service and the serializer.
+        /// </summary>
+        public GetNumberOfRepliesByDossierAndRequestUniqueIdentifierResponseMessage () {}
+    }
+    #endregion
+}

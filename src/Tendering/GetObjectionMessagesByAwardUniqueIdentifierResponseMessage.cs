@@ -1,0 +1,24 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.DataAccessLayer;
+using Fenlalio.CommonLibrary.Collections.Generated;
+using Fenlalio.SM.Base.Processor;
+using Fenlalio.SM.Base.Entities;
+using Fenlalio.SM.Base.Serializers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Hand-written response type for objection messages. It adds nothing to the generated base,
+	/// which is where the body member lives.
+	/// </summary>
+	[MessageContract]
+	public class GetObjectionMessagesByAwardUniqueIdentifierResponseMessage : GetObjectionMessagesByAwardUniqueIdentifierResponseMessageGenerated
+	{
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.DataAccessLayer;
+using Fenlalio.CommonLibrary.Collections.Generated;
+using Fenlalio.SM.Base.Processor;
+using Fenlalio.SM.Base.Entities;
+using Fenlalio.SM.Base.Serializers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.DM;
+
+using AlneDex.Services.Community.Contracts.Translations;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Wire name without the DataContract suffix. Custom members for this result row go here, not
+	/// in the generated base.
+	/// </summary>
+	[DataContract(Name = "GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSet", Namespace = @"http://www.contracts.example/marketplace/Tendering")]
+	[Serializable]
+	public class GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetDataContract : GetOperationsSupportAwardInfoByRequestUniqueIdentifierQueryResultSetDataContractGenerated
+	{
+	}
+}

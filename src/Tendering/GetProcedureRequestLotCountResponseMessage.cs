@@ -1,0 +1,8 @@
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering {
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class GetProcedureRequestLotCountResponseMessage : Generated.GetProcedureRequestLotCountResponseMessageGenerated {
+        
+    }
+}

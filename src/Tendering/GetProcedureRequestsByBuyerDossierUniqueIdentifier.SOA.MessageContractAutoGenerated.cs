@@ -1,0 +1,26 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using Fenlalio.CommonLibrary.Common.Entities;
+ 
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// <see cref="System.Runtime.Serialization.DataContractAttribute"/>
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSet", Namespace="http://www.alnedex.pt/marketplace/Tendering")]
+    public partial class GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetDataContract : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetDataContractGenerated
+    {
+        
+        /// <summary>
+        /// Wire name drops the DataContract suffix and must stay stable.
+        /// </summary>
+        public GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetDataContract()
+        {
+        }
+    }
+}

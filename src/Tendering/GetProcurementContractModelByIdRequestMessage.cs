@@ -1,0 +1,49 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering {
+    using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+    using System.Security.Cryptography;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    /// <summary>
+    /// GetProcurementContractModelByIdRequestMessage class
+    /// </summary>
+    [MessageContract()]
+    public partial class GetProcurementContractModelByIdRequestMessage : GetProcurementContractModelByIdRequestMessageGenerated {
+        
+        #region constructors
+        
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        protected GetProcurementContractModelByIdRequestMessage() {
+        }
+        
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        /// <param name="reqCaller" type="Fenlalio.CommonLibrary.SOA.IRequestCaller">
+        ///     <para>
+        ///         The request context provided.
+        ///     </para>
+        /// </param>
+        public GetProcurementContractModelByIdRequestMessage(IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        /// <summary>
+        /// Request message info defaut constructor.
+        /// </summary>
+        /// <param name="reqInfo" type="Fenlalio.CommonLibrary.SOA.RequestMessageInfo">
+        ///     <para>
+        ///         The request context provided.
+        ///     </para>
+        /// </param>
+        public GetProcurementContractModelByIdRequestMessage(RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+        #endregion constructors
+
+    } // GetProcurementContractModelByIdRequestMessage
+
+} // AlneDex.Services.Marketplace.Contracts.Tendering

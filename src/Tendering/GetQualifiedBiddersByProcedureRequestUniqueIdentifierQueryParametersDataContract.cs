@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    [Serializable]
+    [DataContract(Name = "GetQualifiedBiddersByProcedureRequestUniqueIdentifierQueryParameters", Namespace = "http://www.marketplace.example/marketplace/Tendering")]
+    public partial class GetQualifiedBiddersByProcedureRequestUniqueIdentifierQueryParametersDataContract : GetQualifiedBiddersByProcedureRequestUniqueIdentifierQueryParametersDataContractGenerated
+    {
+        
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+
+    /// <summary>
+    /// Concrete response type named in the operation.
+    /// </summary>
+    [System.ServiceModel.MessageContract()]
+    public class GetSalesContractsByRequestUniqueIdentifierForWorkspaceDetailResponseMessage : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.GetSalesContractsByRequestUniqueIdentifierForWorkspaceDetailResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA.Caller;
+using Fenlalio.CommonLibrary.Utils;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// This class defines a response message for the type HasOpportunityDossierByBuyerPPIQueryResultSet
+	/// </summary>
+	[MessageContract]
+	public class HasOpportunityDossierByBuyerPPIResponseMessage: HasOpportunityDossierByBuyerPPIResponseMessageGenerated
+	{
+	}
+}

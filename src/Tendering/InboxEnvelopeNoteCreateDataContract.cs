@@ -1,0 +1,14 @@
+using System;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// This sets the wire name "InboxEnvelopeNoteCreate".
+    /// </summary>
+    [global::System.Serializable]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "InboxEnvelopeNoteCreate", Namespace = "http://www.tenderhub.example/marketplace/Tendering")]
+    public class InboxEnvelopeNoteCreateDataContract : InboxEnvelopeNoteCreateDataContractGenerated
+    {
+    }
+}

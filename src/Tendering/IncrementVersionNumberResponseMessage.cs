@@ -1,0 +1,17 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EI.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Editable subclass of the generated reply. Custom members belong here so regeneration keeps
+    /// them.
+    /// </summary>
+    [MessageContract]
+    public class IncrementVersionNumberResponseMessage : IncrementVersionNumberResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Represents a list that can contain InternalReportCreateDataContract or InternalReportUpdateDataContract or a mix of both.
+	/// </summary>
+	[DataContract(Namespace = "http://www.alnedex.pt/marketplace/Tendering")]
+	[Serializable()]
+    public class InternalReportCUDListDataContract : CUDListDataContract<InternalReportCreateDataContract, InternalReportUpdateDataContract>
+	{
+	}
+}

@@ -1,0 +1,28 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ServiceModel;
+    using System.ServiceModel.Web;
+    using System.Runtime.Serialization.Json;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+    using Fenlalio.CommonLibrary.SOA.Extensibility.Exceptions;
+    
+    
+    
+    
+    
+    /// <summary>
+    /// Public wire name is "NegotiationReplyUpdate", not the class name. Keep it stable when
+    /// renaming the class. Members come from the generated base.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
+    [Serializable()]
+    [DataContract(Name="NegotiationReplyUpdate", Namespace="http://www.alnedex.pt/marketplace/Tendering")]
+    public class NegotiationReplyUpdateDataContract : NegotiationReplyUpdateDataContractGenerated
+    {
+    }
+}

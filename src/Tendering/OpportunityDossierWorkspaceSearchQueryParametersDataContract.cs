@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	[DataContract(Name = "OpportunityDossierWorkspaceSearchQueryParameters", Namespace = "http://www.alnedex.pt/marketplace/Tendering")]
+	[Serializable]
+	public partial class OpportunityDossierWorkspaceSearchQueryParametersDataContract : OpportunityDossierWorkspaceSearchQueryParametersDataContractGenerated
+	{
+	}
+}

@@ -1,0 +1,45 @@
+#pragma warning disable 1591
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering {
+    
+    
+    /// <summary>
+    /// <para xml:lang="en">Message that defines get all request for the ProcedureQuestionItemConnect entity.</para>
+    /// <para xml:lang="pt">Mensagem que define a leitura de multiplos registos para a entidade ProcedureQuestionItemConnect.</para>
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class ProcedureQuestionItemConnectGetAllRequestMessage : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ProcedureQuestionItemConnectGetAllRequestMessageGenerated {
+        
+        /// <summary cref="ProcedureQuestionItemConnectGetAllRequestMessage()">
+        ///  <para xml:lang="en">Constructor for serializers.</para>
+        ///  <para xml:lang="pt">Construtor para serializadores.</para>
+        /// </summary>
+        protected ProcedureQuestionItemConnectGetAllRequestMessage() {
+        }
+        
+        /// <summary cref="ProcedureQuestionItemConnectGetAllRequestMessage(Vortal.CommonLibrary.SOA.IRequestCaller)">
+        ///  <para xml:lang="en">Constructor for clients.</para>
+        ///  <para xml:lang="pt">Construtor para clientes.</para>
+        /// </summary>
+        /// <param name="reqCaller">
+        ///  <para xml:lang="en">The request caller, namely identification of the client.</para>
+        ///  <para xml:lang="pt">O invocador do request, nomeadamente a identificação do cliente.</para>
+        /// </param>
+        public ProcedureQuestionItemConnectGetAllRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        /// <summary cref="ProcedureQuestionItemConnectGetAllRequestMessage(Vortal.CommonLibrary.SOA.RequestMessageInfo)">
+        ///  <para xml:lang="en">Constructor for server side delegation.</para>
+        ///  <para xml:lang="pt">Construtor para delegação na parte do serviço.</para>
+        /// </summary>
+        /// <param name="reqInfo">
+        ///  <para xml:lang="en">The request meta information, namelly identification of the client.</para>
+        ///  <para xml:lang="pt">A informação de meta do request, nomeadamente a identificação do cliente.</para>
+        /// </param>
+        public ProcedureQuestionItemConnectGetAllRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}
+#pragma warning restore 1591

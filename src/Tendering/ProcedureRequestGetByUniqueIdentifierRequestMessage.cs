@@ -1,0 +1,39 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using DCGen = AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering {
+    /// <summary>
+    /// ProcedureRequestGetByUniqueIdentifierRequestMessage that represents the methods
+	///							an client must implement.
+    /// </summary>
+    [MessageContract()]
+    public class ProcedureRequestGetByUniqueIdentifierRequestMessage : DCGen.ProcedureRequestGetByUniqueIdentifierRequestMessageGenerated {
+
+        /// <summary>
+        /// Initializes a new instance of the ProcedureRequestGetByUniqueIdentifierRequestMessage class.
+        /// </summary>
+        protected ProcedureRequestGetByUniqueIdentifierRequestMessage() {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the ProcedureRequestGetByUniqueIdentifierRequestMessage class.
+        /// </summary>
+        /// <param name="reqCaller">
+        /// The caller for the request made the composed request message.
+        /// </param>
+        public ProcedureRequestGetByUniqueIdentifierRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the ProcedureRequestGetByUniqueIdentifierRequestMessage class.
+        /// </summary>
+        /// <param name="reqInfo">
+        /// The request meta info instance for the request message.
+        /// </param>
+        public ProcedureRequestGetByUniqueIdentifierRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

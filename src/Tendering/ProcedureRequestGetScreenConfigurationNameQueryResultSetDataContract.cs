@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+using DCGen = AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering {
+    /// <summary>
+    /// ProcedureRequestGetScreenConfigurationNameQueryResultSetDataContract that represents the methods
+	///							an client must implement.
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name="ProcedureRequestGetScreenConfigurationNameQueryResultSet", Namespace=@"http://www.alnedex.pt/marketplace/Tendering")]
+    public class ProcedureRequestGetScreenConfigurationNameQueryResultSetDataContract : DCGen.ProcedureRequestGetScreenConfigurationNameQueryResultSetDataContractGenerated {
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+    
+
+    [MessageContract]
+    public partial class ProcedureRequestInCloningStateResponseMessage : ProcedureRequestInCloningStateResponseMessageGenerated
+    {
+
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Enumerations;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Data;
+using AlneDex.CommonBusiness.Services.Contracts.PublicEntity;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering {
+	[Serializable]
+	[DataContract(Name = "ProcedureRequestStateInfo", Namespace = "http://www.alnedex.pt/marketplace/Tendering")]
+	public partial class ProcedureRequestStateInfoDataContract : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ProcedureRequestStateInfoDataContractGenerated {}
+}

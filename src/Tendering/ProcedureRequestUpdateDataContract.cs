@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Data Contract class for type ProcedureRequestUpdate.
+    /// </summary>
+    [Serializable()]
+    [DataContractAttribute(Namespace = "http://www.tendering-portal.example/marketplace/Tendering", Name = "ProcedureRequestUpdate")]
+    public class ProcedureRequestUpdateDataContract : ProcedureRequestUpdateDataContractGenerated
+    {
+    }
+}

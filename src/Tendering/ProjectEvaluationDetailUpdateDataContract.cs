@@ -1,0 +1,12 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering {
+    using System.Runtime.Serialization;
+    using System;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+    
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProjectEvaluationDetailUpdate", Namespace="http://www.alnedex.pt/marketplace/Tendering")]
+    [System.SerializableAttribute()]
+    public partial class ProjectEvaluationDetailUpdateDataContract : ProjectEvaluationDetailUpdateDataContractGenerated {
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Framework;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using AlneDex.Services.Community.Contracts.Network.Generated;
+using AlneDex.Services.Community.Contracts.Network;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Name pins the wire name to RecentBuyerDossierSearchQueryParameters.
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name = "RecentBuyerDossierSearchQueryParameters", Namespace = "http://www.alnedex.pt/marketplace/Tendering")]  
+    public class RecentBuyerDossierSearchQueryParametersDataContract : RecentBuyerDossierSearchQueryParametersDataContractGenerated
+    {
+    }
+}

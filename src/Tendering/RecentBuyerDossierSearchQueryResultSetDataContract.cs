@@ -1,0 +1,21 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Framework;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using AlneDex.Services.Community.Contracts.Network.Generated;
+using AlneDex.Services.Community.Contracts.Network;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Name pins the wire name to RecentBuyerDossierSearchQueryResultSet, which clients use to read
+    /// result rows.
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name = "RecentBuyerDossierSearchQueryResultSet", Namespace = "http://www.alnedex.pt/marketplace/Tendering")]  
+    public class RecentBuyerDossierSearchQueryResultSetDataContract : RecentBuyerDossierSearchQueryResultSetDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReplyAnalysisGetByRequestUniqueIdentifierQueryResultSet", Namespace="http://www.alnedex.pt/marketplace/Tendering")]
+    public partial class ReplyAnalysisGetByRequestUniqueIdentifierQueryResultSetDataContract : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ReplyAnalysisGetByRequestUniqueIdentifierQueryResultSetDataContractGenerated {
+    }
+}

@@ -1,0 +1,22 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    
+    
+    /// <summary>
+    /// Contém o resultado da consulta com base no filtro passado na mensagem de entrada, com o uniqueIdentifier correspondente a ser consultado.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class RequestAmendmentGetLotsAndPricesByUniqueIdentifierResponseMessage : global::AlneDex.Services.Marketplace.Contracts.Tendering.Generated.RequestAmendmentGetLotsAndPricesByUniqueIdentifierResponseMessageGenerated
+    {
+        
+        /// <summary>
+        /// Default Constructor
+        /// </summary>
+        public RequestAmendmentGetLotsAndPricesByUniqueIdentifierResponseMessage() :
+            base()
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+using AlneDex.Services.Marketplace;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Managed class for:
+    /// Request Amendment Identifier
+    /// </summary>
+    [DataContract(Name = "RequestAmendmentIdentifier", Namespace = "http://www.tendering-portal.example/marketplace/Tendering")]
+    [Serializable]
+    public class RequestAmendmentIdentifierDataContract : RequestAmendmentIdentifierDataContractGenerated
+    {
+    }
+
+
+} //End of namespace AlneDex.Services.Marketplace.Contracts.Tendering

@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Core;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Read shape of request terms, with the same members as the create shape.
+	/// </summary>
+	[System.Serializable]
+	[DataContract(
+	Name="RequestTerms", 
+	Namespace="http://www.alnedex.example/marketplace/Tendering")]
+	public class RequestTermsDataContract : RequestTermsDataContractGenerated
+	{
+		#region .ctor
+		/// <summary>
+		/// Parameterless constructor required for deserialization.
+		/// </summary>
+		public RequestTermsDataContract()
+			:base()
+		{
+		}
+		#endregion .ctor
+
+	}
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+    
+    
+    /// <summary>
+    /// Name pins the wire contract to TasksQuickPreviewQueryParameters, independent of the CLR
+    /// class name.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [DataContractAttribute(Name="TasksQuickPreviewQueryParameters", Namespace="http://www.alnedex.example/marketplace/Tendering")]
+    public class TasksQuickPreviewQueryParametersDataContract : TasksQuickPreviewQueryParametersDataContractGenerated
+    {
+    }
+}

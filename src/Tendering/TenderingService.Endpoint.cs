@@ -1,0 +1,7 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Core;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+}

@@ -1,0 +1,6 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    [DataContract(
+        Name = "UserTaskIsCanceledAndDiscardedQueryParameters",
+        Namespace = "http://www.alnedex.example/marketplace/Tendering")]
+    [Serializable]
+    public partial class UserTaskIsCanceledAndDiscardedQueryParametersDataContract : Generated.UserTaskIsCanceledAndDiscardedQueryParametersDataContractGenerated
+    {
+
+    }
+}

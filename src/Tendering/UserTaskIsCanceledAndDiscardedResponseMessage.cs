@@ -1,0 +1,11 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    [MessageContract()]
+    public partial class UserTaskIsCanceledAndDiscardedResponseMessage : Generated.UserTaskIsCanceledAndDiscardedResponseMessageGenerated
+    {
+
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+	/// <summary>
+	/// Wire name UserTaskSearchQueryResultSet; members come from the generated base, so changes
+	/// belong there.
+	/// </summary>
+	[Serializable]
+	[System.Runtime.Serialization.DataContractAttribute(Name="UserTaskSearchQueryResultSet", Namespace=@"http://www.alnedex.example/marketplace/Tendering")]
+	public class UserTaskSearchQueryResultSetDataContract : UserTaskSearchQueryResultSetDataContractGenerated
+	{
+	}
+}

@@ -1,0 +1,42 @@
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    /// <summary>
+    /// Data contract to be used in the operation 'AnnouncementSearch' operation regarding the entity 'Announcement', as a request.
+    /// </summary>
+    [MessageContract]
+    public class AnnouncementGetByIdRequestMessage : AnnouncementGetByIdRequestMessageGenerated
+    {
+        /// <summary>
+        /// Do not use this constructor to instantiate this datacontract.
+        /// This constructor is only here to make the datacontract WCF/SOAP Serializable.
+        /// Use its overload alternative.
+        /// </summary>
+        protected AnnouncementGetByIdRequestMessage()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// Constructs this datacontract all defined properties having values equal to default
+        /// </summary>
+        /// <param name="reqCaller"></param>
+        public AnnouncementGetByIdRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// Constructs this datacontract all defined properties having values equal to default
+        /// </summary>
+        /// <param name="reqInfo"></param>
+        public AnnouncementGetByIdRequestMessage(RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        {
+        }
+    }
+
+}

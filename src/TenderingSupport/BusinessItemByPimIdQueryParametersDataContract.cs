@@ -1,0 +1,11 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    using System;
+    using System.Runtime.Serialization;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BusinessItemByPimIdQueryParameters", Namespace="http://contracts.example/marketplace/TenderingSupport")]
+    [System.SerializableAttribute()]
+    public partial class BusinessItemByPimIdQueryParametersDataContract : BusinessItemByPimIdQueryParametersDataContractGenerated {
+    }
+}

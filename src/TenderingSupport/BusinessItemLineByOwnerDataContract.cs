@@ -1,0 +1,14 @@
+using System;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    /// <summary>
+    /// The wire name "BusinessItemLineByOwner" is pinned independently of the class name.
+    /// </summary>
+    [Serializable]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "BusinessItemLineByOwner", Namespace = "http://www.alnedex.example/marketplace/TenderingSupport")]
+    public class BusinessItemLineByOwnerDataContract : BusinessItemLineByOwnerDataContractGenerated
+    {
+    }
+}

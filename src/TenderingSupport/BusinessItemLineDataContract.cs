@@ -1,0 +1,6 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    public partial class BusinessItemLineDataContract
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    [DataContract(Name = "BusinessItemLineGetAlternativesLinesByParentIdentifierQueryResultSet", Namespace = "http://www.alnedex.pt/marketplace/TenderingSupport"), Serializable]
+    public partial class BusinessItemLineGetAlternativesLinesByParentIdentifierQueryResultSetDataContract : BusinessItemLineGetAlternativesLinesByParentIdentifierQueryResultSetDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+	/// <summary>
+	/// BusinessItemOutlineContainerSimpleUpdateDataContract
+	/// </summary>
+	[Serializable, DataContract(Name="BusinessItemOutlineContainerSimpleUpdate", Namespace = "http://www.alnedex.pt/marketplace/TenderingSupport")]
+	public class BusinessItemOutlineContainerSimpleUpdateDataContract : BusinessItemOutlineContainerSimpleUpdateDataContractGenerated
+    {
+	}
+}

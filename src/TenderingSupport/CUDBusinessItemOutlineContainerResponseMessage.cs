@@ -1,0 +1,27 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common.DTO;
+using Fenlalio.CommonLibrary.Common.Exception;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Schema;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+	/// <summary>
+	/// Response message contract
+	/// </summary>
+	[MessageContract]
+	public class CUDBusinessItemOutlineContainerResponseMessage : CUDBusinessItemOutlineContainerResponseMessageGenerated
+	{
+		/// <summary>
+		/// Public parameterless constructor lets WCF build the response when deserializing on the
+		/// client side.
+		/// </summary>
+		public CUDBusinessItemOutlineContainerResponseMessage()
+			: base() 
+		{
+			//Nothing to do here
+		}
+	}
+}

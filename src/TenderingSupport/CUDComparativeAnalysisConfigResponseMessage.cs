@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common.DTO;
+using Fenlalio.CommonLibrary.Common.Exception;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Schema;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+	/// <summary>
+	/// Response message contract
+	/// </summary>
+	[MessageContract]
+	public class CUDComparativeAnalysisConfigResponseMessage : CUDComparativeAnalysisConfigResponseMessageGenerated
+	{
+		/// <summary>
+		/// Public parameterless constructor lets WCF instantiate the response on receipt.
+		/// </summary>
+		public CUDComparativeAnalysisConfigResponseMessage()
+			: base() 
+		{
+			//Nothing to do here
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+	/// <summary>Class that describes the create, update and delete response message for the service "TenderingSupport" operation for the entity type "ContractExecutionPlan".</summary>
+	[MessageContract]
+	public class CUDContractExecutionPlanResponseMessage: CUDContractExecutionPlanResponseMessageGenerated
+	{
+         public CUDContractExecutionPlanResponseMessage() {}
+	}
+}

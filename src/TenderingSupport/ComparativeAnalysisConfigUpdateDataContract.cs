@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Business;
+using Fenlalio.ReferenceData.Services.Contracts.Application;
+using Fenlalio.Translator.Services.Contracts;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    /// <summary>
+    /// Wire name ComparativeAnalysisConfigUpdate; renaming breaks clients.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name="ComparativeAnalysisConfigUpdate", Namespace = "http://www.alnedex.pt/marketplace/TenderingSupport")]
+    public class ComparativeAnalysisConfigUpdateDataContract : ComparativeAnalysisConfigUpdateDataContractGenerated
+    {
+    }
+}

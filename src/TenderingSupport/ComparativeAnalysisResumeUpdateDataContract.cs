@@ -1,0 +1,20 @@
+#region Using Directives
+
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+#endregion
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    /// <summary>
+    /// The explicit Name sets the wire name apart from the class name.
+    /// </summary>
+    [DataContract(Name = "ComparativeAnalysisResumeUpdate", Namespace = "http://www.alnedex.example/marketplace/TenderingSupport")]
+    [Serializable]
+    public class ComparativeAnalysisResumeUpdateDataContract : Generated.ComparativeAnalysisResumeUpdateDataContractGenerated
+    {
+
+    }
+}

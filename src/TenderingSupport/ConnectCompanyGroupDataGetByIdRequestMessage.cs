@@ -1,0 +1,38 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    using System.ServiceModel;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    /// Message request for ConnectCompanyGroupDataGetById
+    /// </summary>
+    [MessageContract]
+    public class ConnectCompanyGroupDataGetByIdRequestMessage : ConnectCompanyGroupDataGetByIdRequestMessageGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Protected so the serializer can create the message, while other callers must supply a
+        /// caller or request info.
+        /// </summary>
+        protected ConnectCompanyGroupDataGetByIdRequestMessage() :base ()
+        {
+        }
+
+        /// <summary>
+        /// Passes the caller through to the base request unchanged.
+        /// </summary>
+        public ConnectCompanyGroupDataGetByIdRequestMessage (IRequestCaller reqCaller) : base (reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// Passes existing request info through to the base request unchanged.
+        /// </summary>
+        public ConnectCompanyGroupDataGetByIdRequestMessage (RequestMessageInfo reqInfo) : base (reqInfo)
+        {
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport {
+    using Fenlalio.CommonLibrary.Common;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+
+    /// <summary>
+    /// An RPC SERVICE CONTRACT (call)
+    /// Response message containing the entities matching the query criterion
+    /// </summary>
+    [MessageContract]
+    public class ConnectNegotiationRequestOfferDataGetAllResponseMessage : ConnectNegotiationRequestOfferDataGetAllResponseMessageGenerated
+    {
+    }
+}

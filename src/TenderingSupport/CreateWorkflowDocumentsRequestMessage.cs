@@ -1,0 +1,44 @@
+using System.Security.Cryptography;
+using System.Xml.Serialization;
+using System.Web.Services;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Vortal.Translator.Services;
+using Vortal.Translator.Services.Contracts;
+using Vortal.ReferenceData.Services.Contracts;
+
+using Fenlalio.CommonLibrary.Common.DataAccess;
+
+using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    [MessageContract()]
+    public partial class CreateWorkflowDocumentsRequestMessage
+        : CreateWorkflowDocumentsRequestMessageGenerated
+    {
+		/// <summary>
+		/// Protected parameterless constructor for the serializer; callers must supply caller or
+		/// request information.
+		/// </summary>
+		protected CreateWorkflowDocumentsRequestMessage()
+            : base() { }
+
+        /// <summary>
+        /// Passes the caller through to the base message, which keeps it.
+        /// </summary>
+        public CreateWorkflowDocumentsRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller) { }
+
+        /// <summary>
+        /// Builds the message from existing request information, passed on to the base unchanged.
+        /// </summary>
+        public CreateWorkflowDocumentsRequestMessage(RequestMessageInfo reqInfo)
+            : base(reqInfo) { }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Security.Cryptography;
+using System.Xml.Serialization;
+using System.Web.Services;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Vortal.Translator.Services;
+using Vortal.Translator.Services.Contracts;
+using Vortal.ReferenceData.Services.Contracts;
+
+using Fenlalio.CommonLibrary.Common.DataAccess;
+
+using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.Services.Community.Contracts;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    /// <summary>
+    /// DataContract for Automatically generated entity DORMEROReceipt (i.e.. COUPAR) for update purposes
+    /// </summary>
+    [DataContract(Namespace = Constants.XML_NAMESPACE_TENDERINGSUPPORT, Name="DORMEROReceiptUpdate")]
+    [Serializable()]
+    public partial class DORMEROReceiptUpdateDataContract : AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.DORMEROReceiptUpdateDataContractGenerated
+    {
+    }
+}

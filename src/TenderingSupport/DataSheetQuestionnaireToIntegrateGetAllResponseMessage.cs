@@ -1,0 +1,11 @@
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+	[MessageContract]
+	public partial class DataSheetQuestionnaireToIntegrateGetAllResponseMessage : DataSheetQuestionnaireToIntegrateGetAllResponseMessageGenerated
+	{
+	}
+}

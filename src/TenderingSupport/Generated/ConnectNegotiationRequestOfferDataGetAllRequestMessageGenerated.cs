@@ -1,0 +1,67 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    /// Request for all negotiation rounds.
+    /// </summary>
+    [MessageContract()]
+    public class ConnectNegotiationRequestOfferDataGetAllRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+    {
+        #region Variables
+
+        private System.Nullable<Boolean> _getAuditFields;
+
+        #endregion Variables
+
+        #region IExtensibleDataObject
+
+        /// <summary>
+        /// Keeps unknown members for round-tripping and is left out of binary serialization.
+        /// </summary>
+        [NonSerialized] private ExtensionDataObject _extensionDataField;
+		#endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Nullable, so callers can leave it unset; the meaning of null is decided by the service.
+        /// </summary>
+        [MessageBodyMember ()]
+        public System.Nullable<Boolean> GetAuditFields
+        {
+            get { return _getAuditFields; }
+            set { _getAuditFields = value; }
+        }
+
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Protected so only the serializer and derived messages build it without a caller.
+        /// </summary>
+        protected ConnectNegotiationRequestOfferDataGetAllRequestMessageGenerated() : base()
+        {
+        }
+
+        public ConnectNegotiationRequestOfferDataGetAllRequestMessageGenerated(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        public ConnectNegotiationRequestOfferDataGetAllRequestMessageGenerated(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,179 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Search;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using MarketplaceContracts = AlneDex.Services.Marketplace.Contracts;
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated 
+{
+    /// <summary>
+    /// Update form of an interval score. It differs from the create form only by the required
+    /// VersionNumber.
+    /// </summary>
+    [DataContract(Namespace = "http://www.alnedex.pt/marketplace/TenderingSupport")]
+    [System.SerializableAttribute()]
+    public class EvaluationScaleIntervalScoreUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject 
+    {
+        
+        private string _label;
+        
+        private System.Nullable<ScoreDefinitionTypeDataContract> _definitionType;
+        
+        private System.Nullable<decimal> _fromValueNumeric;
+        
+        private System.Nullable<decimal> _toValueNumeric;
+        
+        private string _mathFunctionLabel;
+        
+        private long _id;
+        
+        private System.Nullable<long> _evaluationScaleIntervalMatchingScoreId;
+        
+        /// <summary>
+        /// A plain int defaults to 0 when it is not set in code, so a client that forgets it sends
+        /// 0 instead of failing deserialization.
+        /// </summary>
+        private int _versionNumber;
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        [DataMember(IsRequired=false)]
+        public string Label 
+        {
+            get 
+            {
+                return _label;
+            }
+            set 
+            {
+                _label = value;
+            }
+        }
+        
+        [DataMember(IsRequired=false)]
+        public System.Nullable<ScoreDefinitionTypeDataContract> DefinitionType 
+        {
+            get 
+            {
+                return _definitionType;
+            }
+            set 
+            {
+                _definitionType = value;
+            }
+        }
+        
+        [DataMember(IsRequired=false)]
+        public System.Nullable<decimal> FromValueNumeric 
+        {
+            get 
+            {
+                return _fromValueNumeric;
+            }
+            set 
+            {
+                _fromValueNumeric = value;
+            }
+        }
+        
+        [DataMember(IsRequired=false)]
+        public System.Nullable<decimal> ToValueNumeric 
+        {
+            get 
+            {
+                return _toValueNumeric;
+            }
+            set 
+            {
+                _toValueNumeric = value;
+            }
+        }
+        
+        [DataMember(IsRequired=false)]
+        public string MathFunctionLabel 
+        {
+            get 
+            {
+                return _mathFunctionLabel;
+            }
+            set 
+            {
+                _mathFunctionLabel = value;
+            }
+        }
+        
+        [DataMember(IsRequired=true)]
+        public long Id 
+        {
+            get 
+            {
+                return _id;
+            }
+            set 
+            {
+                _id = value;
+            }
+        }
+        
+        [DataMember(IsRequired=false)]
+        public System.Nullable<long> EvaluationScaleIntervalMatchingScoreId 
+        {
+            get 
+            {
+                return _evaluationScaleIntervalMatchingScoreId;
+            }
+            set 
+            {
+                _evaluationScaleIntervalMatchingScoreId = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required on the wire, so an update message without a version number is rejected when it
+        /// is deserialized.
+        /// </summary>
+        [DataMember(IsRequired=true)]
+        public int VersionNumber 
+        {
+            get 
+            {
+                return _versionNumber;
+            }
+            set 
+            {
+                _versionNumber = value;
+            }
+        }
+
+        /// <summary>
+        /// Keeps unknown members for round trips.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData 
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+    }
+
+}
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport 
+{
+    /// <summary>
+    /// Wire name EvaluationScaleIntervalScoreUpdate.
+    /// </summary>
+    [DataContract(Name="EvaluationScaleIntervalScoreUpdate", Namespace="http://www.alnedex.pt/marketplace/TenderingSupport")]
+    [System.SerializableAttribute()]
+    public class EvaluationScaleIntervalScoreUpdateDataContract : AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.EvaluationScaleIntervalScoreUpdateDataContractGenerated 
+    {
+    }
+}

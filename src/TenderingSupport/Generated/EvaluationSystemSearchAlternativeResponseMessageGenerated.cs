@@ -1,0 +1,54 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
+{
+
+    /// <summary>
+    /// A data container. Used by the Search Alternative operation.
+    /// </summary>
+    [global::System.ServiceModel.MessageContractAttribute()]
+    public partial class EvaluationSystemSearchAlternativeResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// Holds only the requested page when StartIdx and EndIdx were set, so its count is not a
+        /// total.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<EvaluationSystemSearchAlternativeQueryResultSetDataContract> _queryResult;
+
+        [global::System.NonSerialized()]
+        private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+
+
+        /// <summary>
+        /// Query Result DataContract.
+        /// </summary>
+        [global::System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<EvaluationSystemSearchAlternativeQueryResultSetDataContract> QueryResult
+        {
+            get
+            {
+                return this._queryResult;
+            }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+
+        /// <summary>
+        /// Relevant extension data container.
+        /// </summary>
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            // Round-trips unknown members of newer contract versions.
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
+{
+    
+    
+    /// <summary>
+    /// Generated base for the ordered supplier lines response; its result is a list of line view
+    /// entries.
+    /// </summary>
+    [MessageContract()]
+    public class GetComparativeAnalysisOrderedSupplierLinesResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Null until assigned; the order of the entries is whatever order the list holds.
+        /// </summary>
+        private CustomListDataContract<BusinessItemLineViewLineDataContract> _queryResult;
+        
+        /// <summary>
+        /// Excluded from binary serialization; used only for version tolerance.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        
+        public GetComparativeAnalysisOrderedSupplierLinesResponseMessageGenerated()
+        {
+        }
+        
+        /// <summary>
+        /// Single body payload of the response.
+        /// </summary>
+        [MessageBodyMember()]
+        public CustomListDataContract<BusinessItemLineViewLineDataContract> QueryResult
+        {
+            get
+            {
+                return this._queryResult;
+            }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+        
+        /// <summary>
+        /// Carries unknown members from newer versions through a round trip.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

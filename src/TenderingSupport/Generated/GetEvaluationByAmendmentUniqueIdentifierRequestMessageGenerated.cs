@@ -1,0 +1,101 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
+{
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using System;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.CommonBusiness.Contracts;
+    using Fenlalio.ReferenceData.Contracts;
+    
+    
+    // NOTE: This file was auto generated from template 'MessageContract-RequestMessage.xslt'.
+    //       Changes to this file may be lost if the file is regenerated.
+    //       If you would like to edit any of the generated items you should edit 
+    //       the GetEvaluationByAmendmentUniqueIdentifierRequestMessage.cs
+    //       file which extends these generated items.
+    [MessageContract()]
+    public class GetEvaluationByAmendmentUniqueIdentifierRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// Null until set, and nothing in this class checks it, so a null or empty identifier
+        /// reaches the service unchanged.
+        /// </summary>
+        private string _requestUniqueIdentifier;
+        
+        /// <summary>
+        /// Left out of binary serialization, which [Serializable] on a base type would otherwise
+        /// try to include.
+        /// </summary>
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        ///Constructor that has to be defined in order for the entity to be instanced by the ASP.NET framework
+        ///These constructors should only be used when creating new entities. If any other entity name/type different than the defined is given
+        ///to these one, the creation will fail with an exception.
+        /// </summary>
+        protected GetEvaluationByAmendmentUniqueIdentifierRequestMessageGenerated()
+        {
+        }
+        
+        /// <summary>
+        ///Constructor only available when creating instances in a local context and not remotely.
+        /// </summary>
+        /// <param name="reqCaller">
+        ///The caller entity requesting an information
+        /// </param>
+        public GetEvaluationByAmendmentUniqueIdentifierRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        /// <summary>
+        ///Constructor only available when creating instances in a local context and not remotely.
+        ///Used when making delegated calls.
+        /// </summary>
+        /// <param name="reqInfo">
+        ///A coherent object that carries all the information necessary by the contract that must be propagated across layers
+        ///eventually changing them or adding new information as the request message instance is propagated.
+        /// </param>
+        public GetEvaluationByAmendmentUniqueIdentifierRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+        
+        /// <summary>
+        /// With no WrapperName or Order, the body is wrapped in an element named after the message
+        /// contract type, and members are ordered alphabetically. Renaming this property or the
+        /// derived class changes the message on the wire and breaks existing callers.
+        /// </summary>
+        [System.ServiceModel.MessageBodyMember()]
+        public string RequestUniqueIdentifier
+        {
+            get
+            {
+                return this._requestUniqueIdentifier;
+            }
+            set
+            {
+                this._requestUniqueIdentifier = value;
+            }
+        }
+		
+        /// <summary>
+        /// Holds unknown data from a newer sender so that it can be passed on unchanged instead of
+        /// being dropped.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

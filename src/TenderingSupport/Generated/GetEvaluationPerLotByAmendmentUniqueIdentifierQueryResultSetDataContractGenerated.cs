@@ -1,0 +1,108 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    // NOTE: This file was auto generated from template 'DataContract--simple.xslt'.
+    //       Changes to this file may be lost if the file is regenerated.
+    //       If you would like to edit any of the generated items you should edit 
+    //       the GetEvaluationPerLotByAmendmentUniqueIdentifierQueryResultSetDataContract.cs
+    //       file which extends these generated items.
+    [System.Serializable()]	
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/TenderingSupport")]
+    public class GetEvaluationPerLotByAmendmentUniqueIdentifierQueryResultSetDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// Nullable, so a missing weight stays distinct from 0. IsRequired=false lets an absent
+        /// element deserialize as null rather than fail.
+        /// </summary>
+        private System.Nullable<decimal> _weightPercentage;
+        
+        private System.Nullable<int> _criteriaType;
+        
+        private System.Nullable<bool> _defineEvaluation;
+        
+        private string _descriptor;
+        
+        /// <summary>
+        /// Kept out of the binary serialization that [Serializable] applies to every field.
+        /// </summary>
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// With no Order, members go on the wire alphabetically: CriteriaType, DefineEvaluation,
+        /// Descriptor, WeightPercentage, after base-contract members. A rename changes the element
+        /// name.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<decimal> WeightPercentage
+        {
+            get
+            {
+                return this._weightPercentage;
+            }
+            set
+            {
+                this._weightPercentage = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<int> CriteriaType
+        {
+            get
+            {
+                return this._criteriaType;
+            }
+            set
+            {
+                this._criteriaType = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<bool> DefineEvaluation
+        {
+            get
+            {
+                return this._defineEvaluation;
+            }
+            set
+            {
+                this._defineEvaluation = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string Descriptor
+        {
+            get
+            {
+                return this._descriptor;
+            }
+            set
+            {
+                this._descriptor = value;
+            }
+        }
+		
+        /// <summary>
+        /// Holds elements unknown to this version so they survive being read and written back.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
+{
+    using System.ServiceModel;
+
+    [MessageContractAttribute()]
+    public class GetOrderedLinesByBusinessItemIdResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        /// <summary>
+        /// The service fills this. It may be null, and its order comes from the service.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> _queryResult;
+
+        /// <summary>
+        /// This is excluded from binary serialization because it only holds round-trip state.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        /// <summary />
+        [MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> QueryResult
+        {
+            get
+            {
+                return _queryResult;
+            }
+            set
+            {
+                _queryResult = value;
+            }
+        }
+
+        /// <summary>
+        /// For Serialization. Do Not Use.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+    }
+
+}

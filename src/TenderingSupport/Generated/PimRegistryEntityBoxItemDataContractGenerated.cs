@@ -1,0 +1,93 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
+{
+    using System;  
+    using System.Runtime.Serialization;  
+    using System.Runtime.Serialization;  
+    using System.Runtime.Serialization;  
+    using System.ServiceModel;  
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
+  
+    
+    /// <summary>
+    /// View that adds Id to the name, label and description so a chosen item can be resolved back.
+    /// </summary>
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/TenderingSupport")]
+    public class PimRegistryEntityBoxItemDataContractGenerated : global::Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        private long _id;
+        private string _name;
+        private string _label;
+        private string _description;
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Required; a missing Id fails deserialization instead of reading as zero.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+        
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+        
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Label
+        {
+            get
+            {
+                return this._label;
+            }
+            set
+            {
+                this._label = value;
+            }
+        }
+        
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string Description
+        {
+            get
+            {
+                return this._description;
+            }
+            set
+            {
+                this._description = value;
+            }
+        }
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,108 @@
+#pragma warning disable 1591
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
+{
+    #region Data Contracts
+
+    /// <summary>
+    /// There are no comments for RequestItemEquivalenceMany2OneDataContract in the schema.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/TenderingSupport")]
+    public partial class RequestItemEquivalenceMany2OneDataContractGenerated : global::Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// Skipped by binary serialization; set only by the data contract serializer.
+        /// </summary>
+        [global::System.NonSerializedAttribute()]
+        private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Optional: null when left out, which is different from an empty list.
+        /// </summary>
+        private global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> _equivalents;
+        
+        private long _id;
+        
+        /// <summary>
+        /// Nullable link; null means no related id was sent.
+        /// </summary>
+        private global::System.Nullable<long> _requestItemEquivalenceMany2ThisId;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> Equivalents
+        {
+            get
+            {
+                return this._equivalents;
+            }
+            set
+            {
+                this._equivalents = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public global::System.Nullable<long> RequestItemEquivalenceMany2ThisId
+        {
+            get
+            {
+                return this._requestItemEquivalenceMany2ThisId;
+            }
+            set
+            {
+                this._requestItemEquivalenceMany2ThisId = value;
+            }
+        }
+        
+        /// <summary>
+        /// Keeps unknown members so reserializing does not drop them.
+        /// </summary>
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+
+    #endregion
+}
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    #region Data Contracts
+
+    /// <summary>
+    /// There are no comments for RequestItemEquivalenceMany2OneDataContract in the schema.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="RequestItemEquivalenceMany2One", Namespace="http://www.alnedex.pt/marketplace/TenderingSupport")]
+    public partial class RequestItemEquivalenceMany2OneDataContract : AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.RequestItemEquivalenceMany2OneDataContractGenerated
+    {
+    }
+
+    #endregion
+}
+#pragma warning restore 1591

@@ -1,0 +1,1159 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
+{
+    /// <summary>
+    /// Wire contract for creating one date-and-time tender question. The data contract name
+    /// defaults to the class name, so renaming this class or changing the namespace URI breaks
+    /// clients that bind to the published schema.
+    /// </summary>
+    [DataContract(Namespace = "http://www.alnedex.pt/marketplace/TenderingSupport")]
+    [Serializable()]
+    public class SingleDateTimeQuestionCreateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        private string _pimId;
+        
+        private string _content;
+        
+        /// <summary>
+        /// Nullable so an unanswered question can travel without a date; a plain DateTime would
+        /// always send a value.
+        /// </summary>
+        private System.Nullable<System.DateTime> _dateTimeAnswer;
+        
+        private long _id;
+        
+        private string _textualAnswer;
+        
+        private string _identifier;
+        
+        /// <summary>
+        /// Only this reference member pairs with an id and no version; RelatedChangeBusinessItemId
+        /// has no matching version field.
+        /// </summary>
+        private RequestChangeDataContract _relatedChange;
+        
+        /// <summary>
+        /// The enum values are nullable so that an unset choice is not read as the enum's zero
+        /// member.
+        /// </summary>
+        private System.Nullable<ItemAcceptanceOrRejectionTypeDataContract> _acceptanceOrRejectionType;
+        
+        private string _name;
+        
+        private string _replyUniqueIdentifier;
+        
+        private System.Nullable<BusinessItemPimTypeDataContract> _questionType;
+        
+        private System.Nullable<bool> _requiresEvidence;
+        
+        private string _evidenceFileHash;
+        
+        private string _evidenceDescription;
+        
+        private System.Nullable<bool> _isExtra;
+        
+        private System.Nullable<bool> _isAlternative;
+        
+        private System.Nullable<bool> _isMandatory;
+        
+        /// <summary>
+        /// Not nullable and marked required, so the element is always written, even when the value
+        /// was never set.
+        /// </summary>
+        private QuestionStateDataContract _validationState;
+        
+        private string _validationMessages;
+        
+        private string _mainFormCode;
+        
+        private System.Nullable<bool> _isEditable;
+        
+        private System.Nullable<bool> _isRemovable;
+        
+        private System.Nullable<bool> _isVisible;
+        
+        /// <summary>
+        /// From here on, each content field pairs with a long business item id and an int version.
+        /// Both are value types marked required, so they are always sent, as 0 when never set.
+        /// </summary>
+        private long _pimIdBusinessItemId;
+        
+        private int _pimIdBusinessItemVersion;
+        
+        private long _contentBusinessItemId;
+        
+        private int _contentBusinessItemVersion;
+        
+        private long _dateTimeAnswerBusinessItemId;
+        
+        private int _dateTimeAnswerBusinessItemVersion;
+        
+        private long _idBusinessItemId;
+        
+        private int _idBusinessItemVersion;
+        
+        private long _textualAnswerBusinessItemId;
+        
+        private int _textualAnswerBusinessItemVersion;
+        
+        private long _identifierBusinessItemId;
+        
+        private int _identifierBusinessItemVersion;
+        
+        private long _relatedChangeBusinessItemId;
+        
+        private long _acceptanceOrRejectionTypeBusinessItemId;
+        
+        private int _acceptanceOrRejectionTypeBusinessItemVersion;
+        
+        private long _nameBusinessItemId;
+        
+        private int _nameBusinessItemVersion;
+        
+        private long _replyUniqueIdentifierBusinessItemId;
+        
+        private int _replyUniqueIdentifierBusinessItemVersion;
+        
+        private long _questionTypeBusinessItemId;
+        
+        private int _questionTypeBusinessItemVersion;
+        
+        private long _requiresEvidenceBusinessItemId;
+        
+        private int _requiresEvidenceBusinessItemVersion;
+        
+        private long _evidenceFileHashBusinessItemId;
+        
+        private int _evidenceFileHashBusinessItemVersion;
+        
+        private long _evidenceDescriptionBusinessItemId;
+        
+        private int _evidenceDescriptionBusinessItemVersion;
+        
+        private long _isExtraBusinessItemId;
+        
+        private int _isExtraBusinessItemVersion;
+        
+        private long _isAlternativeBusinessItemId;
+        
+        private int _isAlternativeBusinessItemVersion;
+        
+        private long _isMandatoryBusinessItemId;
+        
+        private int _isMandatoryBusinessItemVersion;
+        
+        private long _validationStateBusinessItemId;
+        
+        private int _validationStateBusinessItemVersion;
+        
+        /// <summary>
+        /// There is no PreviousValidationState value field; only its id and version are carried
+        /// here.
+        /// </summary>
+        private long _previousValidationStateBusinessItemId;
+        
+        private int _previousValidationStateBusinessItemVersion;
+        
+        private long _validationMessagesBusinessItemId;
+        
+        private int _validationMessagesBusinessItemVersion;
+        
+        private long _mainFormCodeBusinessItemId;
+        
+        private int _mainFormCodeBusinessItemVersion;
+        
+        private long _isEditableBusinessItemId;
+        
+        private int _isEditableBusinessItemVersion;
+        
+        private long _isRemovableBusinessItemId;
+        
+        private int _isRemovableBusinessItemVersion;
+        
+        private long _isVisibleBusinessItemId;
+        
+        private int _isVisibleBusinessItemVersion;
+        
+        /// <summary>
+        /// NonSerialized keeps unknown-member data out of binary serialization, since
+        /// ExtensionDataObject is not serializable there.
+        /// </summary>
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// IsRequired = true makes deserialization fail when the element is absent. A null string
+        /// is still written as an element, so this checks presence only, not content.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public string PimId
+        {
+            get
+            {
+                return this._pimId;
+            }
+            set
+            {
+                this._pimId = value;
+            }
+        }
+        
+        /// <summary>
+        /// Optional members can be left out of the message, and then they deserialize as null.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public string Content
+        {
+            get
+            {
+                return this._content;
+            }
+            set
+            {
+                this._content = value;
+            }
+        }
+        
+        /// <summary>
+        /// A null value is written as a nil element, and an absent element also gives null, so a
+        /// receiver cannot tell omitted from cleared.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<System.DateTime> DateTimeAnswer
+        {
+            get
+            {
+                return this._dateTimeAnswer;
+            }
+            set
+            {
+                this._dateTimeAnswer = value;
+            }
+        }
+        
+        /// <summary>
+        /// Id is a long and required, so a new item with no id yet goes out as 0 and is not left
+        /// out.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public string TextualAnswer
+        {
+            get
+            {
+                return this._textualAnswer;
+            }
+            set
+            {
+                this._textualAnswer = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required like PimId and Name: senders have to set the member before serializing.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public string Identifier
+        {
+            get
+            {
+                return this._identifier;
+            }
+            set
+            {
+                this._identifier = value;
+            }
+        }
+        
+        /// <summary>
+        /// Its value is a nested data contract, so its own required members apply when it is
+        /// present; a null is sent as nil.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public RequestChangeDataContract RelatedChange
+        {
+            get
+            {
+                return this._relatedChange;
+            }
+            set
+            {
+                this._relatedChange = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<ItemAcceptanceOrRejectionTypeDataContract> AcceptanceOrRejectionType
+        {
+            get
+            {
+                return this._acceptanceOrRejectionType;
+            }
+            set
+            {
+                this._acceptanceOrRejectionType = value;
+            }
+        }
+        
+        /// <summary>
+        /// Name is required, but the check covers presence of the element only; an empty or null
+        /// name still passes.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public string Name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public string ReplyUniqueIdentifier
+        {
+            get
+            {
+                return this._replyUniqueIdentifier;
+            }
+            set
+            {
+                this._replyUniqueIdentifier = value;
+            }
+        }
+        
+        /// <summary>
+        /// Nullable so that an absent element stays distinct from the enum's default value.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<BusinessItemPimTypeDataContract> QuestionType
+        {
+            get
+            {
+                return this._questionType;
+            }
+            set
+            {
+                this._questionType = value;
+            }
+        }
+        
+        /// <summary>
+        /// The null state is a third case besides true and false: the flag was not given.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<bool> RequiresEvidence
+        {
+            get
+            {
+                return this._requiresEvidence;
+            }
+            set
+            {
+                this._requiresEvidence = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public string EvidenceFileHash
+        {
+            get
+            {
+                return this._evidenceFileHash;
+            }
+            set
+            {
+                this._evidenceFileHash = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public string EvidenceDescription
+        {
+            get
+            {
+                return this._evidenceDescription;
+            }
+            set
+            {
+                this._evidenceDescription = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<bool> IsExtra
+        {
+            get
+            {
+                return this._isExtra;
+            }
+            set
+            {
+                this._isExtra = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<bool> IsAlternative
+        {
+            get
+            {
+                return this._isAlternative;
+            }
+            set
+            {
+                this._isAlternative = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<bool> IsMandatory
+        {
+            get
+            {
+                return this._isMandatory;
+            }
+            set
+            {
+                this._isMandatory = value;
+            }
+        }
+        
+        /// <summary>
+        /// Because the type is not nullable, a sender that never sets it still sends the enum's
+        /// default value, and that passes the required check.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public QuestionStateDataContract ValidationState
+        {
+            get
+            {
+                return this._validationState;
+            }
+            set
+            {
+                this._validationState = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public string ValidationMessages
+        {
+            get
+            {
+                return this._validationMessages;
+            }
+            set
+            {
+                this._validationMessages = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public string MainFormCode
+        {
+            get
+            {
+                return this._mainFormCode;
+            }
+            set
+            {
+                this._mainFormCode = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<bool> IsEditable
+        {
+            get
+            {
+                return this._isEditable;
+            }
+            set
+            {
+                this._isEditable = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<bool> IsRemovable
+        {
+            get
+            {
+                return this._isRemovable;
+            }
+            set
+            {
+                this._isRemovable = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<bool> IsVisible
+        {
+            get
+            {
+                return this._isVisible;
+            }
+            set
+            {
+                this._isVisible = value;
+            }
+        }
+        
+        /// <summary>
+        /// Id and version pairs always go together. A receiver that matches on both sees id 0 and
+        /// version 0 when the sender never filled them.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long PimIdBusinessItemId
+        {
+            get
+            {
+                return this._pimIdBusinessItemId;
+            }
+            set
+            {
+                this._pimIdBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int PimIdBusinessItemVersion
+        {
+            get
+            {
+                return this._pimIdBusinessItemVersion;
+            }
+            set
+            {
+                this._pimIdBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long ContentBusinessItemId
+        {
+            get
+            {
+                return this._contentBusinessItemId;
+            }
+            set
+            {
+                this._contentBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int ContentBusinessItemVersion
+        {
+            get
+            {
+                return this._contentBusinessItemVersion;
+            }
+            set
+            {
+                this._contentBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long DateTimeAnswerBusinessItemId
+        {
+            get
+            {
+                return this._dateTimeAnswerBusinessItemId;
+            }
+            set
+            {
+                this._dateTimeAnswerBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int DateTimeAnswerBusinessItemVersion
+        {
+            get
+            {
+                return this._dateTimeAnswerBusinessItemVersion;
+            }
+            set
+            {
+                this._dateTimeAnswerBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long IdBusinessItemId
+        {
+            get
+            {
+                return this._idBusinessItemId;
+            }
+            set
+            {
+                this._idBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int IdBusinessItemVersion
+        {
+            get
+            {
+                return this._idBusinessItemVersion;
+            }
+            set
+            {
+                this._idBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long TextualAnswerBusinessItemId
+        {
+            get
+            {
+                return this._textualAnswerBusinessItemId;
+            }
+            set
+            {
+                this._textualAnswerBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int TextualAnswerBusinessItemVersion
+        {
+            get
+            {
+                return this._textualAnswerBusinessItemVersion;
+            }
+            set
+            {
+                this._textualAnswerBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long IdentifierBusinessItemId
+        {
+            get
+            {
+                return this._identifierBusinessItemId;
+            }
+            set
+            {
+                this._identifierBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int IdentifierBusinessItemVersion
+        {
+            get
+            {
+                return this._identifierBusinessItemVersion;
+            }
+            set
+            {
+                this._identifierBusinessItemVersion = value;
+            }
+        }
+        
+        /// <summary>
+        /// This id has no paired version member, unlike the other tracked fields.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long RelatedChangeBusinessItemId
+        {
+            get
+            {
+                return this._relatedChangeBusinessItemId;
+            }
+            set
+            {
+                this._relatedChangeBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long AcceptanceOrRejectionTypeBusinessItemId
+        {
+            get
+            {
+                return this._acceptanceOrRejectionTypeBusinessItemId;
+            }
+            set
+            {
+                this._acceptanceOrRejectionTypeBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int AcceptanceOrRejectionTypeBusinessItemVersion
+        {
+            get
+            {
+                return this._acceptanceOrRejectionTypeBusinessItemVersion;
+            }
+            set
+            {
+                this._acceptanceOrRejectionTypeBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long NameBusinessItemId
+        {
+            get
+            {
+                return this._nameBusinessItemId;
+            }
+            set
+            {
+                this._nameBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int NameBusinessItemVersion
+        {
+            get
+            {
+                return this._nameBusinessItemVersion;
+            }
+            set
+            {
+                this._nameBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long ReplyUniqueIdentifierBusinessItemId
+        {
+            get
+            {
+                return this._replyUniqueIdentifierBusinessItemId;
+            }
+            set
+            {
+                this._replyUniqueIdentifierBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int ReplyUniqueIdentifierBusinessItemVersion
+        {
+            get
+            {
+                return this._replyUniqueIdentifierBusinessItemVersion;
+            }
+            set
+            {
+                this._replyUniqueIdentifierBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long QuestionTypeBusinessItemId
+        {
+            get
+            {
+                return this._questionTypeBusinessItemId;
+            }
+            set
+            {
+                this._questionTypeBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int QuestionTypeBusinessItemVersion
+        {
+            get
+            {
+                return this._questionTypeBusinessItemVersion;
+            }
+            set
+            {
+                this._questionTypeBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long RequiresEvidenceBusinessItemId
+        {
+            get
+            {
+                return this._requiresEvidenceBusinessItemId;
+            }
+            set
+            {
+                this._requiresEvidenceBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int RequiresEvidenceBusinessItemVersion
+        {
+            get
+            {
+                return this._requiresEvidenceBusinessItemVersion;
+            }
+            set
+            {
+                this._requiresEvidenceBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long EvidenceFileHashBusinessItemId
+        {
+            get
+            {
+                return this._evidenceFileHashBusinessItemId;
+            }
+            set
+            {
+                this._evidenceFileHashBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int EvidenceFileHashBusinessItemVersion
+        {
+            get
+            {
+                return this._evidenceFileHashBusinessItemVersion;
+            }
+            set
+            {
+                this._evidenceFileHashBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long EvidenceDescriptionBusinessItemId
+        {
+            get
+            {
+                return this._evidenceDescriptionBusinessItemId;
+            }
+            set
+            {
+                this._evidenceDescriptionBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int EvidenceDescriptionBusinessItemVersion
+        {
+            get
+            {
+                return this._evidenceDescriptionBusinessItemVersion;
+            }
+            set
+            {
+                this._evidenceDescriptionBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long IsExtraBusinessItemId
+        {
+            get
+            {
+                return this._isExtraBusinessItemId;
+            }
+            set
+            {
+                this._isExtraBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int IsExtraBusinessItemVersion
+        {
+            get
+            {
+                return this._isExtraBusinessItemVersion;
+            }
+            set
+            {
+                this._isExtraBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long IsAlternativeBusinessItemId
+        {
+            get
+            {
+                return this._isAlternativeBusinessItemId;
+            }
+            set
+            {
+                this._isAlternativeBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int IsAlternativeBusinessItemVersion
+        {
+            get
+            {
+                return this._isAlternativeBusinessItemVersion;
+            }
+            set
+            {
+                this._isAlternativeBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long IsMandatoryBusinessItemId
+        {
+            get
+            {
+                return this._isMandatoryBusinessItemId;
+            }
+            set
+            {
+                this._isMandatoryBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int IsMandatoryBusinessItemVersion
+        {
+            get
+            {
+                return this._isMandatoryBusinessItemVersion;
+            }
+            set
+            {
+                this._isMandatoryBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long ValidationStateBusinessItemId
+        {
+            get
+            {
+                return this._validationStateBusinessItemId;
+            }
+            set
+            {
+                this._validationStateBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int ValidationStateBusinessItemVersion
+        {
+            get
+            {
+                return this._validationStateBusinessItemVersion;
+            }
+            set
+            {
+                this._validationStateBusinessItemVersion = value;
+            }
+        }
+        
+        /// <summary>
+        /// The id and version here follow a validation state whose value is not held in this
+        /// contract.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long PreviousValidationStateBusinessItemId
+        {
+            get
+            {
+                return this._previousValidationStateBusinessItemId;
+            }
+            set
+            {
+                this._previousValidationStateBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int PreviousValidationStateBusinessItemVersion
+        {
+            get
+            {
+                return this._previousValidationStateBusinessItemVersion;
+            }
+            set
+            {
+                this._previousValidationStateBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long ValidationMessagesBusinessItemId
+        {
+            get
+            {
+                return this._validationMessagesBusinessItemId;
+            }
+            set
+            {
+                this._validationMessagesBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int ValidationMessagesBusinessItemVersion
+        {
+            get
+            {
+                return this._validationMessagesBusinessItemVersion;
+            }
+            set
+            {
+                this._validationMessagesBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long MainFormCodeBusinessItemId
+        {
+            get
+            {
+                return this._mainFormCodeBusinessItemId;
+            }
+            set
+            {
+                this._mainFormCodeBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int MainFormCodeBusinessItemVersion
+        {
+            get
+            {
+                return this._mainFormCodeBusinessItemVersion;
+            }
+            set
+            {
+                this._mainFormCodeBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long IsEditableBusinessItemId
+        {
+            get
+            {
+                return this._isEditableBusinessItemId;
+            }
+            set
+            {
+                this._isEditableBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int IsEditableBusinessItemVersion
+        {
+            get
+            {
+                return this._isEditableBusinessItemVersion;
+            }
+            set
+            {
+                this._isEditableBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long IsRemovableBusinessItemId
+        {
+            get
+            {
+                return this._isRemovableBusinessItemId;
+            }
+            set
+            {
+                this._isRemovableBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int IsRemovableBusinessItemVersion
+        {
+            get
+            {
+                return this._isRemovableBusinessItemVersion;
+            }
+            set
+            {
+                this._isRemovableBusinessItemVersion = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public long IsVisibleBusinessItemId
+        {
+            get
+            {
+                return this._isVisibleBusinessItemId;
+            }
+            set
+            {
+                this._isVisibleBusinessItemId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int IsVisibleBusinessItemVersion
+        {
+            get
+            {
+                return this._isVisibleBusinessItemVersion;
+            }
+            set
+            {
+                this._isVisibleBusinessItemVersion = value;
+            }
+        }
+        
+        /// <summary>
+        /// Not a DataMember: the serializer fills it through IExtensibleDataObject, and clearing it
+        /// drops unknown members on the next send.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    /// <summary>
+    /// IdASC is 0 and is therefore what an unset field reads as.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public enum GetBusinessItemLinesByContainerIdsWithNolockOrderParamDataContract
+    {
+        [EnumMember()]
+        IdASC = 0,
+        [EnumMember()]
+        IdDESC = 1,
+    }
+}

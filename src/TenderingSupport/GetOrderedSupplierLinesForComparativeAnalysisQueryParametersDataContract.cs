@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+
+    /// <summary>
+    /// The Name pins the wire name. Changing Name or Namespace breaks existing clients.
+    /// </summary>
+    [System.Serializable]
+    [DataContractAttribute(Name = "GetOrderedSupplierLinesForComparativeAnalysisQueryParameters", Namespace = "http://www.alnedex.pt/marketplace/TenderingSupport")]
+    public class GetOrderedSupplierLinesForComparativeAnalysisQueryParametersDataContract : GetOrderedSupplierLinesForComparativeAnalysisQueryParametersDataContractGenerated
+    {
+
+    }
+
+}

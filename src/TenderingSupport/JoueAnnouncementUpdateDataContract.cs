@@ -1,0 +1,19 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+	using System;
+	using System.ServiceModel;
+	using System.Runtime.Serialization;
+	using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;	
+	using Fenlalio.CommonLibrary.SOA;
+	    
+	/// <summary>
+	/// The Data Contract class for JoueAnnouncementUpdate
+	/// Please do not change this file in any way, it will always 
+	/// be overwritten by the generator before compiling
+	/// </summary>
+	[Serializable()]
+	[DataContract(Name="JoueAnnouncementUpdate", Namespace = "http://www.alnedex.pt/marketplace/TenderingSupport")]
+	public class JoueAnnouncementUpdateDataContract : AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.JoueAnnouncementUpdateDataContractGenerated
+	{		
+	}
+}

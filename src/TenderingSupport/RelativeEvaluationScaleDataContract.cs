@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    [System.Serializable]
+    [DataContract(Name="RelativeEvaluationScale",Namespace="http://www.alnedex.pt/marketplace/TenderingSupport")]
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification="Generated code")]
+    public partial class RelativeEvaluationScaleDataContract : AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.RelativeEvaluationScaleDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Data;
+    using System.Runtime.Serialization;
+    using System.Runtime.Serialization;
+    using System;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+ 
+    /// Create DataContract class for ReplyEvaluationItem entity.
+    [System.SerializableAttribute()]
+    [DataContractAttribute(Name="ReplyEvaluationItemCreate", Namespace="http://www.marketplace.example/marketplace/TenderingSupport")]
+    public class ReplyEvaluationItemCreateDataContract : ReplyEvaluationItemCreateDataContractGenerated
+    { 
+    }
+}

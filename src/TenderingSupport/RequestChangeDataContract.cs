@@ -1,0 +1,23 @@
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Localization.Entities;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+    
+    
+    /// <summary>
+    /// Client contract for the the Entity: RequestChange
+    /// </summary>
+    /// <remarks>
+    /// <BOTEMPLATE Name="DataContract" Version="1.0" />
+    /// </remarks>
+    [Serializable()]
+    [DataContractAttribute(Name="RequestChange", Namespace="http://www.tendering.example/marketplace/TenderingSupport")]
+    public class RequestChangeDataContract : RequestChangeDataContractGenerated
+    {
+    }
+}

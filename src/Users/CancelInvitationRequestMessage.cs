@@ -1,0 +1,27 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Users.Properties;
+
+//This file may be regenerated. Do not lose custom code!
+namespace AlneDex.Services.Marketplace.Contracts.Users
+{
+    /// <summary>
+    /// Editable cancel request; keep custom code here.
+    /// </summary>
+    [MessageContract]
+    public class CancelInvitationRequestMessage : AlneDex.Services.Marketplace.Contracts.Users.Generated.CancelInvitationRequestMessageGenerated
+    {
+        #region Constructors
+        /// <summary>
+        /// Protected so a caller or request info is always supplied.
+        /// </summary>
+        protected CancelInvitationRequestMessage() { }
+
+        public CancelInvitationRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+
+        public CancelInvitationRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
+        #endregion
+    }
+}

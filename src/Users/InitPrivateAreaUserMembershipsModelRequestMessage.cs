@@ -1,0 +1,55 @@
+namespace AlneDex.Services.Marketplace.Contracts.Users
+{
+    using System.CodeDom;
+    using System.ServiceModel;
+    using System.ComponentModel.DataAnnotations;
+    using System.Web.UI.DataVisualization.Charting;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Business;
+    using Fenlalio.CommonLibrary.Services.Contracts.Cache;
+    using Fenlalio.CommonLibrary.Services.Contracts.Cookies;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts.Content;
+    using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+    using Fenlalio.CommonLibrary.Services.Contracts.EventLogging;
+    using Fenlalio.CommonLibrary.Services.Contracts.GlobalSearch;
+    using Battle.BusinessPlayers.Services.Contracts.Core;
+    using Fenlalio.CommonLibrary.Services.Contracts.Requests;
+    using AlneDex.Services.Community.Contracts.Common;
+    using AlneDex.Services.Community.Contracts.Users;
+    using Fenlalio.ReferenceData.Services.Contracts.Core;
+    using Fenlalio.ReferenceData.Services.Contracts.Core.Input;
+    using AlneDex.Services.Community.Contracts.Companies;
+    using AlneDex.Services.Community.Contracts.SupportData;
+    using Fenlalio.Translator.Services.Contracts.Core;
+    using Fenlalio.CommonLibrary.Services.Contracts.Documents.Input;
+    using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
+    using Fenlalio.CommonLibrary.Services.Contracts.Processes;
+    using AlneDex.Services.Marketplace.Contracts.Users.Generated;
+    
+    
+    /// <summary>
+    /// Editable subclass of the generated request. It repeats the base constructors because C#
+    /// constructors are not inherited.
+    /// </summary>
+    [MessageContract()]
+    public class InitPrivateAreaUserMembershipsModelRequestMessage : AlneDex.Services.Marketplace.Contracts.Users.Generated.InitPrivateAreaUserMembershipsModelRequestMessageGenerated {
+        /// <summary>
+        /// Kept protected to match the base, so outside code must still give request context.
+        /// </summary>
+        protected InitPrivateAreaUserMembershipsModelRequestMessage() {
+        }
+
+        /// <summary>
+        /// Passes the caller straight to the generated base with no extra setup.
+        /// </summary>
+        public InitPrivateAreaUserMembershipsModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        public InitPrivateAreaUserMembershipsModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Content;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Services.Marketplace.Contracts.Users.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Users
+{
+	#region InitUserSettingsModelResponseMessage
+	/// <summary>
+	/// Data contract for the IUsersService.InitUserSettingsModelResponseMessage ResponseMessage
+	/// </summary>
+	[MessageContract]
+	public partial class  InitUserSettingsModelResponseMessage : InitUserSettingsModelResponseMessageGenerated
+	{
+		#region Constructors
+			#endregion // Constructors
+	}
+	#endregion // InitUserSettingsModelResponseMessage
+}

@@ -1,0 +1,29 @@
+namespace AlneDex.Services.Marketplace.Contracts.Users
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts.Users.Generated;
+    
+    
+    /// <summary>
+    /// Read DataContract for UserRuntimeSetting
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name="UserRuntimeSetting", Namespace="http://www.vendor-portal.example/marketplace/Users")]
+    public class UserRuntimeSettingDataContract : UserRuntimeSettingDataContractGenerated
+    {
+    
+        #region constructors
+        
+        /// <summary>
+        /// Standard empty constructor
+        /// </summary>
+        public UserRuntimeSettingDataContract():             base()
+        {
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Security;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Utilities;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect
+{
+
+    /// <summary>
+    /// ConnectContractsConfigurationCUDList
+    /// </summary> 
+    [Serializable]
+    [DataContract(Namespace="http://www.marketplace.example/marketplace/Vortalconnect")]
+    public class ConnectContractsConfigurationCUDListDataContract : Fenlalio.CommonLibrary.SOA.CUDListDataContract<AlneDex.Services.Marketplace.Contracts.Vortalconnect.ConnectContractsConfigurationCreateDataContract, AlneDex.Services.Marketplace.Contracts.Vortalconnect.ConnectContractsConfigurationUpdateDataContract>
+    { }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+using AlneDex.Services.Marketplace.Contracts.Vortalconnect.Generated;
+
+namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect
+{
+    ///<summary>Represents a set of attributes needed to read a new ExportAttachmentConfiguration  It contains all the getters and must be used when receiving an instance through a reading ExportAttachmentConfiguration contract.</summary>
+    [Serializable]
+    [DataContract(Name = "ExportAttachmentConfiguration", Namespace = "http://www.alnedex.pt/marketplace/Vortalconnect")]
+    public class ExportAttachmentConfigurationDataContract : ExportAttachmentConfigurationDataContractGenerated
+    {
+		
+    } //EndClass ExportAttachmentConfigurationDataContract
+
+} //EndNameSpace

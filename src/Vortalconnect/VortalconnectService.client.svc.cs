@@ -1,0 +1,332 @@
+using Fenlalio.CommonLibrary.SOA;
+using System;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Configuration;
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
+	/// <summary>
+	/// Base for the marketplace client. Each operation wraps one service call in the same sequence:
+	/// BeforeRequest, the call, OnError plus rethrow on failure, and AfterRequest at the end. The
+	/// methods are virtual so the concrete client can change one operation and still keep this
+	/// tracing.
+	/// </summary>
+	public abstract class VortalconnectServiceClientGenerated : ServiceClientBase<IVortalconnectService>, IVortalconnectService {
+
+		#region Constructors
+
+		/// <summary>
+		/// Every constructor passes its arguments to ServiceClientBase unchanged, so endpoint
+		/// resolution and channel creation all happen there.
+		/// </summary>
+		public VortalconnectServiceClientGenerated()
+		{
+		}
+
+		public VortalconnectServiceClientGenerated(String endpointConfigurationName) : base(endpointConfigurationName)
+		{
+		}
+
+		public VortalconnectServiceClientGenerated(EndpointAddress address) : base(address)
+		{
+		}
+
+		public VortalconnectServiceClientGenerated(String endpointName, EndpointAddress address) : base(endpointName, address)
+		{
+		}
+
+		public VortalconnectServiceClientGenerated(EndpointAddress address, Binding binding) : base(address, binding)
+		{
+		}
+
+		#endregion
+
+		#region WCF Methods 
+
+		/// <summary>
+		/// Fetches what a caller needs before uploading a file. It is traced under the same scheme
+		/// as every other operation.
+		/// </summary>
+		public virtual GetInformationToFileTransferUploadResponseMessage GetInformationToFileTransferUpload(GetInformationToFileTransferUploadRequestMessage request)
+		{
+			try
+			{
+				// The request is cast to RequestMessageDataContract for tracing. If the message
+				// type does not derive from it, the cast throws inside the try, so OnError runs
+				// and then repeats the same cast.
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetInformationToFileTransferUpload", (RequestMessageDataContract)request);
+			
+				var result = this.Channel.Service.GetInformationToFileTransferUpload(request);
+				// The result is handed back unchanged. A null response from the service passes
+				// through to the caller without any check.
+				return result;
+			}
+			catch (Exception ex)
+			{			
+				// The key string must match the one passed to BeforeRequest and AfterRequest, so
+				// the error and both trace points refer to the same operation. Each method uses
+				// its own literal, so renaming an operation means editing all three.
+				this.Channel.OnError("Marketplace.Vortalconnect.GetInformationToFileTransferUpload", (RequestMessageDataContract)request, ex);
+				// Rethrowing with a bare throw keeps the original stack trace. The finally block
+				// still runs afterwards, so OnError is always followed by AfterRequest for a
+				// failed call.
+				throw;
+			}
+			finally
+			{
+				// AfterRequest sits in finally so that every BeforeRequest gets a matching
+				// AfterRequest, whether the service call returns or throws. Moving it into the try
+				// would skip it on failure and leave the trace unbalanced.
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetInformationToFileTransferUpload", (RequestMessageDataContract)request);
+			}
+		}
+		
+		/// <summary>
+		/// Logs operation output. As with input logging, a failure is rethrown to the caller.
+		/// </summary>
+		public virtual LogOperationOutputResponseMessage LogOperationOutput(LogOperationOutputRequestMessage request)
+		{
+			try
+			{
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.LogOperationOutput", (RequestMessageDataContract)request);
+			
+				var result = this.Channel.Service.LogOperationOutput(request);
+				return result;
+			}
+			catch (Exception ex)
+			{			
+				this.Channel.OnError("Marketplace.Vortalconnect.LogOperationOutput", (RequestMessageDataContract)request, ex);
+				throw;
+			}
+			finally
+			{
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.LogOperationOutput", (RequestMessageDataContract)request);
+			}
+		}
+		
+		public virtual GetAttachmentsByReplyAnalysisResponseMessage GetAttachmentsByReplyAnalysis(GetAttachmentsByReplyAnalysisRequestMessage request)
+		{
+			try
+			{
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAttachmentsByReplyAnalysis", (RequestMessageDataContract)request);
+			
+				var result = this.Channel.Service.GetAttachmentsByReplyAnalysis(request);
+				return result;
+			}
+			catch (Exception ex)
+			{			
+				this.Channel.OnError("Marketplace.Vortalconnect.GetAttachmentsByReplyAnalysis", (RequestMessageDataContract)request, ex);
+				throw;
+			}
+			finally
+			{
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetAttachmentsByReplyAnalysis", (RequestMessageDataContract)request);
+			}
+		}
+		
+		public virtual GetAttachmentsByProcurementContractResponseMessage GetAttachmentsByProcurementContract(GetAttachmentsByProcurementContractRequestMessage request)
+		{
+			try
+			{
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAttachmentsByProcurementContract", (RequestMessageDataContract)request);
+			
+				var result = this.Channel.Service.GetAttachmentsByProcurementContract(request);
+				return result;
+			}
+			catch (Exception ex)
+			{			
+				this.Channel.OnError("Marketplace.Vortalconnect.GetAttachmentsByProcurementContract", (RequestMessageDataContract)request, ex);
+				throw;
+			}
+			finally
+			{
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetAttachmentsByProcurementContract", (RequestMessageDataContract)request);
+			}
+		}
+		
+		public virtual GetTelematicRegisterConfigByCompanyIdentifierResponseMessage GetTelematicRegisterConfigByCompanyIdentifier(GetTelematicRegisterConfigByCompanyIdentifierRequestMessage request)
+		{
+			try
+			{
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetTelematicRegisterConfigByCompanyIdentifier", (RequestMessageDataContract)request);
+			
+				var result = this.Channel.Service.GetTelematicRegisterConfigByCompanyIdentifier(request);
+				return result;
+			}
+			catch (Exception ex)
+			{			
+				this.Channel.OnError("Marketplace.Vortalconnect.GetTelematicRegisterConfigByCompanyIdentifier", (RequestMessageDataContract)request, ex);
+				throw;
+			}
+			finally
+			{
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetTelematicRegisterConfigByCompanyIdentifier", (RequestMessageDataContract)request);
+			}
+		}
+		
+		/// <summary>
+		/// Checks upload rights. A negative answer comes back in the response message and is not
+		/// raised as an exception by this wrapper.
+		/// </summary>
+		public virtual CanUploadAttachmentsResponseMessage CanUploadAttachments(CanUploadAttachmentsRequestMessage request)
+		{
+			try
+			{
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.CanUploadAttachments", (RequestMessageDataContract)request);
+			
+				var result = this.Channel.Service.CanUploadAttachments(request);
+				return result;
+			}
+			catch (Exception ex)
+			{			
+				this.Channel.OnError("Marketplace.Vortalconnect.CanUploadAttachments", (RequestMessageDataContract)request, ex);
+				throw;
+			}
+			finally
+			{
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.CanUploadAttachments", (RequestMessageDataContract)request);
+			}
+		}
+		
+		/// <summary>
+		/// Logs operation input and is itself traced. Any failure here is rethrown to the caller
+		/// rather than swallowed.
+		/// </summary>
+		public virtual LogOperationInputResponseMessage LogOperationInput(LogOperationInputRequestMessage request)
+		{
+			try
+			{
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.LogOperationInput", (RequestMessageDataContract)request);
+			
+				var result = this.Channel.Service.LogOperationInput(request);
+				return result;
+			}
+			catch (Exception ex)
+			{			
+				this.Channel.OnError("Marketplace.Vortalconnect.LogOperationInput", (RequestMessageDataContract)request, ex);
+				throw;
+			}
+			finally
+			{
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.LogOperationInput", (RequestMessageDataContract)request);
+			}
+		}
+		
+		public virtual GetEvaluationByBuyerAndSupplierAndCategoryCodeResponseMessage GetEvaluationByBuyerAndSupplierAndCategoryCode(GetEvaluationByBuyerAndSupplierAndCategoryCodeRequestMessage request)
+		{
+			try
+			{
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerAndSupplierAndCategoryCode", (RequestMessageDataContract)request);
+			
+				var result = this.Channel.Service.GetEvaluationByBuyerAndSupplierAndCategoryCode(request);
+				return result;
+			}
+			catch (Exception ex)
+			{			
+				this.Channel.OnError("Marketplace.Vortalconnect.GetEvaluationByBuyerAndSupplierAndCategoryCode", (RequestMessageDataContract)request, ex);
+				throw;
+			}
+			finally
+			{
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerAndSupplierAndCategoryCode", (RequestMessageDataContract)request);
+			}
+		}
+		
+		public virtual GetEvaluationByBuyerCompanyCodeAndTypeResponseMessage GetEvaluationByBuyerCompanyCodeAndType(GetEvaluationByBuyerCompanyCodeAndTypeRequestMessage request)
+		{
+			try
+			{
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndType", (RequestMessageDataContract)request);
+			
+				var result = this.Channel.Service.GetEvaluationByBuyerCompanyCodeAndType(request);
+				return result;
+			}
+			catch (Exception ex)
+			{			
+				this.Channel.OnError("Marketplace.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndType", (RequestMessageDataContract)request, ex);
+				throw;
+			}
+			finally
+			{
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndType", (RequestMessageDataContract)request);
+			}
+		}
+		
+		public virtual UpdateProcedureRequestAttachmentResponseMessage UpdateProcedureRequestAttachment(UpdateProcedureRequestAttachmentRequestMessage request)
+		{
+			try
+			{
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.UpdateProcedureRequestAttachment", (RequestMessageDataContract)request);
+			
+				var result = this.Channel.Service.UpdateProcedureRequestAttachment(request);
+				return result;
+			}
+			catch (Exception ex)
+			{			
+				this.Channel.OnError("Marketplace.Vortalconnect.UpdateProcedureRequestAttachment", (RequestMessageDataContract)request, ex);
+				throw;
+			}
+			finally
+			{
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.UpdateProcedureRequestAttachment", (RequestMessageDataContract)request);
+			}
+		}
+		
+		/// <summary>
+		/// The operation name keeps its spelling "Plataform" exactly. It must match the service
+		/// contract member and the trace key.
+		/// </summary>
+		public virtual GetAccessPlataformConfigurationByLogicalIdOrCompanyCodeResponseMessage GetAccessPlataformConfigurationByLogicalIdOrCompanyCode(GetAccessPlataformConfigurationByLogicalIdOrCompanyCodeRequestMessage request)
+		{
+			try
+			{
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode", (RequestMessageDataContract)request);
+			
+				var result = this.Channel.Service.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode(request);
+				return result;
+			}
+			catch (Exception ex)
+			{			
+				this.Channel.OnError("Marketplace.Vortalconnect.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode", (RequestMessageDataContract)request, ex);
+				throw;
+			}
+			finally
+			{
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode", (RequestMessageDataContract)request);
+			}
+		}
+		
+		#endregion
+	}
+	
+	/// <summary>
+	/// Concrete client for callers to instantiate. It adds nothing of its own and exists so that
+	/// overrides can go here rather than in the shared base.
+	/// </summary>
+	public class VortalconnectServiceClient : VortalconnectServiceClientGenerated {
+		#region Constructors
+
+		public VortalconnectServiceClient()
+		{
+		}
+
+		public VortalconnectServiceClient(String endpointConfigurationName) : base(endpointConfigurationName)
+		{
+		}
+
+		public VortalconnectServiceClient(EndpointAddress address) : base(address)
+		{
+		}
+
+		public VortalconnectServiceClient(String endpointName, EndpointAddress address) : base(endpointName, address)
+		{
+		}
+
+		public VortalconnectServiceClient(EndpointAddress address, Binding binding) : base(address, binding)
+		{
+		}
+		#endregion
+
+	}
+}

@@ -1,0 +1,15 @@
+#pragma warning disable 1591
+
+namespace AlneDex.Services.Marketplace.Contracts.Vortalreceiver
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    using AlneDex.Services.Marketplace.Contracts.Vortalreceiver.Generated;
+
+    [MessageContract()]
+    public partial class UpdateVortalPackageStateResponseMessage : UpdateVortalPackageStateResponseMessageGenerated
+    {
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,14 @@
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using System.Runtime.Serialization;
+    using System;
+ 
+namespace AlneDex.Services.Marketplace.Contracts.Workflow {
+    
+    /// <summary>
+    /// List of creates, updates and deletes for the ApprovalWorkflowInstance information set.
+    /// </summary>
+    [global::System.SerializableAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/Workflow")]
+    public partial class ApprovalWorkflowInstanceCUDListDataContract : Fenlalio.CommonLibrary.SOA.CUDListDataContract<ApprovalWorkflowInstanceCreateDataContract, ApprovalWorkflowInstanceUpdateDataContract> {
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.Services.Marketplace.Contracts.Workflow
+{
+    /// <summary>
+    /// Defines an entity that holds information about approval workflow task groups for Create operations.
+    /// See Base Properties for more information about this class' internals.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "ApprovalWorkflowTaskGroupCreate", Namespace = "http://www.alnedex.example/marketplace/Workflow")]
+    public class ApprovalWorkflowTaskGroupCreateDataContract : AlneDex.Services.Marketplace.Contracts.Workflow.Generated.ApprovalWorkflowTaskGroupCreateDataContractGenerated
+    {
+
+    }
+}

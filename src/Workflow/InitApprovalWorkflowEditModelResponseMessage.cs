@@ -1,0 +1,14 @@
+namespace AlneDex.Services.Marketplace.Contracts.Workflow
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts.Workflow.Generated;
+
+    /// <summary>
+    /// Message contract for the 'InitApprovalWorkflowEditModel' method execution.
+    /// </summary>
+    [MessageContract()]
+    public class InitApprovalWorkflowEditModelResponseMessage : InitApprovalWorkflowEditModelResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Marketplace.Contracts.Workflow
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts.Workflow;
+    using AlneDex.Services.Marketplace.Contracts.Workflow.Generated;
+
+    /// <summary>
+    /// Message contract for the 'InitApprovalWorkflowManagementModel' method execution.
+    /// </summary>
+    [MessageContract()]
+    public class InitApprovalWorkflowManagementModelResponseMessage : InitApprovalWorkflowManagementModelResponseMessageGenerated
+    {
+    }
+}

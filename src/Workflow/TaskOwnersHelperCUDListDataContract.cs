@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+
+
+
+namespace AlneDex.Services.Marketplace.Contracts.Workflow
+{
+	/// <summary>
+	/// Represents a Collection of TaskOwnersHelperCreateDataContract, TaskOwnersHelperUpdateDataContract, and a list of Identifiers to remove. Can be used on CUD based operations.
+	/// </summary>
+	[Serializable]
+	[DataContract(Namespace="http://www.alnedex.pt/marketplace/Workflow")]
+	public class TaskOwnersHelperCUDListDataContract : CUDListDataContract<TaskOwnersHelperCreateDataContract, TaskOwnersHelperUpdateDataContract>
+	{		
+		/// <summary>
+		/// Default TaskOwnersHelperCUDListDataContract constructor method.
+		/// </summary>
+		public TaskOwnersHelperCUDListDataContract()
+			:base()
+		{
+			
+		}
+	}
+}
