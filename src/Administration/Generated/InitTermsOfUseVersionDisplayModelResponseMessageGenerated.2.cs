@@ -4,7 +4,6 @@ using System;
 
 namespace AlneDex.Services.Marketplace.Contracts.Administration.Generated
 {
-    [MessageContract]
     public partial class InitTermsOfUseVersionDisplayModelResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, IExtensibleDataObject
     {
         /// <summary>
@@ -26,30 +25,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Administration.Generated
             set { _termsOfUseVersion = value; }
         }
         private AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionDataContract _termsOfUseVersion;
-                
-        /// <summary>
-        /// NonSerialized keeps the extension data out of binary serialization. The
-        /// DataContractSerializer still fills it through the ExtensionData property, so unknown
-        /// elements survive a round trip.
-        /// </summary>
-        [NonSerialized]
-        private ExtensionDataObject _extensionDataField;
 
-        /// <summary>
-        /// Holds members that this contract version does not know, so an older client can pass
-        /// newer data back unchanged.
-        /// </summary>
-        public ExtensionDataObject ExtensionData
-        {
-            get
-            {
-                return _extensionDataField;
-            }
-
-            set
-            {
-                _extensionDataField = value;
-            }
-        }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Administration.Generated {
     /// Message used as response after a successful call to InitTermsOfUseVersionDisplayModel method.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute()]
-    public class InitTermsOfUseVersionDisplayModelResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class InitTermsOfUseVersionDisplayModelResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// The key used to call the selection-changed handler automatically when the control

@@ -1,0 +1,11 @@
+// Stand-in for the maker's common library (Fenlalio.CommonLibrary.SOA), which is not in this repository:
+// the base of every response message contract.
+using System.ServiceModel;
+
+namespace Fenlalio.CommonLibrary.SOA
+{
+    [MessageContract]
+    public abstract class ResponseMessageDataContract
+    {
+    }
+}
