@@ -316,6 +316,7 @@ namespace Fenlalio.Common { }
 namespace Fenlalio.Common.Data.Integration.Common { }
 namespace Fenlalio.CommonBusiness { }
 namespace Fenlalio.CommonBusiness.Entities.Enums { }
+namespace Fenlalio.CommonBusiness.Services.Contracts { }
 namespace Fenlalio.CommonLibrary { }
 namespace Fenlalio.CommonLibrary.ApplicationBase { }
 namespace Fenlalio.CommonLibrary.Attributes { }
@@ -451,6 +452,7 @@ namespace Fenlalio.CommonLibrary.Conversion { }
 namespace Fenlalio.CommonLibrary.Core { }
 namespace Fenlalio.CommonLibrary.Core.CurrentContext { }
 namespace Fenlalio.CommonLibrary.Core.EntityInfo { }
+namespace Fenlalio.CommonLibrary.Core.ProxyTypes { }
 namespace Fenlalio.CommonLibrary.CoreUtils.BusinessEntity { }
 namespace Fenlalio.CommonLibrary.CoreUtils.DatabaseManager { }
 namespace Fenlalio.CommonLibrary.CoreUtils.QueryManager { }
@@ -621,6 +623,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Community { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Content { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.ContentEntries { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Context { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Cookies { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Core { }
@@ -645,6 +648,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Files { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Filtering { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Filters { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Framework { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.Functions { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Ftsi { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Ftsi.Server { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.GlobalSearch { }
@@ -652,6 +656,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Globalsearch { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.HolidaysCalendar { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.IVSServer { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.ImportExport { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.Indexing { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.LCM { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.LocaleService { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Localization { }
@@ -696,6 +701,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Roles { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.SEUScripts { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.SIMPScanCardEncoder { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Scheduler { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.Search { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Security.Access { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Security.LoginManagement { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Server { }
@@ -709,6 +715,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.SoaRequest { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Statistics { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Strategy { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.System { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.TaskExecutions { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.TaskServices { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Tasks { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler { }
@@ -872,3 +879,16 @@ namespace Vortal.Translator.Services.Contracts.DataContracts { }
 namespace Vortal.Translator.Services.Contracts.Language { }
 namespace Vortal.Translator.Services.Contracts.Messages { }
 namespace log4net { }
+namespace AlneDex.CommonBusiness.Services.Contracts.ECatalogueServiceReference { }
+namespace AlneDex.CommonBusiness.Services.Contracts.GenericTemplatingServiceReference { }
+namespace AlneDex.CommonBusiness.Services.Contracts.LocationServiceReference { }
+namespace AlneDex.CommonBusiness.Services.Contracts.SubText { }
+namespace AlneDex.CommonBusiness.Services.Contracts.SupplierServiceReference { }
+namespace AlneDex.Services.Community.Contracts.CommunityData { }
+namespace AlneDex.Services.Community.Contracts.CommunityServiceReference { }
+namespace Fenlalio.CommonLibrary.Services.BLObjects { }
+namespace Fenlalio.ReferenceData.Services.Contracts.Entities.ReferenceData { }
+namespace Fenlalio.Translator.Services.Contracts.DataContract.Tendering { }
+namespace Vortal.ReferenceData.Services.Contracts.ReferenceDataServiceReference { }
+namespace Vortal.Translator.Services.Contracts.TranslatorServiceReference { }
+namespace Fenlalio.CommonLibrary.SOA.WSDL { }

@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.CatalogsConnect
     /// <summary>
     /// This class is used to instantiate WCF service proxy
     /// </summary>
-    public class CatalogsConnectServiceClient : AlneDex.Services.Marketplace.Contracts.CatalogsConnect.Generated.CatalogsConnectServiceClientGenerated
+    public class CatalogsConnectServiceClient : AlneDex.Services.Marketplace.Contracts.CatalogsConnect.CatalogsConnectServiceClientGenerated
     {
         /// <summary>
         /// Only the constructors are declared here; every operation on the proxy comes from the

@@ -22,6 +22,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalreceiver
         /// Added operations are safe for old clients; renaming or removing one is not.
         /// </summary>
         [OperationContract]
-        UpdateFenlalioPackageStateResponseMessage UpdateFenlalioPackageState( UpdateFenlalioPackageStateRequestMessage request );
+        UpdateVortalPackageStateResponseMessage UpdateVortalPackageState( UpdateVortalPackageStateRequestMessage request );
     }
 }

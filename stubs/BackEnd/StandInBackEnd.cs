@@ -52,7 +52,7 @@ namespace BackEnd
             }
             Type requestType = operation.SyncMethod.GetParameters()[0].ParameterType;
             Type responseType = operation.SyncMethod.ReturnType;
-            object typedRequest = TypedMessageConverter.Create(requestType, action, _contract.Namespace).FromMessage(request);
+            object typedRequest = TypedMessageConverter.Create(requestType, action, operation.DeclaringContract.Namespace).FromMessage(request);
             LastRequest = typedRequest;
 
             object response = Activator.CreateInstance(responseType, true);
@@ -64,7 +64,7 @@ namespace BackEnd
                     target.SetValue(response, source.GetValue(typedRequest));
                 }
             }
-            return TypedMessageConverter.Create(responseType, operation.Messages[1].Action, _contract.Namespace)
+            return TypedMessageConverter.Create(responseType, operation.Messages[1].Action, operation.DeclaringContract.Namespace)
                 .ToMessage(response, request.Version);
         }
 

@@ -7,11 +7,8 @@ namespace Fenlalio.CommonLibrary.SOA
 {
     [Serializable]
     [DataContract]
-    public abstract class EntityDataContract
+    public abstract class EntityDataContract : ODataDataContract
     {
-        [DataMember]
-        public Guid InternalUID { get; set; }
-
         [DataMember]
         public int VersionNumber { get; set; }
     }

@@ -1,0 +1,25 @@
+// Stand-in for a data contract of the community back-end service (AlneDex.Services.Community.Contracts),
+// which is not in this repository: a request message of one of its operations; the files use the type only, no member of it.
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Interests
+{
+    [MessageContract]
+    public class InterestSearchRequestMessage : RequestMessageDataContract
+    {
+        protected InterestSearchRequestMessage()
+        {
+        }
+
+        public InterestSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        public InterestSearchRequestMessage(RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for a data contract of the community back-end service (AlneDex.Services.Community.Contracts),
+// which is not in this repository: the files use the type only, no member of it.
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    [DataContract]
+    public class UserUpdateDataContract
+    {
+    }
+}

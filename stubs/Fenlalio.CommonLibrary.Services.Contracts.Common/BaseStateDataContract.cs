@@ -1,0 +1,14 @@
+// Stand-in for the maker's common library (Fenlalio.CommonLibrary.Services.Contracts.Common),
+// which is not in this repository: the files use the type only, no member of it.
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [DataContract]
+    public enum BaseStateDataContract
+    {
+        // The value that an unset state sends (a non-nullable enum goes on the wire as its first value).
+        [EnumMember]
+        Active,
+    }
+}

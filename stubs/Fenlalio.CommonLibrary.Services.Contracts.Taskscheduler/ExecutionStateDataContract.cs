@@ -1,0 +1,11 @@
+// Stand-in for the maker's common library (Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler), which is not in this repository:
+// the files use the type only, no member of it.
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Taskscheduler
+{
+    [DataContract]
+    public enum ExecutionStateDataContract
+    {
+    }
+}
