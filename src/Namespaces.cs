@@ -64,6 +64,7 @@ namespace AlneDex.Services.Marketplace.Contracts.CommonMarketplace { }
 namespace AlneDex.Services.Marketplace.Contracts.CommonObjects { }
 namespace AlneDex.Services.Marketplace.Contracts.Common_Concepts { }
 namespace AlneDex.Services.Marketplace.Contracts.Community { }
+namespace AlneDex.Services.Marketplace.Contracts.Constants { }
 namespace AlneDex.Services.Marketplace.Contracts.Community.References { }
 namespace AlneDex.Services.Marketplace.Contracts.CommunityCenter { }
 namespace AlneDex.Services.Marketplace.Contracts.CommunitySupport { }
@@ -293,3 +294,6 @@ namespace AlneDex.Services.Marketplace.EntityContracts.TenderingSupport { }
 namespace AlneDex.Services.Marketplace.Framework.Messages { }
 namespace AlneDex.Services.Marketplace.Services.Tendering.EventBroker { }
 namespace AlneDex.Services.Marketplace.Services.Tendering.EventBroker.Messages { }
+namespace AlneDex.Services.Marketplace.Contracts.Contract { }
+namespace AlneDex.Services.Marketplace.Contracts.Organization { }
+namespace AlneDex.Services.Marketplace.Contracts.Project { }

@@ -52,7 +52,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tests
         {
             var configuration = new MarketplaceConfigurationDataContract
             {
-                Id = 7, InternalUID = System.Guid.NewGuid(), VersionNumber = 3, Name = "Portugal", Code = "PT",
+                Id = 7, InternalUID = System.Guid.NewGuid().ToString(), VersionNumber = 3, Name = "Portugal", Code = "PT",
                 BaseURL = "https://pt.example", BaseServiceURL = "https://svc.pt.example",
                 CompaniesServiceEndpointName = "companies", CommonServiceEndpointName = "common",
             };

@@ -42,7 +42,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tests
         {
             var requirement = new ExtraRequirementDataContract
             {
-                Id = 7, InternalUID = System.Guid.NewGuid(), VersionNumber = 2, Description = "ISO 9001",
+                Id = 7, InternalUID = System.Guid.NewGuid().ToString(), VersionNumber = 2, Description = "ISO 9001",
                 Obligatoriness = ExtraRequirementObligatorinessTypeDataContract.Optional, RequirementType = ExtraRequirementTypeDataContract.Boolean,
             };
 

@@ -36,7 +36,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tests
         [Fact]
         public void AdapterCopiesASearchIntoCreateAndUpdateContracts()
         {
-            var search = new GlobalSearchDataContract { Id = 6, InternalUID = System.Guid.NewGuid(), VersionNumber = 2 };
+            var search = new GlobalSearchDataContract { Id = 6, InternalUID = System.Guid.NewGuid().ToString(), VersionNumber = 2 };
 
             var create = GlobalsearchServiceContractsAdapter.TransformToCreateAttributeGroup(search);
             var update = GlobalsearchServiceContractsAdapter.TransformToUpdateAttributeGroup(search);

@@ -35,7 +35,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tests
         {
             var indicator = new RestIndicatorsDataContract
             {
-                Id = 3, InternalUID = System.Guid.NewGuid(), VersionNumber = 4, RestMethods = RestMethodsDataContract.TopBuyers,
+                Id = 3, InternalUID = System.Guid.NewGuid().ToString(), VersionNumber = 4, RestMethods = RestMethodsDataContract.TopBuyers,
             };
 
             var create = RestapiServiceContractsAdapter.TransformToCreateAttributeGroup(indicator);

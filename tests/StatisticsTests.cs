@@ -32,7 +32,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tests
         {
             var stat = new StatsSupplierDataContract
             {
-                Id = 8, InternalUID = System.Guid.NewGuid(), VersionNumber = 2, Date = "2024-05", CompanySupplierId = 31,
+                Id = 8, InternalUID = System.Guid.NewGuid().ToString(), VersionNumber = 2, Date = "2024-05", CompanySupplierId = 31,
                 CompanySupplierCode = "SUP", CategoryId = 4, CategoryTitle = "Paper", SalesValue = 12.5m,
             };
 

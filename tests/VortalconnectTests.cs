@@ -40,7 +40,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tests
         {
             var note = new NoteDataContract
             {
-                Id = 12, InternalUID = Guid.NewGuid(), VersionNumber = 5, Lang = "pt", Author = "ana", Text = "ok",
+                Id = 12, InternalUID = Guid.NewGuid().ToString(), VersionNumber = 5, Lang = "pt", Author = "ana", Text = "ok",
                 EntryDateTime = new DateTime(2024, 3, 1),
             };
 

@@ -252,12 +252,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Administrativedocuments
         CompanyAdministrativeDocumentsCountQueryResponseMessage CompanyAdministrativeDocumentsCountQuery(CompanyAdministrativeDocumentsCountQueryRequestMessage request);
         /// <summary>
         /// This operation takes its request and response types from the Community contracts rather
-        /// than this namespace. The partly qualified name is looked up through the enclosing
-        /// namespaces from the innermost outward, so a nearer namespace called Community would
-        /// change which types it binds to.
+        /// than this namespace. The names are fully qualified: a partly qualified name would bind to
+        /// the nearer namespace AlneDex.Services.Marketplace.Contracts.Community.
         /// </summary>
         [OperationContract]
-        Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryResponseMessage AdministrativeDocumentTemplateSearchQuery(Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryRequestMessage request);
+        AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryResponseMessage AdministrativeDocumentTemplateSearchQuery(AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryRequestMessage request);
         /// <summary>
         /// Document parameters are sent with the same question types as full documents, so this
         /// list follows the others.

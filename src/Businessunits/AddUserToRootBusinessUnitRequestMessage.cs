@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
 
     [MessageContract()]
-    public class AddUserToRootBusinessUnitRequestMessage : AddUserToRootBusinessUnitRequestMessageGenerated
+    public partial class AddUserToRootBusinessUnitRequestMessage : AddUserToRootBusinessUnitRequestMessageGenerated
     {
         /// <summary>
         /// Pass-through constructors matching the generated base; the protected one is for the

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
 
     [MessageContract()]
-    public class AddUserToRootBusinessUnitResponseMessage : AddUserToRootBusinessUnitResponseMessageGenerated
+    public partial class AddUserToRootBusinessUnitResponseMessage : AddUserToRootBusinessUnitResponseMessageGenerated
     {
         
         

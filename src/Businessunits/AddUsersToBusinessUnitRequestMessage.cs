@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
 
     [MessageContract()]
-    public class AddUsersToBusinessUnitRequestMessage : AddUsersToBusinessUnitRequestMessageGenerated
+    public partial class AddUsersToBusinessUnitRequestMessage : AddUsersToBusinessUnitRequestMessageGenerated
     {
         /// <summary>
         /// Pass-through constructors; add any new ones to the generated base too so both layers

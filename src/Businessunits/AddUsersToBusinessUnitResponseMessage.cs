@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
 
     [MessageContract()]
-    public class AddUsersToBusinessUnitResponseMessage : AddUsersToBusinessUnitResponseMessageGenerated
+    public partial class AddUsersToBusinessUnitResponseMessage : AddUsersToBusinessUnitResponseMessageGenerated
     {
         
         

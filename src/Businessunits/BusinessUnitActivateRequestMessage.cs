@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
 
     [MessageContract()]
-    public class BusinessUnitActivateRequestMessage : BusinessUnitActivateRequestMessageGenerated
+    public partial class BusinessUnitActivateRequestMessage : BusinessUnitActivateRequestMessageGenerated
     {
         /// <summary>
         /// Pass-through constructors; the protected one serves deserialization, the public ones set

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
 
     [MessageContract()]
-    public class BusinessUnitActivateResponseMessage : BusinessUnitActivateResponseMessageGenerated
+    public partial class BusinessUnitActivateResponseMessage : BusinessUnitActivateResponseMessageGenerated
     {
         
         

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// message type that the service operation exposes.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute()]
-    public class BusinessUnitSearchBusinessUnitsByCompanyResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitSearchBusinessUnitsByCompanyResponseMessageGenerated
+    public partial class BusinessUnitSearchBusinessUnitsByCompanyResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitSearchBusinessUnitsByCompanyResponseMessageGenerated
     {
     }
 }

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// the base applies the same way here.
 	/// </summary>
 	[System.ServiceModel.MessageContract]
-	public class BusinessUnitDeactivateRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitDeactivateRequestMessageGenerated
+	public partial class BusinessUnitDeactivateRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitDeactivateRequestMessageGenerated
 	{		
 		/// <summary>
 		/// Kept protected so that only the serializer or a subclass can create an instance without

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// can be regenerated.
 	/// </summary>
 	[System.ServiceModel.MessageContract]
-	public class BusinessUnitDeactivateResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitDeactivateResponseMessageGenerated
+	public partial class BusinessUnitDeactivateResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitDeactivateResponseMessageGenerated
 	{
 	}
 }

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// setup.
 	/// </summary>
 	[System.ServiceModel.MessageContract]
-	public class BusinessUnitGetAllBusinessUnitsByCompanyAndStateRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitGetAllBusinessUnitsByCompanyAndStateRequestMessageGenerated
+	public partial class BusinessUnitGetAllBusinessUnitsByCompanyAndStateRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitGetAllBusinessUnitsByCompanyAndStateRequestMessageGenerated
 	{		
 		/// <summary>
 		/// Kept protected for the serializer, so callers must supply a request caller or request

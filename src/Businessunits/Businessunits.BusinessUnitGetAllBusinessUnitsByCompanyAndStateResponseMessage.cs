@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// regenerated.
 	/// </summary>
 	[System.ServiceModel.MessageContract]
-	public class BusinessUnitGetAllBusinessUnitsByCompanyAndStateResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitGetAllBusinessUnitsByCompanyAndStateResponseMessageGenerated
+	public partial class BusinessUnitGetAllBusinessUnitsByCompanyAndStateResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitGetAllBusinessUnitsByCompanyAndStateResponseMessageGenerated
 	{
 	}
 }

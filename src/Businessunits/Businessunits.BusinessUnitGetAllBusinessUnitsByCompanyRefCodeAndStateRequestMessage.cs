@@ -11,7 +11,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Constructors forward unchanged to the generated base, so request setup stays in one place.
 	/// </summary>
 	[System.ServiceModel.MessageContract]
-	public class BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndStateRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndStateRequestMessageGenerated
+	public partial class BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndStateRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndStateRequestMessageGenerated
 	{		
 		/// <summary>
 		/// Kept protected so that only the serializer or a subclass can create an instance without

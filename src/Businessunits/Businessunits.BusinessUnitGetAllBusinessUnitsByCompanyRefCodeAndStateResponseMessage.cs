@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// regenerated without touching callers.
 	/// </summary>
 	[System.ServiceModel.MessageContract]
-	public class BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndStateResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndStateResponseMessageGenerated
+	public partial class BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndStateResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndStateResponseMessageGenerated
 	{
 	}
 }

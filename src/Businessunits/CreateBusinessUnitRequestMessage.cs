@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// Contract that exposes request parameters for CreateBusinessUnit
     /// </summary>
     [global::System.ServiceModel.MessageContractAttribute()]    
-    public class CreateBusinessUnitRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.CreateBusinessUnitRequestMessageGenerated
+    public partial class CreateBusinessUnitRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.CreateBusinessUnitRequestMessageGenerated
     {
 
         #region Construnctors

@@ -4,7 +4,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// Contract that exposes response parameters for CreateBusinessUnit
     /// </summary>
     [global::System.ServiceModel.MessageContractAttribute()]
-    public class CreateBusinessUnitResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.CreateBusinessUnitResponseMessageGenerated
+    public partial class CreateBusinessUnitResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.CreateBusinessUnitResponseMessageGenerated
     {
     }
 }

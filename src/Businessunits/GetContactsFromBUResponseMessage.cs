@@ -9,7 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This is auto-generated code.")]
     [System.ServiceModel.MessageContractAttribute()]
-    public class GetContactsFromBUResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetContactsFromBUResponseMessageGenerated
+    public partial class GetContactsFromBUResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetContactsFromBUResponseMessageGenerated
     {
         
         public GetContactsFromBUResponseMessage()

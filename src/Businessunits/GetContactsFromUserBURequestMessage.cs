@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This is auto-generated code.")]
     [MessageContract()]
-    public class GetContactsFromUserBURequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetContactsFromUserBURequestMessageGenerated
+    public partial class GetContactsFromUserBURequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetContactsFromUserBURequestMessageGenerated
     {
         
         /// <summary>

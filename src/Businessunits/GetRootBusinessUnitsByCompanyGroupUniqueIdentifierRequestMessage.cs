@@ -9,7 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This is auto-generated code.")]
     [MessageContract()]
-    public class GetRootBusinessUnitsByCompanyGroupUniqueIdentifierRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsByCompanyGroupUniqueIdentifierRequestMessageGenerated
+    public partial class GetRootBusinessUnitsByCompanyGroupUniqueIdentifierRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsByCompanyGroupUniqueIdentifierRequestMessageGenerated
     {
         
         /// <summary>

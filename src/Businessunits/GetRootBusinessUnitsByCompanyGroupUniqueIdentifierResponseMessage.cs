@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This is auto-generated code.")]
     [System.ServiceModel.MessageContractAttribute()]
-    public class GetRootBusinessUnitsByCompanyGroupUniqueIdentifierResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsByCompanyGroupUniqueIdentifierResponseMessageGenerated
+    public partial class GetRootBusinessUnitsByCompanyGroupUniqueIdentifierResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsByCompanyGroupUniqueIdentifierResponseMessageGenerated
     {
         
         public GetRootBusinessUnitsByCompanyGroupUniqueIdentifierResponseMessage()

@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This is auto-generated code.")]
     [System.ServiceModel.MessageContractAttribute()]
-    public class GetRootBusinessUnitsByCompanyResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsByCompanyResponseMessageGenerated
+    public partial class GetRootBusinessUnitsByCompanyResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsByCompanyResponseMessageGenerated
     {
         
         public GetRootBusinessUnitsByCompanyResponseMessage()

@@ -9,7 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This is auto-generated code.")]
     [MessageContract()]
-    public class GetRootBusinessUnitsCompaniesSearchByNameRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsCompaniesSearchByNameRequestMessageGenerated
+    public partial class GetRootBusinessUnitsCompaniesSearchByNameRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsCompaniesSearchByNameRequestMessageGenerated
     {
         
         /// <summary>

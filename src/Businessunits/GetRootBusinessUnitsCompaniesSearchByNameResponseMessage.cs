@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This is auto-generated code.")]
     [System.ServiceModel.MessageContractAttribute()]
-    public class GetRootBusinessUnitsCompaniesSearchByNameResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsCompaniesSearchByNameResponseMessageGenerated
+    public partial class GetRootBusinessUnitsCompaniesSearchByNameResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsCompaniesSearchByNameResponseMessageGenerated
     {
         
         public GetRootBusinessUnitsCompaniesSearchByNameResponseMessage()

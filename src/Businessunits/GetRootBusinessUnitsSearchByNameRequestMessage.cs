@@ -9,7 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This is auto-generated code.")]
     [MessageContract()]
-    public class GetRootBusinessUnitsSearchByNameRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsSearchByNameRequestMessageGenerated
+    public partial class GetRootBusinessUnitsSearchByNameRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetRootBusinessUnitsSearchByNameRequestMessageGenerated
     {
         
         /// <summary>

@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// Only a public constructor is needed, since responses need no caller or request info.
     /// </summary>
     [System.ServiceModel.MessageContract]
-    public class GetUsersFromBUListResponseMessage : GetUsersFromBUListResponseMessageGenerated
+    public partial class GetUsersFromBUListResponseMessage : GetUsersFromBUListResponseMessageGenerated
     {
 
         //-->Constructors.

@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// Only a public constructor is needed, since responses carry no caller or request info.
     /// </summary>
     [System.ServiceModel.MessageContract]
-    public class InitBusinessUnitDisplayModelResponseMessage : InitBusinessUnitDisplayModelResponseMessageGenerated
+    public partial class InitBusinessUnitDisplayModelResponseMessage : InitBusinessUnitDisplayModelResponseMessageGenerated
     {
 
         //-->Constructors.

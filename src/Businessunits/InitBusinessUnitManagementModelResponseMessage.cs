@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// info.
     /// </summary>
     [System.ServiceModel.MessageContract]
-    public class InitBusinessUnitManagementModelResponseMessage : InitBusinessUnitManagementModelResponseMessageGenerated
+    public partial class InitBusinessUnitManagementModelResponseMessage : InitBusinessUnitManagementModelResponseMessageGenerated
     {
 
         //-->Constructors.

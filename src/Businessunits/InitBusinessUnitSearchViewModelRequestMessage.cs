@@ -4,7 +4,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     using Fenlalio.CommonLibrary.SOA;
 
     [System.ServiceModel.MessageContract]
-    public class InitBusinessUnitSearchViewModelRequestMessage : InitBusinessUnitSearchViewModelRequestMessageGenerated
+    public partial class InitBusinessUnitSearchViewModelRequestMessage : InitBusinessUnitSearchViewModelRequestMessageGenerated
     {
 
         //-->Constructors.

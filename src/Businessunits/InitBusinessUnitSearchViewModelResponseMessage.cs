@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// request info.
     /// </summary>
     [System.ServiceModel.MessageContract]
-    public class InitBusinessUnitSearchViewModelResponseMessage : InitBusinessUnitSearchViewModelResponseMessageGenerated
+    public partial class InitBusinessUnitSearchViewModelResponseMessage : InitBusinessUnitSearchViewModelResponseMessageGenerated
     {
 
         //-->Constructors.

@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// Only a public constructor is provided, since responses need no caller or request info.
     /// </summary>
     [System.ServiceModel.MessageContract]
-    public class PersistBusinessUnitResponseMessage : PersistBusinessUnitResponseMessageGenerated
+    public partial class PersistBusinessUnitResponseMessage : PersistBusinessUnitResponseMessageGenerated
     {
 
         //-->Constructors.

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     /// request info.
     /// </summary>
     [System.ServiceModel.MessageContract]
-    public class PersistFunctionalRoleResponseMessage : PersistFunctionalRoleResponseMessageGenerated
+    public partial class PersistFunctionalRoleResponseMessage : PersistFunctionalRoleResponseMessageGenerated
     {
 
         //-->Constructors.

@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits {
    /// base and passes caller information through.
    /// </summary>
    [MessageContract()]
-   public class PersistUserFunctionalRoleRequestMessage : PersistUserFunctionalRoleRequestMessageGenerated {
+   public partial class PersistUserFunctionalRoleRequestMessage : PersistUserFunctionalRoleRequestMessageGenerated {
       /// <summary>
       /// This is protected so that code outside the hierarchy must supply caller or request
       /// information when building a request.

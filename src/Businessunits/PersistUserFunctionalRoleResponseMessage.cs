@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits {
    /// generated base.
    /// </summary>
    [MessageContract()]
-   public class PersistUserFunctionalRoleResponseMessage : PersistUserFunctionalRoleResponseMessageGenerated {
+   public partial class PersistUserFunctionalRoleResponseMessage : PersistUserFunctionalRoleResponseMessageGenerated {
 
       public PersistUserFunctionalRoleResponseMessage() : base() {
 

@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits {
    /// body member.
    /// </summary>
    [MessageContract()]
-   public class RemoveBusinessUnitsByIdListRequestMessage : RemoveBusinessUnitsByIdListRequestMessageGenerated {
+   public partial class RemoveBusinessUnitsByIdListRequestMessage : RemoveBusinessUnitsByIdListRequestMessageGenerated {
       /// <summary>
       /// This is protected so that external callers go through the caller-bearing constructors.
       /// </summary>

@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits {
    /// base.
    /// </summary>
    [MessageContract()]
-   public class RemoveBusinessUnitsByIdListResponseMessage : RemoveBusinessUnitsByIdListResponseMessageGenerated {
+   public partial class RemoveBusinessUnitsByIdListResponseMessage : RemoveBusinessUnitsByIdListResponseMessageGenerated {
 
       public RemoveBusinessUnitsByIdListResponseMessage() : base() {
 

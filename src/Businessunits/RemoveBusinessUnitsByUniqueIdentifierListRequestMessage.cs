@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits {
    /// generated base.
    /// </summary>
    [MessageContract()]
-   public class RemoveBusinessUnitsByUniqueIdentifierListRequestMessage : RemoveBusinessUnitsByUniqueIdentifierListRequestMessageGenerated {
+   public partial class RemoveBusinessUnitsByUniqueIdentifierListRequestMessage : RemoveBusinessUnitsByUniqueIdentifierListRequestMessageGenerated {
       /// <summary>
       /// This is protected so that a request cannot be built outside the hierarchy without caller
       /// or request information.

@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits {
    /// base's QueryResult.
    /// </summary>
    [MessageContract()]
-   public class RemoveBusinessUnitsByUniqueIdentifierListResponseMessage : RemoveBusinessUnitsByUniqueIdentifierListResponseMessageGenerated {
+   public partial class RemoveBusinessUnitsByUniqueIdentifierListResponseMessage : RemoveBusinessUnitsByUniqueIdentifierListResponseMessageGenerated {
 
       public RemoveBusinessUnitsByUniqueIdentifierListResponseMessage() : base() {
 

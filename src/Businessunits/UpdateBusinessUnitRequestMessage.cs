@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits {
    /// generated base.
    /// </summary>
    [MessageContract()]
-   public class UpdateBusinessUnitRequestMessage : UpdateBusinessUnitRequestMessageGenerated {
+   public partial class UpdateBusinessUnitRequestMessage : UpdateBusinessUnitRequestMessageGenerated {
       /// <summary>
       /// This is protected, so external code must pass caller or request information.
       /// </summary>

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits {
    /// Response wrapper for a business unit update; it carries the new VersionNumber from the base.
    /// </summary>
    [MessageContract()]
-   public class UpdateBusinessUnitResponseMessage : UpdateBusinessUnitResponseMessageGenerated {
+   public partial class UpdateBusinessUnitResponseMessage : UpdateBusinessUnitResponseMessageGenerated {
 
       public UpdateBusinessUnitResponseMessage() : base() {
 

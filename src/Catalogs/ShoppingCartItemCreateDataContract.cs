@@ -2,8 +2,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 {
     using System.Runtime.Serialization;
     
-    using Services.Marketplace;
-    using Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.RuntimeEx;
     using Fenlalio.CommonLibrary.SOA;
     using Generated;

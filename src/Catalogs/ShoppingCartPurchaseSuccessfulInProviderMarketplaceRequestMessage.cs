@@ -3,8 +3,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
     using System.Xml.Serialization;
     using System.ServiceModel;
     
-    using Services.Marketplace;
-    using Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.RuntimeEx;
     using Fenlalio.CommonLibrary.SOA;
     using Generated;

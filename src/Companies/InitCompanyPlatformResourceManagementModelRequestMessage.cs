@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies;
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
 
 using Generated;
 
@@ -15,4 +16,5 @@ public class InitCompanyPlatformResourceManagementModelRequestMessage : InitComp
 	public InitCompanyPlatformResourceManagementModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller) { }
     
 	public InitCompanyPlatformResourceManagementModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo) { }
+}
 }

@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies;
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
 
 using Generated;
 
@@ -14,4 +15,5 @@ public class InitCompanyQuickPreviewModelRequestMessage : InitCompanyQuickPrevie
 	public InitCompanyQuickPreviewModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller) { }
     
 	public InitCompanyQuickPreviewModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo) { }
+}
 }

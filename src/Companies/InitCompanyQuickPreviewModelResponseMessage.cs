@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies;
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
 
 using Generated;
 
@@ -9,4 +10,5 @@ using Generated;
 public class InitCompanyQuickPreviewModelResponseMessage : InitCompanyQuickPreviewModelResponseMessageGenerated
 {
 	public InitCompanyQuickPreviewModelResponseMessage() { }
+}
 }

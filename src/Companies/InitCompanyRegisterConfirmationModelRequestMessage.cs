@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies;
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
 
 using Generated;
 
@@ -14,4 +15,5 @@ public class InitCompanyRegisterConfirmationModelRequestMessage : InitCompanyReg
 	public InitCompanyRegisterConfirmationModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller) { }
     
 	public InitCompanyRegisterConfirmationModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo) { }
+}
 }

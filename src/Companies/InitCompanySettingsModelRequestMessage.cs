@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies;
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
 
 using Generated;
 
@@ -13,4 +14,5 @@ public class InitCompanySettingsModelRequestMessage : InitCompanySettingsModelRe
 	public InitCompanySettingsModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller) { }
     
 	public InitCompanySettingsModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo) { }
+}
 }

@@ -466,32 +466,10 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
 		}
 	}
 	/// <summary>
-	/// The namespace URI is part of the WCF contract identity. Changing it breaks every client
-	/// built against it.
+	/// The operations and the WCF contract attribute of this interface stand in IDataSheetService.cs.
 	/// </summary>
-	[ServiceContract(Namespace="http://www.alnedex.pt/marketplace/DataSheet")]
-	public interface IDataSheetService : global::Fenlalio.CommonLibrary.SOA.IService
+	public partial interface IDataSheetService : global::Fenlalio.CommonLibrary.SOA.IService
 	{
-		/// <summary>
-		/// Each operation takes one request message and returns one response message, so a new
-		/// field is added to the message types without changing the signature.
-		/// </summary>
-		[OperationContract()]
-		AlneDex.Services.Marketplace.Contracts.DataSheet.CUDDataSheetAnswerViewModelReturnResponseMessage CUDDataSheetAnswerViewModelReturn(AlneDex.Services.Marketplace.Contracts.DataSheet.CUDDataSheetAnswerViewModelReturnRequestMessage request);
-		[OperationContract()]
-		AlneDex.Services.Marketplace.Contracts.DataSheet.CUDDataSheetItemLineValuesResponseMessage CUDDataSheetItemLineValues(AlneDex.Services.Marketplace.Contracts.DataSheet.CUDDataSheetItemLineValuesRequestMessage request);
-		[OperationContract()]
-		AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateSearchResponseMessage DataSheetTemplateSearch(AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateSearchRequestMessage request);
-		[OperationContract()]
-		AlneDex.Services.Marketplace.Contracts.DataSheet.CUDPriceListScreenConfigurationResponseMessage CUDPriceListScreenConfiguration(AlneDex.Services.Marketplace.Contracts.DataSheet.CUDPriceListScreenConfigurationRequestMessage request);
-		[OperationContract()]
-		AlneDex.Services.Marketplace.Contracts.DataSheet.CUDDataSheetAnswerViewModelResponseMessage CUDDataSheetAnswerViewModel(AlneDex.Services.Marketplace.Contracts.DataSheet.CUDDataSheetAnswerViewModelRequestMessage request);
-		[OperationContract()]
-		AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateIndexedSearchResponseMessage DataSheetTemplateIndexedSearch(AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateIndexedSearchRequestMessage request);
-		[OperationContract()]
-		AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateActivateResponseMessage DataSheetTemplateActivate(AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateActivateRequestMessage request);
-		[OperationContract()]
-		AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateDeactivateResponseMessage DataSheetTemplateDeactivate(AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateDeactivateRequestMessage request);
 	}
 	public interface IDataSheetTemplateDataContract
 	{

@@ -22,7 +22,7 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet {
     /// old value.
     /// </summary>
     [ServiceContractAttribute(Namespace="Marketplace")]
-    public interface IDataSheetService {
+    public partial interface IDataSheetService {
         
         
         /// <summary>

@@ -4,7 +4,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions
 	using System.Runtime.Serialization;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.SOA;
-	using Generated = AlneDex.Services.Marketplace.Contracts.Eauctions.Generated;
 
 	/// <summary>
 	/// This explicit Name fixes the wire name. Renaming the class leaves the contract unchanged,

@@ -3,7 +3,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.SOA;
-	using Generated = AlneDex.Services.Marketplace.Contracts.Eauctions.Generated;
 
 	/// <summary>
 	/// This is the type the service operation uses. The Generated base keeps the members and can be

@@ -4,7 +4,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions
 	using System.Runtime.Serialization;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.SOA;
-	using Generated = AlneDex.Services.Marketplace.Contracts.Eauctions.Generated;
 
 	/// <summary>
 	/// Fixes the wire name, so renaming the class does not change the contract.

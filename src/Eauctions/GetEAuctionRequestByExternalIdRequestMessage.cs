@@ -3,7 +3,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.SOA;
-	using Generated = AlneDex.Services.Marketplace.Contracts.Eauctions.Generated;
 
 	[MessageContract()]
 	public class GetEAuctionRequestByExternalIdRequestMessage :Generated.GetEAuctionRequestByExternalIdRequestMessageGenerated

@@ -3,7 +3,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.SOA;
-	using Generated = AlneDex.Services.Marketplace.Contracts.Eauctions.Generated;
 
 	/// <summary>
 	/// This is the type used on the operation. Its members live in the Generated base class.

@@ -129,7 +129,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated {
         /// Nullable so that an item with no integration state can be told apart from one set to the
         /// enum's default member.
         /// </summary>
-        private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> _integrationState;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> _integrationState;
         
         /// <summary>
         /// A three-way flag: null, true and false are separate values on the wire.
@@ -252,7 +252,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> IntegrationState {
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> IntegrationState {
             get {
                 return this._integrationState;
             }
@@ -567,7 +567,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated {
         /// <summary>
         /// Null leaves the state unset, which is different from the enum's first or default value.
         /// </summary>
-        private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> _integrationState;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> _integrationState;
         
         private System.Nullable<bool> _isSelected;
         
@@ -686,7 +686,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> IntegrationState {
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> IntegrationState {
             get {
                 return this._integrationState;
             }
@@ -816,7 +816,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated {
         /// Nullable for the same reason as on items: an absent state is not the enum's default
         /// member.
         /// </summary>
-        private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> _integrationState;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> _integrationState;
         
         private System.Nullable<System.DateTime> _integrationDate;
         
@@ -884,7 +884,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> IntegrationState {
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> IntegrationState {
             get {
                 return this._integrationState;
             }

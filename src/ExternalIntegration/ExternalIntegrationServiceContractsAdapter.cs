@@ -4,7 +4,6 @@ using System;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.Marketplace;
 using Vortal.ReferenceData.Services.Contracts.Common;
 using Vortal.Translator.Services.Contracts.Common;
 using Vortal.ReferenceData.Services.Contracts.Operations;

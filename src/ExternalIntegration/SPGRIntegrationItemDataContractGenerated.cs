@@ -20,7 +20,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
 			/// <summary>
 			/// Nullable enum, so a missing member can be told apart from the enum's default value.
 			/// </summary>
-			private Fenlalio.CommonLibrary.Services.Contracts.Common.ItemTypeEnumDataContract? _itemType;
+			private AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemTypeEnumDataContract? _itemType;
 			private AlneDex.Services.Marketplace.Contracts.ExternalIntegration.CDPStatesDataContract? _cDPState;
 			/// <summary>
 			/// TotalValue, Balance and ValueToUse are kept separately; nothing in this type relates
@@ -103,7 +103,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
 			/// ItemType attribute.
 			/// </summary>
 			[System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
-			public Fenlalio.CommonLibrary.Services.Contracts.Common.ItemTypeEnumDataContract? ItemType
+			public AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemTypeEnumDataContract? ItemType
 			{
 				get
 				{

@@ -23,7 +23,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     using AlneDex.Services.Marketplace;
     using AlneDex.Services.Marketplace.ContractingStatistics;
 
-    using Generated = AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
     [global::System.ServiceModel.MessageContractAttribute()]
     public partial class GetContractNoticesGetAllContractNoticesByCompanyRequestMessage : Generated.GetContractNoticesGetAllContractNoticesByCompanyRequestMessageGenerated

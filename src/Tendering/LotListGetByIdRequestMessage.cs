@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
 
 /// <summary>
 /// Concrete request type. Its constructors only forward to the generated base, so the same creation
@@ -20,4 +21,5 @@ public class LotListGetByIdRequestMessage : AlneDex.Services.Marketplace.Contrac
     public LotListGetByIdRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
             base(reqInfo) {
     }
+}
 }

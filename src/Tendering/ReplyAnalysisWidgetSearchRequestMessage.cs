@@ -5,7 +5,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Marketplace;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;

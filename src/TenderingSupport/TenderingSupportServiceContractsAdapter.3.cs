@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.DataContracts;
 using Fenlalio.CommonLibrary.Model;
 using AlneDex.Services.CommonBusiness.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 
 namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 {

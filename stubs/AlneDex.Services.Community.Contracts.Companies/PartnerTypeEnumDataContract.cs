@@ -7,5 +7,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [DataContract]
     public enum PartnerTypeEnumDataContract
     {
+        // The value that an unset field sends (a non-nullable enum goes on the wire by the name of its value).
+        [EnumMember]
+        None = 0,
     }
 }

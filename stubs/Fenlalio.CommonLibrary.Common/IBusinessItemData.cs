@@ -1,11 +1,10 @@
 // Stand-in for the maker's common library (Fenlalio.CommonLibrary.Common), which is not in this repository:
 // the interface of a business item's data; the files read only its InternalUID.
-using System;
 
 namespace Fenlalio.CommonLibrary.Common
 {
     public interface IBusinessItemData
     {
-        Guid InternalUID { get; }
+        string InternalUID { get; }
     }
 }

@@ -7,5 +7,8 @@ namespace Fenlalio.CommonLibrary.SOA
     [DataContract]
     public enum DomainObjectState
     {
+        // The value that an unset field sends (a non-nullable enum goes on the wire by the name of its value).
+        [EnumMember]
+        None = 0,
     }
 }

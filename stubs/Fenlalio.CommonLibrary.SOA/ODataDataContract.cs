@@ -10,6 +10,6 @@ namespace Fenlalio.CommonLibrary.SOA
     public abstract class ODataDataContract
     {
         [DataMember]
-        public Guid InternalUID { get; set; }
+        public string InternalUID { get; set; }
     }
 }

@@ -7,5 +7,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.AppProfiles
     [DataContract]
     public enum ChargeInfoDataContract
     {
+        // The value that an unset field sends (a non-nullable enum goes on the wire by the name of its value).
+        [EnumMember]
+        None = 0,
     }
 }

@@ -7,8 +7,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract]
     public enum BaseStateDataContract
     {
-        // The value that an unset state sends (a non-nullable enum goes on the wire as its first value).
+        // The value that an unset field sends (a non-nullable enum goes on the wire by the name of its value).
         [EnumMember]
-        Active,
+        None = 0,
     }
 }

@@ -7,5 +7,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract]
     public enum ContractDetailModificationDetailFieldTypeDataContract
     {
+        // The value that an unset field sends (a non-nullable enum goes on the wire by the name of its value).
+        [EnumMember]
+        None = 0,
     }
 }

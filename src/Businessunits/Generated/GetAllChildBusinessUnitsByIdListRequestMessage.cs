@@ -89,7 +89,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// regeneration.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetAllChildBusinessUnitsByIdListRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetAllChildBusinessUnitsByIdListRequestMessageGenerated
+	public partial class GetAllChildBusinessUnitsByIdListRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetAllChildBusinessUnitsByIdListRequestMessageGenerated
 	{
 		protected GetAllChildBusinessUnitsByIdListRequestMessage()
 		{}

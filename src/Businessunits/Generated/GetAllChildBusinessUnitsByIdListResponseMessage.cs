@@ -67,7 +67,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// information.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetAllChildBusinessUnitsByIdListResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetAllChildBusinessUnitsByIdListResponseMessageGenerated
+	public partial class GetAllChildBusinessUnitsByIdListResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetAllChildBusinessUnitsByIdListResponseMessageGenerated
 	{
 		public GetAllChildBusinessUnitsByIdListResponseMessage()
 		{}

@@ -93,7 +93,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Wrapper for hand-written additions that survive regeneration.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitByParentBusinessUnitRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitByParentBusinessUnitRequestMessageGenerated
+	public partial class GetBusinessUnitByParentBusinessUnitRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitByParentBusinessUnitRequestMessageGenerated
 	{
 		protected GetBusinessUnitByParentBusinessUnitRequestMessage()
 		{}

@@ -63,7 +63,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Public parameterless constructor so responses can be built without caller information.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitByParentBusinessUnitResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitByParentBusinessUnitResponseMessageGenerated
+	public partial class GetBusinessUnitByParentBusinessUnitResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitByParentBusinessUnitResponseMessageGenerated
 	{
 		public GetBusinessUnitByParentBusinessUnitResponseMessage()
 		{}

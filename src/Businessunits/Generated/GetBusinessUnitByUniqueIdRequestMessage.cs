@@ -93,7 +93,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Wrapper class intended for custom code that survives regeneration.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitByUniqueIdRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitByUniqueIdRequestMessageGenerated
+	public partial class GetBusinessUnitByUniqueIdRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitByUniqueIdRequestMessageGenerated
 	{
 		protected GetBusinessUnitByUniqueIdRequestMessage()
 		{}

@@ -65,7 +65,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Public constructor, since responses need no caller information.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitByUniqueIdResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitByUniqueIdResponseMessageGenerated
+	public partial class GetBusinessUnitByUniqueIdResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitByUniqueIdResponseMessageGenerated
 	{
 		public GetBusinessUnitByUniqueIdResponseMessage()
 		{}

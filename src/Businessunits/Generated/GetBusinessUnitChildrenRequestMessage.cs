@@ -76,7 +76,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Wrapper for hand-written additions that survive regeneration.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitChildrenRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitChildrenRequestMessageGenerated
+	public partial class GetBusinessUnitChildrenRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitChildrenRequestMessageGenerated
 	{
 		protected GetBusinessUnitChildrenRequestMessage()
 		{}

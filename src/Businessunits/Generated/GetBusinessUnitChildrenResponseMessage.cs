@@ -66,7 +66,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Public parameterless constructor for building responses.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitChildrenResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitChildrenResponseMessageGenerated
+	public partial class GetBusinessUnitChildrenResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitChildrenResponseMessageGenerated
 	{
 		public GetBusinessUnitChildrenResponseMessage()
 		{}

@@ -76,7 +76,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Wrapper meant to hold custom code that survives regeneration.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitDataRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitDataRequestMessageGenerated
+	public partial class GetBusinessUnitDataRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitDataRequestMessageGenerated
 	{
 		protected GetBusinessUnitDataRequestMessage()
 		{}

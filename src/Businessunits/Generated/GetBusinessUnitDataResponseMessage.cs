@@ -63,7 +63,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Public constructor so responses can be built without caller information.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitDataResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitDataResponseMessageGenerated
+	public partial class GetBusinessUnitDataResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitDataResponseMessageGenerated
 	{
 		public GetBusinessUnitDataResponseMessage()
 		{}

@@ -127,7 +127,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Wrapper for hand-written additions that survive regeneration.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfoRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfoRequestMessageGenerated
+	public partial class GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfoRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfoRequestMessageGenerated
 	{
 		protected GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfoRequestMessage()
 		{}

@@ -66,7 +66,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Public parameterless constructor for building responses.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfoResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfoResponseMessageGenerated
+	public partial class GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfoResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfoResponseMessageGenerated
 	{
 		public GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfoResponseMessage()
 		{}

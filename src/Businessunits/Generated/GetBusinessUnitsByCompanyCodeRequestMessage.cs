@@ -121,7 +121,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Wrapper for custom code that survives regeneration.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitsByCompanyCodeRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitsByCompanyCodeRequestMessageGenerated
+	public partial class GetBusinessUnitsByCompanyCodeRequestMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitsByCompanyCodeRequestMessageGenerated
 	{
 		protected GetBusinessUnitsByCompanyCodeRequestMessage()
 		{}

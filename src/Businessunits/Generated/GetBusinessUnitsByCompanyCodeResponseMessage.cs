@@ -66,7 +66,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
 	/// Public constructor, since responses need no caller information.
 	/// </summary>
 	[MessageContractAttribute()]
-	public class GetBusinessUnitsByCompanyCodeResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitsByCompanyCodeResponseMessageGenerated
+	public partial class GetBusinessUnitsByCompanyCodeResponseMessage : AlneDex.Services.Marketplace.Contracts.Businessunits.Generated.GetBusinessUnitsByCompanyCodeResponseMessageGenerated
 	{
 		public GetBusinessUnitsByCompanyCodeResponseMessage()
 		{}

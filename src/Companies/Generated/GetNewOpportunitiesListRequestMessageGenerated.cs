@@ -39,7 +39,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
         /// </summary>
         private StringListDataRecord _procedureProfileCode;
         
-        private CustomListDataContract<ReferenceData.Core.CategoryRefDataDataContract> _categoryCodes;
+        private CustomListDataContract<Fenlalio.ReferenceData.Services.Contracts.Core.CategoryRefDataDataContract> _categoryCodes;
         
         /// <summary>
         /// Price bounds are independent nullables. Nothing here checks that min is not above max.
@@ -132,7 +132,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
         }
         
         [MessageBodyMember()]
-        public CustomListDataContract<ReferenceData.Core.CategoryRefDataDataContract> CategoryCodes 
+        public CustomListDataContract<Fenlalio.ReferenceData.Services.Contracts.Core.CategoryRefDataDataContract> CategoryCodes 
         {
         	get 
             {

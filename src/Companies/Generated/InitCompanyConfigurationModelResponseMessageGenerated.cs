@@ -2,6 +2,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated {
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
+    using System.ServiceModel;
     using System.Security.Permissions;
     using System.Windows;
     using System.Xml.Serialization;

@@ -2,6 +2,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated {
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
+    using System.ServiceModel;
     using System.Security.Permissions;
     using System.Windows;
     using System.Xml.Serialization;
@@ -11,6 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated {
     using AlneDex.Services.Community.Contracts.BusinessObjects;
     using AlneDex.Services.Community.Contracts.Communities;
     using AlneDex.Services.Community.Contracts.Common;
+    using AlneDex.Services.Marketplace.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Groups;
     using AlneDex.Services.Community.Contracts.Notifications;
     using AlneDex.Services.Community.Contracts.Companies;

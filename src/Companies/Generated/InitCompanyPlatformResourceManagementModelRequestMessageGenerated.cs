@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
+{
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -125,4 +126,5 @@ public class InitCompanyPlatformResourceManagementModelRequestMessageGenerated :
             _extensionDataField = value;
         }
     }
+}
 }

@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
+{
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -247,4 +248,5 @@ public class InitCompanyPlatformResourceManagementModelResponseMessageGenerated 
             _extensionDataField = value;
         }
     }
+}
 }

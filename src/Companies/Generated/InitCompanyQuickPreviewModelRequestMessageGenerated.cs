@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
+{
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -66,4 +67,5 @@ public class InitCompanyQuickPreviewModelRequestMessageGenerated : Fenlalio.Comm
             _extensionDataField = value;
         }
     }
+}
 }

@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
+{
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -56,4 +57,5 @@ public class InitCompanyQuickPreviewModelResponseMessageGenerated : Fenlalio.Com
             _extensionDataField = value;
         }
     }
+}
 }

@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
+{
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -112,4 +113,5 @@ public class InitCompanyRegisterConfirmationModelRequestMessageGenerated : Fenla
             _extensionDataField = value;
         }
     }
+}
 }

@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
+{
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -135,4 +136,5 @@ public class InitCompanyRegisterConfirmationModelResponseMessageGenerated : Fenl
             _extensionDataField = value;
         }
     }
+}
 }

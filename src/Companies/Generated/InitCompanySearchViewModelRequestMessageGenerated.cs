@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
+{
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -44,4 +45,5 @@ public class InitCompanySearchViewModelRequestMessageGenerated : Fenlalio.Common
             _extensionDataField = value;
         }
     }
+}
 }

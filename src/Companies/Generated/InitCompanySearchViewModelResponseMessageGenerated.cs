@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
+{
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -281,4 +282,5 @@ public class InitCompanySearchViewModelResponseMessageGenerated : Fenlalio.Commo
             _extensionDataField = value;
         }
     }
+}
 }

@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
+{
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -33,4 +34,5 @@ public class InitCompanySettingsModelRequestMessageGenerated : Fenlalio.CommonLi
             _extensionDataField = value;
         }
     }
+}
 }

@@ -75,7 +75,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 		/// With IsRequired=false, a missing element deserializes as null instead of faulting the
 		/// message.
 		/// </summary>
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Crm.TicketSearchQueryResultSetDataContract> MatchingResult
 		{
 			get
@@ -88,7 +88,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public AlneDex.Services.Marketplace.Contracts.Crm.TicketSearchQueryParametersDataContract SearchCriteria
 		{
 			get
@@ -101,7 +101,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Nullable<bool> DisplayAdvancedParams
 		{
 			get
@@ -114,7 +114,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Nullable<bool> SearchExecuted
 		{
 			get
@@ -127,7 +127,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Nullable<int> PageNumber
 		{
 			get
@@ -140,7 +140,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Nullable<int> StartIndex
 		{
 			get
@@ -153,7 +153,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Nullable<int> EndIndex
 		{
 			get
@@ -166,7 +166,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Nullable<int> CurrentPagingStyle
 		{
 			get
@@ -179,7 +179,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Nullable<bool> CustomSearchMode
 		{
 			get
@@ -192,7 +192,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract SelectedFolder
 		{
 			get
@@ -205,7 +205,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Crm.TicketTypeDataContract> TicketTypes
 		{
 			get
@@ -218,7 +218,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Crm.TicketPriorityDataContract> TicketPrioritys
 		{
 			get
@@ -231,7 +231,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Crm.TicketStateDataContract> TicketStates
 		{
 			get
@@ -244,7 +244,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Crm.TicketSubStatusDataContract> TicketSubStatuss
 		{
 			get
@@ -257,7 +257,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract> ExtraFolders
 		{
 			get
@@ -270,7 +270,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> CustomQueryResult
 		{
 			get
@@ -283,7 +283,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract> CustomQueryColumns
 		{
 			get

@@ -42,7 +42,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 		/// <summary>
 		/// Id is marked optional yet is a plain long, so an omitted element yields 0.
 		/// </summary>
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public long Id
 		{
 			get
@@ -55,7 +55,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Nullable<bool> GetAuditFields
 		{
 			get

@@ -21,7 +21,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 		/// <summary>
 		/// Missing elements deserialize as null rather than causing a fault.
 		/// </summary>
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public AlneDex.Services.Marketplace.Contracts.Crm.LeadDataContract QueryResult
 		{
 			get

@@ -33,7 +33,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Generated
         private string _descriptionField;
         private string _buyerDossierUniqueIdentifierField;
         private string _procedureRequestUniqueIdentifierField;
-        private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestStateDataContract> _baseStateField;
+        private Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestStateDataContract> _baseStateField;
         private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.EAuctionStatesDataContract> _eAuctionStateField;
         private AlneDex.Services.Marketplace.Contracts.Tendering.InvitationConfigDataContract _invitationField;
         private string _marketField;
@@ -60,12 +60,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Generated
         private bool _otherBiddersKnownField;
         private bool _isDeletedField;
         private AlneDex.Services.Marketplace.Contracts.Tendering.LotCUDListDataContract _lotsField;
-        private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestTypeDataContract> _eAuctionTypeField;
-        private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestVersionDataContract> _eAuctionVersionField;
-        private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestBestBidDataContract> _eAuctionBestBidField;
-        private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestEvaluationRuleDataContract> _eAuctionEvaluationRuleField;
+        private Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestTypeDataContract> _eAuctionTypeField;
+        private Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestVersionDataContract> _eAuctionVersionField;
+        private Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestBestBidDataContract> _eAuctionBestBidField;
+        private Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestEvaluationRuleDataContract> _eAuctionEvaluationRuleField;
         private string _externalIdField;
-        private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionQuestionnairePricesSourceDataContract> _eAuctionQuestionnaireSourceTypeField;
+        private Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionQuestionnairePricesSourceDataContract> _eAuctionQuestionnaireSourceTypeField;
         private bool _isCounterProposalsCreationLockedField;
         private bool _isAwardCreationLockedField;
         private string _pauseReasonField;
@@ -73,8 +73,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Generated
         private bool _hideBidderCurrentBidField;
         private bool _noShowValueRankField;
         private Nullable<bool> _eAuctionQuestionnaireSelectedField;
-        private Nullable<AlneDex.Evaluation.Contracts.Questionnaires.QuestionnaireOriginDataContract> _questionnaireOriginField;
-        private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestMinimumBidTypeDataContract> _eAuctionMinimumBidTypeField;
+        private Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.QuestionnaireOriginDataContract> _questionnaireOriginField;
+        private Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestMinimumBidTypeDataContract> _eAuctionMinimumBidTypeField;
         private long _idField;
         private string _timeZoneRefDataCodeField;
         private string _eAuctionCurrencyCodeField;
@@ -166,7 +166,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Generated
         /// enum's default member.
         /// </summary>
         [DataMemberAttribute(IsRequired=false)]
-        public Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestStateDataContract> BaseState
+        public Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestStateDataContract> BaseState
         {
             get
             {
@@ -514,7 +514,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Generated
             }
         }
         [DataMemberAttribute(IsRequired=false)]
-        public Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestTypeDataContract> EAuctionType
+        public Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestTypeDataContract> EAuctionType
         {
             get
             {
@@ -526,7 +526,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Generated
             }
         }
         [DataMemberAttribute(IsRequired=false)]
-        public Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestVersionDataContract> EAuctionVersion
+        public Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestVersionDataContract> EAuctionVersion
         {
             get
             {
@@ -538,7 +538,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Generated
             }
         }
         [DataMemberAttribute(IsRequired=false)]
-        public Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestBestBidDataContract> EAuctionBestBid
+        public Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestBestBidDataContract> EAuctionBestBid
         {
             get
             {
@@ -550,7 +550,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Generated
             }
         }
         [DataMemberAttribute(IsRequired=false)]
-        public Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestEvaluationRuleDataContract> EAuctionEvaluationRule
+        public Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestEvaluationRuleDataContract> EAuctionEvaluationRule
         {
             get
             {
@@ -574,7 +574,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Generated
             }
         }
         [DataMemberAttribute(IsRequired=false)]
-        public Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionQuestionnairePricesSourceDataContract> EAuctionQuestionnaireSourceType
+        public Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionQuestionnairePricesSourceDataContract> EAuctionQuestionnaireSourceType
         {
             get
             {
@@ -670,7 +670,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Generated
             }
         }
         [DataMemberAttribute(IsRequired=false)]
-        public Nullable<AlneDex.Evaluation.Contracts.Questionnaires.QuestionnaireOriginDataContract> QuestionnaireOrigin
+        public Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.QuestionnaireOriginDataContract> QuestionnaireOrigin
         {
             get
             {
@@ -682,7 +682,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Generated
             }
         }
         [DataMemberAttribute(IsRequired=false)]
-        public Nullable<Fenlalio.CommonLibrary.Services.Contracts.Eauction.EAuctionRequestMinimumBidTypeDataContract> EAuctionMinimumBidType
+        public Nullable<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestMinimumBidTypeDataContract> EAuctionMinimumBidType
         {
             get
             {

@@ -21,7 +21,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 		
 		private System.Nullable<decimal> _totalCommitedBalance;
 		
-		private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> _integrationState;
+		private System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> _integrationState;
 		
 		private System.Nullable<System.DateTime> _integrationDate;
 		
@@ -100,7 +100,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 		}
 		
 		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-		public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> IntegrationState
+		public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> IntegrationState
 		{
 			get
 			{

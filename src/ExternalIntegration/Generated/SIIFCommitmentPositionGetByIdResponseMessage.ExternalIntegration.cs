@@ -22,7 +22,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
         /// Not required, so a response with no position is valid and QueryResult is null. Callers
         /// must check for null before use.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+        [System.ServiceModel.MessageBodyMemberAttribute()]
         public SIIFCommitmentPositionDataContract QueryResult {
             get {
                 return _queryResult;

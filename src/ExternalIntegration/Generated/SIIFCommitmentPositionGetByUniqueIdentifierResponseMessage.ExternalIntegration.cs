@@ -22,7 +22,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
         /// <summary>
         /// Optional, so a lookup that finds nothing may return null here rather than fault.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+        [System.ServiceModel.MessageBodyMemberAttribute()]
         public SIIFCommitmentPositionDataContract QueryResult {
             get {
                 return _queryResult;

@@ -136,7 +136,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 		/// State and date of the last integration attempt. Both are optional, so a record that was
 		/// never integrated arrives with both null.
 		/// </summary>
-		private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> _integrationState;
+		private System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> _integrationState;
 		
 		/// <summary>
 		/// DateTime carries no zone on its own here; sender and receiver must agree on local or UTC
@@ -799,7 +799,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 		}
 		
 		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-		public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> IntegrationState
+		public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> IntegrationState
 		{
 			get
 			{

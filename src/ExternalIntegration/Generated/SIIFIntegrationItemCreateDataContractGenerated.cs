@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 	{
 		private string _code;
 		
-		private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemTypeEnumDataContract> _itemType;
+		private System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemTypeEnumDataContract> _itemType;
 		
 		/// <summary>
 		/// Balance and UsedValue are independent decimals; no rule here keeps UsedValue at or below
@@ -22,7 +22,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 		
 		private System.Nullable<decimal> _usedValue;
 		
-		private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> _integrationState;
+		private System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> _integrationState;
 		
 		private string _pCICode;
 		
@@ -64,7 +64,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 		}
 		
 		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-		public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemTypeEnumDataContract> ItemType
+		public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemTypeEnumDataContract> ItemType
 		{
 			get
 			{
@@ -103,7 +103,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 		}
 		
 		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-		public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> IntegrationState
+		public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> IntegrationState
 		{
 			get
 			{

@@ -28,7 +28,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 	    /// Nullable so that an absent item type stays distinguishable from the enum's first value
 	    /// after deserialization.
 	    /// </summary>
-	    private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemTypeEnumDataContract> _itemType;
+	    private System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemTypeEnumDataContract> _itemType;
 	    
 	    /// <summary>
 	    /// Balance and UsedValue are nullable decimals; null means the value was not sent, which is
@@ -38,7 +38,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 	    
 	    private System.Nullable<System.Decimal> _usedValue;
 	    
-	    private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> _integrationState;
+	    private System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> _integrationState;
 	    
 	    private System.String _pCICode;
 	    
@@ -84,7 +84,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 		/// Represents the getter and setter of the field whose name is ItemType.
 		/// </summary>
 		[DataMember(IsRequired = false)]
-		public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemTypeEnumDataContract> ItemType
+		public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemTypeEnumDataContract> ItemType
 		{
 			get { return _itemType; }
 			set { _itemType = value; }
@@ -114,7 +114,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 		/// Represents the getter and setter of the field whose name is IntegrationState.
 		/// </summary>
 		[DataMember(IsRequired = false)]
-		public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> IntegrationState
+		public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> IntegrationState
 		{
 			get { return _integrationState; }
 			set { _integrationState = value; }

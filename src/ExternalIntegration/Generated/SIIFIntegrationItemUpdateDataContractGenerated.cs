@@ -24,7 +24,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 	    /// </summary>
 	    private System.String _code;
 	    
-	    private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemTypeEnumDataContract> _itemType;
+	    private System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemTypeEnumDataContract> _itemType;
 	    
 	    /// <summary>
 	    /// Null means the balance was not sent, which a receiver should not read as zero.
@@ -33,7 +33,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 	    
 	    private System.Nullable<System.Decimal> _usedValue;
 	    
-	    private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> _integrationState;
+	    private System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> _integrationState;
 	    
 	    private System.String _pCICode;
 	    
@@ -83,7 +83,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 		/// Represents the getter and setter of the field whose name is ItemType.
 		/// </summary>
 		[DataMember(IsRequired = false)]
-		public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemTypeEnumDataContract> ItemType
+		public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemTypeEnumDataContract> ItemType
 		{
 			get { return _itemType; }
 			set { _itemType = value; }
@@ -113,7 +113,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated
 		/// Represents the getter and setter of the field whose name is IntegrationState.
 		/// </summary>
 		[DataMember(IsRequired = false)]
-		public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> IntegrationState
+		public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> IntegrationState
 		{
 			get { return _integrationState; }
 			set { _integrationState = value; }

@@ -130,7 +130,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated {
         
         private System.Nullable<decimal> _totalBalance;
         
-        private System.Nullable< Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> _integrationState;
+        private System.Nullable< AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> _integrationState;
         
         private System.Nullable<System.DateTime> _integrationDate;
         
@@ -650,7 +650,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated {
         /// integrated yet can leave both unset.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract> IntegrationState {
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract> IntegrationState {
             get {
                 return this._integrationState;
             }

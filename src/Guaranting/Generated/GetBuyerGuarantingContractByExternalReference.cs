@@ -23,7 +23,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting.Generated
         /// Nullable so that leaving the sort order out is distinguishable from choosing the enum's
         /// first value.
         /// </summary>
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.Generated.GetBuyerGuarantingContractByExternalReferenceOrderParamDataContract> _orderParam;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.GetBuyerGuarantingContractByExternalReferenceOrderParamDataContract> _orderParam;
 
         /// <summary>
         /// Nullable flag; omitting it leaves null, which is not the same as an explicit false.
@@ -81,7 +81,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting.Generated
         }
 
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.Generated.GetBuyerGuarantingContractByExternalReferenceOrderParamDataContract> OrderParam
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.GetBuyerGuarantingContractByExternalReferenceOrderParamDataContract> OrderParam
         {
             get
             {

@@ -87,7 +87,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting.Generated
         /// Null means no order was requested; the enum's default value would otherwise be sent as a
         /// real choice.
         /// </summary>
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.Generated.GetBuyerGuarantingContractByOwnerOrderParamDataContract> _orderParam;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.GetBuyerGuarantingContractByOwnerOrderParamDataContract> _orderParam;
 
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
@@ -150,7 +150,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting.Generated
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute()]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.Generated.GetBuyerGuarantingContractByOwnerOrderParamDataContract> OrderParam
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.GetBuyerGuarantingContractByOwnerOrderParamDataContract> OrderParam
         {
             get
             {

@@ -19,7 +19,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting.Generated
 
         private System.Nullable<long> _endIdx;
 
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.Generated.GetFinancialDocumentsByBuyerGuarantingContractOrderParamDataContract> _orderParam;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.GetFinancialDocumentsByBuyerGuarantingContractOrderParamDataContract> _orderParam;
 
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
@@ -64,7 +64,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting.Generated
         }
 
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.Generated.GetFinancialDocumentsByBuyerGuarantingContractOrderParamDataContract> OrderParam
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.GetFinancialDocumentsByBuyerGuarantingContractOrderParamDataContract> OrderParam
         {
             get
             {

@@ -14,7 +14,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting.Generated
 
         private System.Nullable<long> _endIdx;
 
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.Generated.GetPaymentMapByReferenceOrderParamDataContract> _orderParam;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.GetPaymentMapByReferenceOrderParamDataContract> _orderParam;
 
         /// <summary>
         /// Nullable flag; an omitted element leaves null, which differs from an explicit false.
@@ -82,7 +82,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting.Generated
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute()]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.Generated.GetPaymentMapByReferenceOrderParamDataContract> OrderParam
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Guaranting.GetPaymentMapByReferenceOrderParamDataContract> OrderParam
         {
             get
             {

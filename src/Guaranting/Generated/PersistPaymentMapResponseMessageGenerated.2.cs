@@ -9,7 +9,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting.Generated {
     ///                 Response data message for the PersistPaymentMap service operation
     ///                 
     /// </summary>
-    [System.ServiceModel.MessageContractAttribute()]
     public partial class PersistPaymentMapResponseMessageGenerated {
     }
 }

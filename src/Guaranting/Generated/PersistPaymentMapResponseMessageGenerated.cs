@@ -9,7 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Guaranting.Generated {
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
     [System.ServiceModel.MessageContractAttribute()]
-    public class PersistPaymentMapResponseMessageGenerated : ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class PersistPaymentMapResponseMessageGenerated : ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;

@@ -64,7 +64,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Operations.Generated
         /// <summary>
         /// Optional; null leaves the choice of returning audit fields to the service.
         /// </summary>
-        [MessageBodyMemberAttribute(IsRequired = false)]
+        [MessageBodyMemberAttribute()]
         public System.Nullable<bool> GetAuditFields {
             get {
                 return this._getAuditFields;

@@ -87,10 +87,10 @@ namespace AlneDex.Services.Marketplace.Contracts.PlatformAlerts.Generated
 		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
 		
 		/// <summary>
-		/// Every body member in this message has IsRequired=false, so any of them may be missing
+		/// Every body member in this message is optional, so any of them may be missing
 		/// from a response and must be null-checked by the client.
 		/// </summary>
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<PlatformAlertUserActiveNotificationsQueryResultSetDataContract> ActivePlatformAlerts
 		{
 			get
@@ -103,7 +103,7 @@ namespace AlneDex.Services.Marketplace.Contracts.PlatformAlerts.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public System.Nullable<bool> HasMoreActivePlatformAlerts
 		{
 			get
@@ -116,7 +116,7 @@ namespace AlneDex.Services.Marketplace.Contracts.PlatformAlerts.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public System.Nullable<int> CurrentPageNumber
 		{
 			get
@@ -129,7 +129,7 @@ namespace AlneDex.Services.Marketplace.Contracts.PlatformAlerts.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public System.Nullable<int> PageSize
 		{
 			get
@@ -142,7 +142,7 @@ namespace AlneDex.Services.Marketplace.Contracts.PlatformAlerts.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public System.Nullable<int> CurrentPlatformAlertIndex
 		{
 			get
@@ -155,7 +155,7 @@ namespace AlneDex.Services.Marketplace.Contracts.PlatformAlerts.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public PlatformAlertDataContract CurrentPlatformAlert
 		{
 			get
@@ -168,7 +168,7 @@ namespace AlneDex.Services.Marketplace.Contracts.PlatformAlerts.Generated
 			}
 		}
 		
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public System.Nullable<System.DateTime> CurrentLastAcknowledgmentDate
 		{
 			get
@@ -181,7 +181,7 @@ namespace AlneDex.Services.Marketplace.Contracts.PlatformAlerts.Generated
 			}
 		}
 
-		[System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+		[System.ServiceModel.MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract> CurrentAttachments
 		{
 			get

@@ -73,7 +73,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
         /// Nullable&lt;&gt; requires WantToDODataContract to be a value type; an absent element
         /// leaves null.
         /// </summary>
-        private System.Nullable<AlneDex.CommonBusiness.SOA.BusinessObjectContracts.DataContracts.Generated.WantToDODataContract> _wantToDO;
+        private System.Nullable<WantToDODataContract> _wantToDO;
         
         private string _logoImageName;
         
@@ -388,7 +388,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
         }
 
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.CommonBusiness.SOA.BusinessObjectContracts.DataContracts.Generated.WantToDODataContract> WantToDO
+        public System.Nullable<WantToDODataContract> WantToDO
         {
             get
             {
@@ -396,7 +396,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _wantToDO = (System.Nullable<AlneDex.CommonBusiness.SOA.BusinessObjectContracts.DataContracts.Generated.WantToDODataContract>)value;
+                _wantToDO = (System.Nullable<WantToDODataContract>)value;
             }
         }
 

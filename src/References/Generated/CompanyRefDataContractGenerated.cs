@@ -53,7 +53,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
         
         private bool _fenlalioTrust;
         
-        private System.Nullable<AlneDex.CommonBusiness.SOA.BusinessObjectContracts.DataContracts.Generated.WantToDODataContract> _wantToDO;
+        private System.Nullable<WantToDODataContract> _wantToDO;
         
         private string _logoImageName;
         
@@ -378,7 +378,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
         /// null.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.CommonBusiness.SOA.BusinessObjectContracts.DataContracts.Generated.WantToDODataContract> WantToDO
+        public System.Nullable<WantToDODataContract> WantToDO
         {
             get
             {
@@ -386,7 +386,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _wantToDO = (System.Nullable<AlneDex.CommonBusiness.SOA.BusinessObjectContracts.DataContracts.Generated.WantToDODataContract>)value;
+                _wantToDO = (System.Nullable<WantToDODataContract>)value;
             }
         }
 

@@ -11,7 +11,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated {
     /// </summary>
     [global::System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/References")]
-    public class CompanyRefSearchQueryQueryParametersDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class CompanyRefSearchQueryQueryParametersDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         
         private string nameField;
         

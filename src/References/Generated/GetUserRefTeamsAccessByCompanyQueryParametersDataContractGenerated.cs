@@ -14,7 +14,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
     /// </summary>
     [DataContract(Namespace = "http://www.contracts.example/marketplace/References")]
     [Serializable]
-    public class GetUserRefTeamsAccessByCompanyQueryParametersDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    public partial class GetUserRefTeamsAccessByCompanyQueryParametersDataContractGenerated : EntityDataContract, IExtensibleDataObject
     {
         #region Private Data Members
 

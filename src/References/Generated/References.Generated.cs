@@ -185,17 +185,8 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
     #endregion [CompanyRefSearchQueryResponseMessage]
     #region [CompanyRefSearchQueryQueryParametersDataContract]
 
-	[DataContract(Name="CompanyRefSearchQueryQueryParameters", Namespace="http://www.alnedex.pt/marketplace/References"), Serializable]
 	public partial class CompanyRefSearchQueryQueryParametersDataContractGenerated : EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
 	{
-		
-		[NonSerialized]
-		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
-		public System.Runtime.Serialization.ExtensionDataObject ExtensionData 
-		{
-            get { return _extensionDataField; }
-            set { _extensionDataField = value; }
-        }	
 	}
 	#endregion [CompanyRefSearchQueryQueryParametersDataContract]
 	#endregion CompanyRefSearchQuery

@@ -35,7 +35,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 		/// IsRequired false lets the service omit the result, for example on a failed call, without
 		/// the message failing to deserialize.
 		/// </summary>
-		[MessageBodyMemberAttribute( IsRequired = false )]
+		[MessageBodyMemberAttribute()]
 		public ExistsRequestByPPIAndUniqueNameQueryResultSetDataContract QueryResult
 		{
 			get { return _queryResult; }

@@ -38,7 +38,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 		/// Optional, so a reply can leave the list out; callers must null-check it before
 		/// enumerating.
 		/// </summary>
-		[MessageBodyMemberAttribute( IsRequired = false )]
+		[MessageBodyMemberAttribute()]
 		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<FinancialDocumentDataContract> QueryResult
 		{
 			get { return _queryResult; }

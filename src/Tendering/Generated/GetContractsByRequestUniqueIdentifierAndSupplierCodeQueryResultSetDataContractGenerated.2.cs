@@ -8,9 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 	/// Carries no Name, so its contract name comes from the class name. The public subclass sets
 	/// the name clients actually see.
 	/// </summary>
-	[DataContract(Namespace = @"http://www.alnedex.pt/marketplace/Tendering")]
-	[Serializable]
-	public class GetContractsByRequestUniqueIdentifierAndSupplierCodeQueryResultSetDataContractGenerated : EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+	public partial class GetContractsByRequestUniqueIdentifierAndSupplierCodeQueryResultSetDataContractGenerated : EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
 	{
 		/// <summary>
 		/// Nullable but marked required: the element must appear on the wire even when the value is
@@ -246,29 +244,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 			set
 			{
 				_approvalDate = value;
-			}
-		}
-
-		/// <summary>
-		/// NonSerialized keeps unknown-member data out of binary serialization. It is kept only for
-		/// DataContractSerializer round trips.
-		/// </summary>
-		[NonSerialized()]
-		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
-
-		/// <summary>
-		/// Holds elements sent by a newer contract version so they survive a read-modify-write
-		/// round trip instead of being dropped.
-		/// </summary>
-		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
-		{
-			get
-			{
-				return this._extensionDataField;
-			}
-			set
-			{
-				this._extensionDataField = value;
 			}
 		}
 	}

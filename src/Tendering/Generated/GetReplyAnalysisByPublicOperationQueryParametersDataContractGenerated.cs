@@ -29,7 +29,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         /// OrderParam is nullable, so leaving it unset sends no ordering choice at all, which is
         /// not the same as sending the enum's default member.
         /// </summary>
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.GetReplyAnalysisByPublicOperationOrderParamDataContract> _orderParam;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.GetReplyAnalysisByPublicOperationOrderParamDataContract> _orderParam;
         
         private string _userCode;
         
@@ -84,7 +84,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.GetReplyAnalysisByPublicOperationOrderParamDataContract> OrderParam {
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.GetReplyAnalysisByPublicOperationOrderParamDataContract> OrderParam {
             get {
                 return this._orderParam;
             }

@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
 
 /// <summary>
 /// Message contract for fetching a lot list by id. Its members form the SOAP body, not a data
@@ -74,4 +75,5 @@ public class LotListGetByIdRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.
             this._extensionDataField = value;
         }
     }
+}
 }

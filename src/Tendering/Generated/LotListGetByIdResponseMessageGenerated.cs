@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
 
 /// <summary>
 /// Response to the by-id fetch. It wraps a single lot list rather than a collection.
@@ -39,4 +40,5 @@ public class LotListGetByIdResponseMessageGenerated : Fenlalio.CommonLibrary.SOA
             this._extensionDataField = value;
         }
     }
+}
 }

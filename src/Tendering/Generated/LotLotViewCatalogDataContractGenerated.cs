@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
 
 /// <summary>
 /// Catalog view of a lot: id, content type, name and category.
@@ -13,7 +14,7 @@ public class LotLotViewCatalogDataContractGenerated : Fenlalio.CommonLibrary.SOA
     /// The content type is optional and nullable. An absent element stays null instead of taking
     /// the enum's zero value.
     /// </summary>
-    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Enumerations.LotContentTypeDataContract> _contentType;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.LotContentTypeDataContract> _contentType;
     
     private string _name;
     
@@ -39,7 +40,7 @@ public class LotLotViewCatalogDataContractGenerated : Fenlalio.CommonLibrary.SOA
     /// Optional member. Null means the element was absent.
     /// </summary>
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Enumerations.LotContentTypeDataContract> ContentType {
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.LotContentTypeDataContract> ContentType {
         get {
             return this._contentType;
         }
@@ -85,4 +86,5 @@ public class LotLotViewCatalogDataContractGenerated : Fenlalio.CommonLibrary.SOA
             this._extensionDataField = value;
         }
     }
+}
 }

@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
 
 /// <summary>
 /// Lot view keyed by Identifier, with no numeric id, unlike the catalog view.
@@ -66,4 +67,5 @@ public class LotLotViewDataContractGenerated : Fenlalio.CommonLibrary.SOA.Entity
             this._extensionDataField = value;
         }
     }
+}
 }

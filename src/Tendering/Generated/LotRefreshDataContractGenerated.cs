@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
 
 /// <summary>
 /// Minimal lot state for refreshing: identifier, version and number.
@@ -66,4 +67,5 @@ public class LotRefreshDataContractGenerated : Fenlalio.CommonLibrary.SOA.Entity
             this._extensionDataField = value;
         }
     }
+}
 }

@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
 
 /// <summary>
 /// Short lot summary with prices and links to related procedure lots. Only Id, Identifier and Name
@@ -173,4 +174,5 @@ public class LotSimpleViewDataContractGenerated : Fenlalio.CommonLibrary.SOA.Ent
             this._extensionDataField = value;
         }
     }
+}
 }

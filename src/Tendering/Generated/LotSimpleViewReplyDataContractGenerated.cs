@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
 
 /// <summary>
 /// Summary of a lot from the reply side, with reply and selection flags and the version.
@@ -154,4 +155,5 @@ public class LotSimpleViewReplyDataContractGenerated : Fenlalio.CommonLibrary.SO
             this._extensionDataField = value;
         }
     }
+}
 }

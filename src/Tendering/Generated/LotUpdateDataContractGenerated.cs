@@ -1,4 +1,5 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
 
 /// <summary>
 /// Full editable lot state. Only Identifier, Name, Id and VersionNumber are required. Every other
@@ -28,7 +29,7 @@ public class LotUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityD
     /// The enum is wrapped in Nullable, so absence stays null instead of taking the enum's zero
     /// value.
     /// </summary>
-    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Enumerations.LotContentTypeDataContract> _contentType;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.LotContentTypeDataContract> _contentType;
     
     /// <summary>
     /// Three states: null means not stated, which is distinct from false.
@@ -87,9 +88,9 @@ public class LotUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityD
     /// <summary>
     /// Each state enum is nullable, so an unset state is not confused with the enum's zero member.
     /// </summary>
-    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Enumerations.LotQuotedStateEnumDataContract> _lotQuotedState;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.LotQuotedStateEnumDataContract> _lotQuotedState;
     
-    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Enumerations.LotAssessmentStateEnumDataContract> _lotAssessmentState;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.LotAssessmentStateEnumDataContract> _lotAssessmentState;
     
     /// <summary>
     /// Optional member. Null means no phase id was sent.
@@ -98,7 +99,7 @@ public class LotUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityD
     
     private System.Nullable<bool> _filtered;
     
-    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Enumerations.LotDPSAssessmentStateTypeDataContract> _lotDPSAssessmentState;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.LotDPSAssessmentStateTypeDataContract> _lotDPSAssessmentState;
     
     private System.Nullable<bool> _isSupplierSelectedToLot;
     
@@ -202,7 +203,7 @@ public class LotUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityD
     }
     
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Enumerations.LotContentTypeDataContract> ContentType {
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.LotContentTypeDataContract> ContentType {
         get {
             return this._contentType;
         }
@@ -352,7 +353,7 @@ public class LotUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityD
     }
     
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Enumerations.LotQuotedStateEnumDataContract> LotQuotedState {
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.LotQuotedStateEnumDataContract> LotQuotedState {
         get {
             return this._lotQuotedState;
         }
@@ -362,7 +363,7 @@ public class LotUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityD
     }
     
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Enumerations.LotAssessmentStateEnumDataContract> LotAssessmentState {
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.LotAssessmentStateEnumDataContract> LotAssessmentState {
         get {
             return this._lotAssessmentState;
         }
@@ -392,7 +393,7 @@ public class LotUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityD
     }
     
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Enumerations.LotDPSAssessmentStateTypeDataContract> LotDPSAssessmentState {
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.LotDPSAssessmentStateTypeDataContract> LotDPSAssessmentState {
         get {
             return this._lotDPSAssessmentState;
         }
@@ -568,4 +569,5 @@ public class LotUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityD
             this._extensionDataField = value;
         }
     }
+}
 }

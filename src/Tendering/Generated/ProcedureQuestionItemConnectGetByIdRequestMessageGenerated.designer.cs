@@ -61,7 +61,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         /// <para xml:lang="en">Indicator that indicates if audit fields should be returned or not.</para>
         /// <para xml:lang="pt">Indicador que indica se os campos de auditoria devem ser devolvidos.</para>
         /// </summary>
-        [global::System.ServiceModel.MessageBodyMember(IsRequired=false)]
+        [global::System.ServiceModel.MessageBodyMember()]
         public System.Nullable<bool> GetAuditFields {
             get {
                 return this._getAuditFields;

@@ -51,7 +51,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         
         private global::System.Nullable<decimal> _initialContractValue;
         
-        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ProcurementContractTypeDataContract> _type;
+        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractTypeDataContract> _type;
         
         private global::System.Nullable<bool> _hasLegalBinding;
         
@@ -85,7 +85,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         
         private string _addressOfOperation;
         
-        private AlneDex.Services.Marketplace.Contracts.Tendering.Generated.RequestAttestationCUDListDataContract _attestationDocs;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.RequestAttestationCUDListDataContract _attestationDocs;
         
         private Fenlalio.CommonLibrary.SOA.AggregationListDataContract _attachmentsIds;
         
@@ -121,7 +121,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         
         private global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract> _baseState;
         
-        private AlneDex.Services.Marketplace.Contracts.Tendering.Generated.LotCUDListDataContract _lots;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.LotCUDListDataContract _lots;
         
         private global::System.Nullable<System.DateTime> _contractStartDate;
         
@@ -139,13 +139,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         
         private string _paymentTerm;
         
-        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.IncotermsDataContract> _incoterm;
+        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.IncotermsDataContract> _incoterm;
         
         private string _standardDeliveryCondition;
         
         private string _standardDeliveryConditionDescription;
         
-        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.DeliveryMethodsDataContract> _deliveryMethod;
+        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.DeliveryMethodsDataContract> _deliveryMethod;
         
         private global::System.Nullable<bool> _isRenewable;
         
@@ -169,7 +169,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         
         private Fenlalio.CommonLibrary.SOA.AggregationListDataContract _additionalContractLocationsIds;
         
-        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ProcurementContractIntegrationStateDataContract> _integrationState;
+        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractIntegrationStateDataContract> _integrationState;
         
         private global::System.Nullable<bool> _suspendFromIntegration;
         
@@ -231,7 +231,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         
         private AlneDex.Services.Marketplace.Contracts.ExternalIntegration.SIIFCommitmentIntegrationDataContract _sIIFCommitmentIntegration;
         
-        private AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ContractSupplierBankInformationCUDListDataContract _contractSupplierBankInformation;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.ContractSupplierBankInformationCUDListDataContract _contractSupplierBankInformation;
         
         private string _questionnaireHTMLHash;
         
@@ -239,9 +239,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         
         private global::System.Nullable<bool> _manualCreation;
         
-        private AlneDex.Services.Marketplace.Contracts.Tendering.Generated.FinancialSettingsDataContract _financialSettings;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.FinancialSettingsDataContract _financialSettings;
         
-        private AlneDex.Services.Marketplace.Contracts.Tendering.Generated.PaymentsBalanceDataContract _paymentsBalance;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.PaymentsBalanceDataContract _paymentsBalance;
         
         private string _catalogName;
         
@@ -249,7 +249,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         
         private global::System.Nullable<bool> _associatedToOtherContract;
         
-        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.AssociationPurposeTypeDataContract> _associationPurpose;
+        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.AssociationPurposeTypeDataContract> _associationPurpose;
         
         private Fenlalio.CommonLibrary.SOA.AggregationListDataContract _associatedContractsIds;
         
@@ -335,13 +335,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         
         private string _supervisorDocumentNumber;
         
-        private AlneDex.Services.Marketplace.Contracts.Tendering.Generated.AssignationHistoryDataContract _assignationHistory;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.AssignationHistoryDataContract _assignationHistory;
         
-        private AlneDex.Services.Marketplace.Contracts.Tendering.Generated.AttestationDocumentHistoryDataContract _attestationDocumentHistory;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.AttestationDocumentHistoryDataContract _attestationDocumentHistory;
         
         private global::System.Nullable<int> _duration;
         
-        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.DurationTypeLovDataContract> _durationType;
+        private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.DurationTypeLovDataContract> _durationType;
         
         private global::System.Nullable<bool> _hasDocumentsTypeClass;
         
@@ -369,11 +369,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         
         private global::System.Nullable<bool> _processAssociatedWithSentenceT302;
         
-        private AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ResponsibleForPaymentAuthorizationCUDListDataContract _responsiblesForPaymentAuthorization;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.ResponsibleForPaymentAuthorizationCUDListDataContract _responsiblesForPaymentAuthorization;
         
         private long _id;
         
-        private AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ProcurementContractUserAttributeCUDListDataContract _procurementContractUserAttribute;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractUserAttributeCUDListDataContract _procurementContractUserAttribute;
         
         private string _procurementContractCurrencyCode;
         
@@ -565,7 +565,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ProcurementContractTypeDataContract> Type {
+        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractTypeDataContract> Type {
             get {
                 return this._type;
             }
@@ -699,7 +699,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.Tendering.Generated.RequestAttestationCUDListDataContract AttestationDocs {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.RequestAttestationCUDListDataContract AttestationDocs {
             get {
                 return this._attestationDocs;
             }
@@ -879,7 +879,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.Tendering.Generated.LotCUDListDataContract Lots {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.LotCUDListDataContract Lots {
             get {
                 return this._lots;
             }
@@ -978,7 +978,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.IncotermsDataContract> Incoterm {
+        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.IncotermsDataContract> Incoterm {
             get {
                 return this._incoterm;
             }
@@ -1008,7 +1008,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.DeliveryMethodsDataContract> DeliveryMethod {
+        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.DeliveryMethodsDataContract> DeliveryMethod {
             get {
                 return this._deliveryMethod;
             }
@@ -1128,7 +1128,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ProcurementContractIntegrationStateDataContract> IntegrationState {
+        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractIntegrationStateDataContract> IntegrationState {
             get {
                 return this._integrationState;
             }
@@ -1438,7 +1438,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ContractSupplierBankInformationCUDListDataContract ContractSupplierBankInformation {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.ContractSupplierBankInformationCUDListDataContract ContractSupplierBankInformation {
             get {
                 return this._contractSupplierBankInformation;
             }
@@ -1478,7 +1478,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.Tendering.Generated.FinancialSettingsDataContract FinancialSettings {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.FinancialSettingsDataContract FinancialSettings {
             get {
                 return this._financialSettings;
             }
@@ -1488,7 +1488,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.Tendering.Generated.PaymentsBalanceDataContract PaymentsBalance {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.PaymentsBalanceDataContract PaymentsBalance {
             get {
                 return this._paymentsBalance;
             }
@@ -1532,7 +1532,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.AssociationPurposeTypeDataContract> AssociationPurpose {
+        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.AssociationPurposeTypeDataContract> AssociationPurpose {
             get {
                 return this._associationPurpose;
             }
@@ -1962,7 +1962,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.Tendering.Generated.AssignationHistoryDataContract AssignationHistory {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.AssignationHistoryDataContract AssignationHistory {
             get {
                 return this._assignationHistory;
             }
@@ -1972,7 +1972,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.Tendering.Generated.AttestationDocumentHistoryDataContract AttestationDocumentHistory {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.AttestationDocumentHistoryDataContract AttestationDocumentHistory {
             get {
                 return this._attestationDocumentHistory;
             }
@@ -1992,7 +1992,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.Generated.DurationTypeLovDataContract> DurationType {
+        public global::System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.DurationTypeLovDataContract> DurationType {
             get {
                 return this._durationType;
             }
@@ -2132,7 +2132,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ResponsibleForPaymentAuthorizationCUDListDataContract ResponsiblesForPaymentAuthorization {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.ResponsibleForPaymentAuthorizationCUDListDataContract ResponsiblesForPaymentAuthorization {
             get {
                 return this._responsiblesForPaymentAuthorization;
             }
@@ -2155,7 +2155,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.Tendering.Generated.ProcurementContractUserAttributeCUDListDataContract ProcurementContractUserAttribute {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractUserAttributeCUDListDataContract ProcurementContractUserAttribute {
             get {
                 return this._procurementContractUserAttribute;
             }

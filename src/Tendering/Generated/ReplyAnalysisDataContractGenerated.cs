@@ -70,13 +70,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         /// Nullable enum: null means no base state; the string State further down is a separate
         /// member and required.
         /// </summary>
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.ProcedureReply.ReplyAnalysisStateDataContract> _baseState;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisStateDataContract> _baseState;
         
         /// <summary>
         /// Non-nullable and required, so an unset value serializes as the enum's default member
         /// rather than being left out.
         /// </summary>
-        private AlneDex.Services.Marketplace.Contracts.ProcedureReply.ReplyAnalysisTypeDataContract _type;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisTypeDataContract _type;
         
         private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.SubmissionTypeDataContract> _submissionType;
         
@@ -84,13 +84,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         /// Reference members are optional; null is a valid deserialized value and callers must
         /// check before use.
         /// </summary>
-        private AlneDex.Services.Marketplace.Contracts.ProcedureReply.CompanyGroupForReplyCUDListDataContract _companyGroupForReply;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.CompanyGroupForReplyCUDListDataContract _companyGroupForReply;
         
-        private AlneDex.Services.Marketplace.Contracts.ProcedureReply.ReplyDataDataContract _data;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.ReplyDataDataContract _data;
         
-        private AlneDex.Services.Marketplace.Contracts.ProcedureReply.LotCUDListDataContract _lots;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.LotCUDListDataContract _lots;
         
-        private AlneDex.Services.Marketplace.Contracts.ProcedureReply.ReplyAssessmentCUDListDataContract _replyAssessment;
+        private AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAssessmentCUDListDataContract _replyAssessment;
         
         /// <summary>
         /// Required bool, so a false here is always sent explicitly even when never set.
@@ -322,7 +322,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.ProcedureReply.ReplyAnalysisStateDataContract> BaseState {
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisStateDataContract> BaseState {
             get {
                 return this._baseState;
             }
@@ -332,7 +332,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public AlneDex.Services.Marketplace.Contracts.ProcedureReply.ReplyAnalysisTypeDataContract Type {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisTypeDataContract Type {
             get {
                 return this._type;
             }
@@ -352,7 +352,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.ProcedureReply.CompanyGroupForReplyCUDListDataContract CompanyGroupForReply {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.CompanyGroupForReplyCUDListDataContract CompanyGroupForReply {
             get {
                 return this._companyGroupForReply;
             }
@@ -362,7 +362,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.ProcedureReply.ReplyDataDataContract Data {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.ReplyDataDataContract Data {
             get {
                 return this._data;
             }
@@ -372,7 +372,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.ProcedureReply.LotCUDListDataContract Lots {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.LotCUDListDataContract Lots {
             get {
                 return this._lots;
             }
@@ -382,7 +382,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.ProcedureReply.ReplyAssessmentCUDListDataContract ReplyAssessment {
+        public AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAssessmentCUDListDataContract ReplyAssessment {
             get {
                 return this._replyAssessment;
             }

@@ -19,7 +19,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         
         private string _profileDocUniqueName;
         
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.ProcedureReply.ReplyAnalysisStateDataContract> _baseState;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisStateDataContract> _baseState;
         
         /// <summary>
         /// Preserves unknown members across a round trip; marked non-serialized so binary
@@ -62,7 +62,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         /// Null means the view has no base state; it is not defaulted to any enum member.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.ProcedureReply.ReplyAnalysisStateDataContract> BaseState {
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisStateDataContract> BaseState {
             get {
                 return this._baseState;
             }

@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Contacts;
-using AlneDex.Services.Marketplace.Contracts.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.Generated;
 using AlneDex.Services.Marketplace.Contracts.Suppliers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;

@@ -38,7 +38,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     /// Because Nullable&lt;T&gt; only accepts value types, each *LovDataContract type used here is
     /// a struct or enum, not a reference type. A null means no selection was made.
     /// </summary>
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.EnvisagedOperatorsLovDataContract> _envisagedOperators;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.EnvisagedOperatorsLovDataContract> _envisagedOperators;
     private System.Nullable<int> _envisagedNumberOfOperators;
     private System.Nullable<int> _envisagedMinimumNumber;
     private System.Nullable<int> _envisagedMaximumNumber;
@@ -48,7 +48,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     private System.Nullable<bool> _tendersInCatalog;
     private System.Nullable<bool> _procurementRelatedToProject;
     private string _projectIdentification;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.OtherFundsLovDataContract> _otherFunds;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.OtherFundsLovDataContract> _otherFunds;
     private string _priceRevisionFormula;
     private string _suitableToPersueConditionDescription;
     private System.Nullable<bool> _economicAndFinancialSelectionCriteria;
@@ -110,7 +110,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     private string _publishOtherMail02;
     private System.Nullable<bool> _printLogo;
     private System.Nullable<bool> _printFrame;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.WhatToPrintLovDataContract> _whatToPrint;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.WhatToPrintLovDataContract> _whatToPrint;
     private System.Nullable<System.DateTime> _expectedOJEUDate;
     private System.Nullable<System.DateTime> _expectedALDate;
     private System.Nullable<System.DateTime> _expectedWZGDate;
@@ -129,13 +129,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     private System.Nullable<bool> _partOfGlobalOrder;
     private System.Nullable<int> _eTAwardingMonths;
     private System.Nullable<bool> _partialOffersAccepted;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.ContractualElementsLovDataContract> _contractualElements;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.ContractualElementsLovDataContract> _contractualElements;
     private string _plans;
     private string _specialProvisions;
     private string _expectedContractStart;
     private string _expectedContractDuration;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.BadWeatherClauseTotalLovDataContract> _badWeatherClauseTotal;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.DelayPenaltyLovDataContract> _delayPenalty;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.BadWeatherClauseTotalLovDataContract> _badWeatherClauseTotal;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.DelayPenaltyLovDataContract> _delayPenalty;
     /// <summary>
     /// Penalty and price amounts use decimal, so values such as 0.1 are kept exactly rather than
     /// rounded as binary floating point.
@@ -144,15 +144,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     private System.Nullable<bool> _penaltyLimit;
     private System.Nullable<bool> _intermPartServices;
     private string _intermPartServicesDesc;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.BadWeatherClausePartialLovDataContract> _badWeatherClausePartial;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.BadWeatherClausePartialLovDataContract> _badWeatherClausePartial;
     private System.Nullable<decimal> _penaltyValuePartial;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.TransferOfServicesLovDataContract> _transferOfServices;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.WarrantyPeriodLovDataContract> _warrantyPeriod;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.TransferOfServicesLovDataContract> _transferOfServices;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.WarrantyPeriodLovDataContract> _warrantyPeriod;
     private string _warrantyPeriodInputField;
     private string _warrantyDescription;
     private System.Nullable<int> _retentionPercentage;
     private System.Nullable<bool> _contractFormalDelivery;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.FixedPricesLovDataContract> _fixedPrices;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.FixedPricesLovDataContract> _fixedPrices;
     private System.Nullable<decimal> _wagePrice;
     private string _sRWageWorkingCategory;
     private System.Nullable<decimal> _otherPrice;
@@ -162,12 +162,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     /// differs from a list sent empty.
     /// </summary>
     private ElementsOfTheOfferDataCUDListDataContract _elementsOfTheOfferData;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.RetentionLovDataContract> _retention;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.NElectronicInvoiceLovDataContract> _nElectronicInvoice;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.NPartOfGlobalOrderLovDataContract> _nPartOfGlobalOrder;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.NPenaltyLimitLovDataContract> _nPenaltyLimit;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.NIntermPartServicesLovDataContract> _nIntermPartServices;
-    private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.NContractFormalDeliveryLovDataContract> _nContractFormalDelivery;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.RetentionLovDataContract> _retention;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.NElectronicInvoiceLovDataContract> _nElectronicInvoice;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.NPartOfGlobalOrderLovDataContract> _nPartOfGlobalOrder;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.NPenaltyLimitLovDataContract> _nPenaltyLimit;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.NIntermPartServicesLovDataContract> _nIntermPartServices;
+    private System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.NContractFormalDeliveryLovDataContract> _nContractFormalDelivery;
     private string _invoiceLocationName;
     private System.Nullable<bool> _publishPLACSP;
     private System.Nullable<bool> _publishBOE;
@@ -357,7 +357,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.EnvisagedOperatorsLovDataContract> EnvisagedOperators
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.EnvisagedOperatorsLovDataContract> EnvisagedOperators
     {
         get
         {
@@ -487,7 +487,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.OtherFundsLovDataContract> OtherFunds
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.OtherFundsLovDataContract> OtherFunds
     {
         get
         {
@@ -1293,7 +1293,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.WhatToPrintLovDataContract> WhatToPrint
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.WhatToPrintLovDataContract> WhatToPrint
     {
         get
         {
@@ -1552,7 +1552,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.ContractualElementsLovDataContract> ContractualElements
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.ContractualElementsLovDataContract> ContractualElements
     {
         get
         {
@@ -1621,7 +1621,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.BadWeatherClauseTotalLovDataContract> BadWeatherClauseTotal
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.BadWeatherClauseTotalLovDataContract> BadWeatherClauseTotal
     {
         get
         {
@@ -1634,7 +1634,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.DelayPenaltyLovDataContract> DelayPenalty
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.DelayPenaltyLovDataContract> DelayPenalty
     {
         get
         {
@@ -1699,7 +1699,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.BadWeatherClausePartialLovDataContract> BadWeatherClausePartial
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.BadWeatherClausePartialLovDataContract> BadWeatherClausePartial
     {
         get
         {
@@ -1725,7 +1725,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.TransferOfServicesLovDataContract> TransferOfServices
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.TransferOfServicesLovDataContract> TransferOfServices
     {
         get
         {
@@ -1738,7 +1738,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.WarrantyPeriodLovDataContract> WarrantyPeriod
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.WarrantyPeriodLovDataContract> WarrantyPeriod
     {
         get
         {
@@ -1806,7 +1806,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.FixedPricesLovDataContract> FixedPrices
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.FixedPricesLovDataContract> FixedPrices
     {
         get
         {
@@ -1884,7 +1884,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.RetentionLovDataContract> Retention
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.RetentionLovDataContract> Retention
     {
         get
         {
@@ -1897,7 +1897,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.NElectronicInvoiceLovDataContract> NElectronicInvoice
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.NElectronicInvoiceLovDataContract> NElectronicInvoice
     {
         get
         {
@@ -1910,7 +1910,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.NPartOfGlobalOrderLovDataContract> NPartOfGlobalOrder
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.NPartOfGlobalOrderLovDataContract> NPartOfGlobalOrder
     {
         get
         {
@@ -1923,7 +1923,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.NPenaltyLimitLovDataContract> NPenaltyLimit
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.NPenaltyLimitLovDataContract> NPenaltyLimit
     {
         get
         {
@@ -1936,7 +1936,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.NIntermPartServicesLovDataContract> NIntermPartServices
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.NIntermPartServicesLovDataContract> NIntermPartServices
     {
         get
         {
@@ -1949,7 +1949,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-    public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.NContractFormalDeliveryLovDataContract> NContractFormalDelivery
+    public System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.NContractFormalDeliveryLovDataContract> NContractFormalDelivery
     {
         get
         {

@@ -43,7 +43,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         /// <summary>
         /// Optional in the body, so the element may be left out entirely.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+        [System.ServiceModel.MessageBodyMemberAttribute()]
         public bool? GetAuditFields
         {
             get

@@ -20,7 +20,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         /// Optional, so the body may carry no list at all; readers must handle null as well as an
         /// empty list.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+        [System.ServiceModel.MessageBodyMemberAttribute()]
         public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractUserAttributeDataContract> QueryResult
         {
             get

@@ -56,7 +56,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         /// <summary>
         /// Optional; when absent the service receives null.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+        [System.ServiceModel.MessageBodyMemberAttribute()]
         public bool? GetAuditFields
         {
             get

@@ -19,7 +19,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         /// <summary>
         /// Optional, so the body may carry no attribute; callers must expect null.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(IsRequired=false)]
+        [System.ServiceModel.MessageBodyMemberAttribute()]
         public AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractUserAttributeDataContract QueryResult
         {
             get

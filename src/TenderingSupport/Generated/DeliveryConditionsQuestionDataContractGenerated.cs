@@ -11,7 +11,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated {
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/TenderingSupport")]
     [System.Serializable()]
-    public class DeliveryConditionsQuestionDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.IAnswerableItemDataContract, AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.IQuestionDataContract {
+    public class DeliveryConditionsQuestionDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, AlneDex.Services.Marketplace.Contracts.TenderingSupport.IAnswerableItemDataContract, AlneDex.Services.Marketplace.Contracts.TenderingSupport.IQuestionDataContract {
         
         /// <summary>
         /// Each business field below has a matching id and version pair further down. The pair
@@ -56,13 +56,13 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated {
         
         private string _identifier;
         
-        private AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.RequestChangeDataContract _relatedChange;
+        private AlneDex.Services.Marketplace.Contracts.TenderingSupport.RequestChangeDataContract _relatedChange;
         
         /// <summary>
         /// Nullable enum, so a question that has not been accepted or rejected can send no value
         /// instead of the enum's first member.
         /// </summary>
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.ItemAcceptanceOrRejectionTypeDataContract> _acceptanceOrRejectionType;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.ItemAcceptanceOrRejectionTypeDataContract> _acceptanceOrRejectionType;
         
         private string _name;
         
@@ -70,7 +70,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated {
         
         private string _replyUniqueIdentifier;
         
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.BusinessItemPimTypeDataContract> _questionType;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemPimTypeDataContract> _questionType;
         
         private System.Nullable<bool> _requiresEvidence;
         
@@ -88,7 +88,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated {
         /// Not nullable, unlike the flags above. An unset state is sent as the enum's zero value.
         /// Because the member is required, the receiver always gets a value for it.
         /// </summary>
-        private AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.QuestionStateDataContract _validationState;
+        private AlneDex.Services.Marketplace.Contracts.TenderingSupport.QuestionStateDataContract _validationState;
         
         private string _validationMessages;
         
@@ -396,7 +396,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated {
         /// property is null.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.RequestChangeDataContract RelatedChange {
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.RequestChangeDataContract RelatedChange {
             get {
                 return this._relatedChange;
             }
@@ -406,7 +406,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.ItemAcceptanceOrRejectionTypeDataContract> AcceptanceOrRejectionType {
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.ItemAcceptanceOrRejectionTypeDataContract> AcceptanceOrRejectionType {
             get {
                 return this._acceptanceOrRejectionType;
             }
@@ -449,7 +449,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.BusinessItemPimTypeDataContract> QuestionType {
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemPimTypeDataContract> QuestionType {
             get {
                 return this._questionType;
             }
@@ -522,7 +522,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated {
         /// A required enum. A value the receiver's enum does not define makes deserialization fail.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.QuestionStateDataContract ValidationState {
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.QuestionStateDataContract ValidationState {
             get {
                 return this._validationState;
             }

@@ -5,7 +5,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.example/marketplace/TenderingSupport")]
     [System.SerializableAttribute()]
-    public class DeliveryExecutionQuestionDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.IAnswerableItemDataContract, AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.IQuestionDataContract
+    public class DeliveryExecutionQuestionDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, AlneDex.Services.Marketplace.Contracts.TenderingSupport.IAnswerableItemDataContract, AlneDex.Services.Marketplace.Contracts.TenderingSupport.IQuestionDataContract
     {
 		/// <summary>
 		/// Excluded from binary and SOAP formatter serialization, which the Serializable attribute
@@ -50,11 +50,11 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
         /// must check for null before use.
         /// </summary>
         private AlneDex.Services.Marketplace.Contracts.TenderingSupport.RequestChangeDataContract _relatedChange;
-		private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.ItemAcceptanceOrRejectionTypeDataContract> _acceptanceOrRejectionType;
+		private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.ItemAcceptanceOrRejectionTypeDataContract> _acceptanceOrRejectionType;
 		private string _name;
         private string _content;
         private string _replyUniqueIdentifier;
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.BusinessItemPimTypeDataContract> _questionType;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemPimTypeDataContract> _questionType;
         private System.Nullable<bool> _requiresEvidence;
 		private string _evidenceFileHash;
         private string _evidenceDescription;
@@ -65,7 +65,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 		/// No Nullable wrapper, unlike the two enum-typed fields above it. This member is also
 		/// marked required on the wire.
 		/// </summary>
-		private AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.QuestionStateDataContract _validationState;
+		private AlneDex.Services.Marketplace.Contracts.TenderingSupport.QuestionStateDataContract _validationState;
 		private string _validationMessages;
 		private string _mainFormCode;
         private System.Nullable<bool> _isEditable;
@@ -364,7 +364,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 		/// updated.
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.ItemAcceptanceOrRejectionTypeDataContract> AcceptanceOrRejectionType 
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.ItemAcceptanceOrRejectionTypeDataContract> AcceptanceOrRejectionType 
         { 
             get 
             { 
@@ -423,7 +423,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 		/// fails the read.
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.BusinessItemPimTypeDataContract> QuestionType 
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemPimTypeDataContract> QuestionType 
         { 
             get 
             { 
@@ -521,7 +521,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 		/// element.
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.QuestionStateDataContract ValidationState
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.QuestionStateDataContract ValidationState
         { 
             get 
             { 

@@ -16,7 +16,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 		private Int32 _depth;
 		private Nullable<Decimal> _weightPercentage;
 		private Nullable<Int64> _scaleId;
-		private Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.CriteriaInputTypeDataContract> _criteriaInputType;
+		private Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.CriteriaInputTypeDataContract> _criteriaInputType;
 		private String _inputMappingID;
 		private AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemAssociatedQuestionCUDListDataContract _associatedQuestions;
 		/// <summary>
@@ -80,7 +80,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 		}
 
 		[DataMember(IsRequired = false)]
-		public Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.CriteriaInputTypeDataContract> CriteriaInputType
+		public Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.CriteriaInputTypeDataContract> CriteriaInputType
 		{
 			get { return _criteriaInputType; }
 			set { _criteriaInputType = value; }

@@ -18,7 +18,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 		/// </summary>
 		private MultiLanguageDataContractValueCollection<String> _descriptor;
 		private Nullable<Int64> _relativeEvaluationScaleId;
-		private Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.CriteriaInputTypeDataContract> _criteriaInputType;
+		private Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.CriteriaInputTypeDataContract> _criteriaInputType;
 		private String _inputName;
 		private String _inputMappingID;
 		private Nullable<Int64> _inputEvalSystemId;
@@ -55,7 +55,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 		}
 
 		[DataMember(IsRequired = false)]
-		public Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.CriteriaInputTypeDataContract> CriteriaInputType
+		public Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.CriteriaInputTypeDataContract> CriteriaInputType
 		{
 			get { return _criteriaInputType; }
 			set { _criteriaInputType = value; }

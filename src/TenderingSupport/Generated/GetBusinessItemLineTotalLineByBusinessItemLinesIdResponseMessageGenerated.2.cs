@@ -8,7 +8,6 @@ using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 {
-    [MessageContract()]
     public partial class GetBusinessItemLineTotalLineByBusinessItemLinesIdResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
     {
     }

@@ -37,7 +37,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated {
         
         private string _identifier;
         
-        private AlneDex.Services.Community.Contracts.Marketplace.RequestChangeDataContract _relatedChange;
+        private AlneDex.Services.Marketplace.Contracts.TenderingSupport.RequestChangeDataContract _relatedChange;
         
         private System.Nullable<ItemAcceptanceOrRejectionTypeDataContract> _acceptanceOrRejectionType;
         
@@ -360,7 +360,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated {
         /// shape for deserialization to work.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Community.Contracts.Marketplace.RequestChangeDataContract RelatedChange {
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.RequestChangeDataContract RelatedChange {
             get {
                 return this._relatedChange;
             }

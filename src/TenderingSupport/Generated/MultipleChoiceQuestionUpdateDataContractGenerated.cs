@@ -43,7 +43,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
         private long _id;
         private string _textualAnswer;
         private string _identifier;
-        private global::AlneDex.Services.Community.Contracts.RequestChangeDataContract _relatedChange;
+        private global::AlneDex.Services.Marketplace.Contracts.TenderingSupport.RequestChangeDataContract _relatedChange;
         private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.ItemAcceptanceOrRejectionTypeDataContract> _acceptanceOrRejectionType;
         private string _replyUniqueIdentifier;
         private global::System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemPimTypeDataContract> _questionType;
@@ -336,7 +336,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
         /// own data contract namespace, not the TenderingSupport one.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public global::AlneDex.Services.Community.Contracts.RequestChangeDataContract RelatedChange
+        public global::AlneDex.Services.Marketplace.Contracts.TenderingSupport.RequestChangeDataContract RelatedChange
         {
             get
             {

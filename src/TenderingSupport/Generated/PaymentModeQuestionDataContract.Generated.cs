@@ -84,7 +84,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 
 		private global::System.String _replyUniqueIdentifier;
 
-		private global::System.Nullable<global::AlneDex.Services.Marketplace.Contracts.BusinessItemPimTypeDataContract> _questionType;
+		private global::System.Nullable<global::AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemPimTypeDataContract> _questionType;
 
 		private global::System.Nullable<global::System.Boolean> _requiresEvidence;
 
@@ -499,7 +499,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 		}
 
 		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-		public global::System.Nullable<global::AlneDex.Services.Marketplace.Contracts.BusinessItemPimTypeDataContract> QuestionType
+		public global::System.Nullable<global::AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemPimTypeDataContract> QuestionType
 		{
 			get
 			{

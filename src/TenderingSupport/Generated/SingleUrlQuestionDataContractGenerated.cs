@@ -17,7 +17,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/marketplace/TenderingSupport")]
-    public class SingleUrlQuestionDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.IAnswerableItemDataContract, AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.IQuestionDataContract {
+    public class SingleUrlQuestionDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, AlneDex.Services.Marketplace.Contracts.TenderingSupport.IAnswerableItemDataContract, AlneDex.Services.Marketplace.Contracts.TenderingSupport.IQuestionDataContract {
         
         /// <summary>
         /// The extension data holder is excluded from binary serialization because it is not marked
@@ -70,7 +70,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
 
         private long relatedChangeBusinessItemIdField;
         
-        private AlneDex.Services.Marketplace.Contracts.Community.Generated.RequestChangeDataContract relatedChangeField;
+        private AlneDex.Services.Marketplace.Contracts.TenderingSupport.RequestChangeDataContract relatedChangeField;
 
         private long acceptanceOrRejectionTypeBusinessItemIdField;
         
@@ -79,7 +79,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
         /// of the enum default, which would otherwise be indistinguishable from an explicit first
         /// member.
         /// </summary>
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.ItemAcceptanceOrRejectionTypeDataContract> acceptanceOrRejectionTypeField;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.ItemAcceptanceOrRejectionTypeDataContract> acceptanceOrRejectionTypeField;
 
         private int acceptanceOrRejectionTypeBusinessItemVersionField;
 
@@ -101,7 +101,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
         /// The question type is nullable, so a message without it deserializes to null rather than
         /// to the first enum member.
         /// </summary>
-        private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.BusinessItemPimTypeDataContract> questionTypeField;
+        private System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemPimTypeDataContract> questionTypeField;
 
         private int questionTypeBusinessItemVersionField;
 
@@ -151,7 +151,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
         /// Unlike the other enum fields the validation state is not nullable and is required, so a
         /// message without it fails to deserialize instead of defaulting.
         /// </summary>
-        private AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.QuestionStateDataContract validationStateField;
+        private AlneDex.Services.Marketplace.Contracts.TenderingSupport.QuestionStateDataContract validationStateField;
 
         private int validationStateBusinessItemVersionField;
 
@@ -270,7 +270,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
         /// type alter this message's wire shape too.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.Services.Marketplace.Contracts.Community.Generated.RequestChangeDataContract RelatedChange {
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.RequestChangeDataContract RelatedChange {
             get {
                 return this.relatedChangeField;
             }
@@ -283,7 +283,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
         /// The acceptance or rejection type may be omitted; when absent it deserializes to null.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.ItemAcceptanceOrRejectionTypeDataContract> AcceptanceOrRejectionType {
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.ItemAcceptanceOrRejectionTypeDataContract> AcceptanceOrRejectionType {
             get {
                 return this.acceptanceOrRejectionTypeField;
             }
@@ -316,7 +316,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.BusinessItemPimTypeDataContract> QuestionType {
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemPimTypeDataContract> QuestionType {
             get {
                 return this.questionTypeField;
             }
@@ -394,7 +394,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated
         /// to supply a state.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated.QuestionStateDataContract ValidationState {
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.QuestionStateDataContract ValidationState {
             get {
                 return this.validationStateField;
             }

@@ -1,0 +1,13 @@
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+
+	/// <summary>
+	/// Response message of the CUDAnnualPurchasingPlanNA operation.
+	/// </summary>
+	[System.ServiceModel.MessageContractAttribute()]
+	public class CUDAnnualPurchasingPlanNAResponseMessage : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract 
+	{
+
+	}
+
+}

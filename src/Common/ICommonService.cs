@@ -1,0 +1,209 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Common
+{
+	/// <summary>
+	/// Define the operations contract for Common. The Init operations of IGardedexMarketplaceSrv
+	/// (InitAlertGroupManagementModel, InitAlertGroupEditModel, InitBarometerModel,
+	/// InitAsynchronousDownloadsManagementModel, InitAskForARecommendationModel) come with it.
+	/// </summary>
+    [ServiceContract(Namespace = "http://www.alnedex.pt/marketplace/Common")]
+	public interface ICommonService : IGardedexMarketplaceSrv, IService
+	{
+		[OperationContract]
+		InitErrorsImportViewModelResponseMessage InitErrorsImportViewModel(InitErrorsImportViewModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageSolvelinBuyersBudgetingUsageModelResponseMessage InitSmartPageSolvelinBuyersBudgetingUsageModel(InitSmartPageSolvelinBuyersBudgetingUsageModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageGovBuyersBusinessModelResponseMessage InitSmartPageGovBuyersBusinessModel(InitSmartPageGovBuyersBusinessModelRequestMessage request);
+
+		[OperationContract]
+		InitRecentProceduresModelResponseMessage InitRecentProceduresModel(InitRecentProceduresModelRequestMessage request);
+
+		[OperationContract]
+		InitReceivedMessagesModelResponseMessage InitReceivedMessagesModel(InitReceivedMessagesModelRequestMessage request);
+
+		[OperationContract]
+		CUDMarketplaceContentItemResponseMessage CUDMarketplaceContentItem(CUDMarketplaceContentItemRequestMessage request);
+
+		[OperationContract]
+		InitRecentOpportunitiesModelResponseMessage InitRecentOpportunitiesModel(InitRecentOpportunitiesModelRequestMessage request);
+
+		[OperationContract]
+		UpdateFeedbackLinkCountersResponseMessage UpdateFeedbackLinkCounters(UpdateFeedbackLinkCountersRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageModelResponseMessage InitSmartPageModel(InitSmartPageModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPagePageControlModelResponseMessage InitSmartPagePageControlModel(InitSmartPagePageControlModelRequestMessage request);
+
+		[OperationContract]
+		InitContentZoneModelResponseMessage InitContentZoneModel(InitContentZoneModelRequestMessage request);
+
+		[OperationContract]
+		InitCompanySearchPopupModelResponseMessage InitCompanySearchPopupModel(InitCompanySearchPopupModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageSpendAnalysisUsageIndicatorsBuyerModelResponseMessage InitSmartPageSpendAnalysisUsageIndicatorsBuyerModel(InitSmartPageSpendAnalysisUsageIndicatorsBuyerModelRequestMessage request);
+
+		[OperationContract]
+		GetMarketAndPortalFromProcedureRequestUIDResponseMessage GetMarketAndPortalFromProcedureRequestUID(GetMarketAndPortalFromProcedureRequestUIDRequestMessage request);
+
+		[OperationContract]
+		InitContactEditModelResponseMessage InitContactEditModel(InitContactEditModelRequestMessage request);
+
+		[OperationContract]
+		InitMyCompanyDataModelResponseMessage InitMyCompanyDataModel(InitMyCompanyDataModelRequestMessage request);
+
+		[OperationContract]
+		MarketplaceContentItemSearchResponseMessage MarketplaceContentItemSearch(MarketplaceContentItemSearchRequestMessage request);
+
+		[OperationContract]
+		InitLocationEditInMarketplaceModelResponseMessage InitLocationEditInMarketplaceModel(InitLocationEditInMarketplaceModelRequestMessage request);
+
+		[OperationContract]
+		GetAllMarketplaceContentItemByCodeResponseMessage GetAllMarketplaceContentItemByCode(GetAllMarketplaceContentItemByCodeRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageSuppliersBusinessModelResponseMessage InitSmartPageSuppliersBusinessModel(InitSmartPageSuppliersBusinessModelRequestMessage request);
+
+		[OperationContract]
+		InitPendingActivitiesModelResponseMessage InitPendingActivitiesModel(InitPendingActivitiesModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageDormeroGoodBestSellingModelResponseMessage InitSmartPageDormeroGoodBestSellingModel(InitSmartPageDormeroGoodBestSellingModelRequestMessage request);
+
+		[OperationContract]
+		InitRecentLeadsModelResponseMessage InitRecentLeadsModel(InitRecentLeadsModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageDormeroSuppliersMostContractedModelResponseMessage InitSmartPageDormeroSuppliersMostContractedModel(InitSmartPageDormeroSuppliersMostContractedModelRequestMessage request);
+
+		[OperationContract]
+		InitAddUserModalModelResponseMessage InitAddUserModalModel(InitAddUserModalModelRequestMessage request);
+
+		[OperationContract]
+		InitCalendarModelResponseMessage InitCalendarModel(InitCalendarModelRequestMessage request);
+
+		[OperationContract]
+		InitMoreOptionsModelResponseMessage InitMoreOptionsModel(InitMoreOptionsModelRequestMessage request);
+
+		[OperationContract]
+		InitMainNotificationMailEditModelResponseMessage InitMainNotificationMailEditModel(InitMainNotificationMailEditModelRequestMessage request);
+
+		[OperationContract]
+		AlneDex.Services.Community.Contracts.Administration.GetCurrentScopeResponseMessage CallGetCurentScope(AlneDex.Services.Community.Contracts.Administration.GetCurrentScopeRequestMessage request);
+
+		[OperationContract]
+		GetNotificationAreaCountersResponseMessage GetNotificationAreaCounters(GetNotificationAreaCountersRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageSpendAnalysisUsageIndicatorsSupplierModelResponseMessage InitSmartPageSpendAnalysisUsageIndicatorsSupplierModel(InitSmartPageSpendAnalysisUsageIndicatorsSupplierModelRequestMessage request);
+
+		[OperationContract]
+		ERPIntegrationMappingGetByIdResponseMessage ERPIntegrationMappingGetById(ERPIntegrationMappingGetByIdRequestMessage request);
+
+		[OperationContract]
+		InitTasksQuickPreviewModelResponseMessage InitTasksQuickPreviewModel(InitTasksQuickPreviewModelRequestMessage request);
+
+		[OperationContract]
+		InitRefreshServiceModelResponseMessage InitRefreshServiceModel(InitRefreshServiceModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageSolvelinBuyersBusinessModelResponseMessage InitSmartPageSolvelinBuyersBusinessModel(InitSmartPageSolvelinBuyersBusinessModelRequestMessage request);
+
+		[OperationContract]
+		InitConfigurationManagementModelResponseMessage InitConfigurationManagementModel(InitConfigurationManagementModelRequestMessage request);
+
+		[OperationContract]
+		ExternalIntegrationIdentifierIndexationResponseMessage ExternalIntegrationIdentifierIndexation(ExternalIntegrationIdentifierIndexationRequestMessage request);
+
+		[OperationContract]
+		Fenlalio.CommonLibrary.Services.Contracts.Alerts.AlertGroupSearchResponseMessage AlertGroupSearch(Fenlalio.CommonLibrary.Services.Contracts.Alerts.AlertGroupSearchRequestMessage request);
+
+		[OperationContract]
+		LocationInstanceGetByIdResponseMessage LocationInstanceGetById(LocationInstanceGetByIdRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageSolvelinRidesModelResponseMessage InitSmartPageSolvelinRidesModel(InitSmartPageSolvelinRidesModelRequestMessage request);
+
+		[OperationContract]
+		InitDayTipsModelResponseMessage InitDayTipsModel(InitDayTipsModelRequestMessage request);
+
+		[OperationContract]
+		InitFeedbackLinksContainerModelResponseMessage InitFeedbackLinksContainerModel(InitFeedbackLinksContainerModelRequestMessage request);
+
+		[OperationContract]
+		InitWorkAreaModelResponseMessage InitWorkAreaModel(InitWorkAreaModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageDormeroTotalSalesModelResponseMessage InitSmartPageDormeroTotalSalesModel(InitSmartPageDormeroTotalSalesModelRequestMessage request);
+
+		[OperationContract]
+		InitNoAccessQuickPreviewModelResponseMessage InitNoAccessQuickPreviewModel(InitNoAccessQuickPreviewModelRequestMessage request);
+
+		[OperationContract]
+		InitCreditsQuickPreviewModelResponseMessage InitCreditsQuickPreviewModel(InitCreditsQuickPreviewModelRequestMessage request);
+
+		[OperationContract]
+		InitNextGlobalActionsModelResponseMessage InitNextGlobalActionsModel(InitNextGlobalActionsModelRequestMessage request);
+
+		[OperationContract]
+		CUDERPIntegrationMappingResponseMessage CUDERPIntegrationMapping(CUDERPIntegrationMappingRequestMessage request);
+
+		[OperationContract]
+		InitHelpModelResponseMessage InitHelpModel(InitHelpModelRequestMessage request);
+
+		[OperationContract]
+		InitAddGroupsModalModelResponseMessage InitAddGroupsModalModel(InitAddGroupsModalModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageManagementModelResponseMessage InitSmartPageManagementModel(InitSmartPageManagementModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageSolvelinBuyersBuyingUsageModelResponseMessage InitSmartPageSolvelinBuyersBuyingUsageModel(InitSmartPageSolvelinBuyersBuyingUsageModelRequestMessage request);
+
+		[OperationContract]
+		InitMessagesQuickPreviewModelResponseMessage InitMessagesQuickPreviewModel(InitMessagesQuickPreviewModelRequestMessage request);
+
+		[OperationContract]
+		InitInterestCategoriesModalModelResponseMessage InitInterestCategoriesModalModel(InitInterestCategoriesModalModelRequestMessage request);
+
+		[OperationContract]
+		InitLocationSelectViewInMarketplaceModelResponseMessage InitLocationSelectViewInMarketplaceModel(InitLocationSelectViewInMarketplaceModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageGovBuyersUsageModelResponseMessage InitSmartPageGovBuyersUsageModel(InitSmartPageGovBuyersUsageModelRequestMessage request);
+
+		[OperationContract]
+		InitAddBusinessUnitsModalModelResponseMessage InitAddBusinessUnitsModalModel(InitAddBusinessUnitsModalModelRequestMessage request);
+
+		[OperationContract]
+		UpdateNotificationAreaCountersResponseMessage UpdateNotificationAreaCounters(UpdateNotificationAreaCountersRequestMessage request);
+
+		[OperationContract]
+		GetFeedbackLinkCountersResponseMessage GetFeedbackLinkCounters(GetFeedbackLinkCountersRequestMessage request);
+
+		[OperationContract]
+		InitHomePageAlertsModelResponseMessage InitHomePageAlertsModel(InitHomePageAlertsModelRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageRequestReplysMetricsModelResponseMessage InitSmartPageRequestReplysMetricsModel(InitSmartPageRequestReplysMetricsModelRequestMessage request);
+
+		[OperationContract]
+		InitHomePageAlertsManagementModelResponseMessage InitHomePageAlertsManagementModel(InitHomePageAlertsManagementModelRequestMessage request);
+
+		[OperationContract]
+		CUDContactResponseMessage CUDContact(CUDContactRequestMessage request);
+
+		[OperationContract]
+		InitSmartPageRENSATOUsageModelResponseMessage InitSmartPageRENSATOUsageModel(InitSmartPageRENSATOUsageModelRequestMessage request);
+
+		[OperationContract]
+		GetMarketplaceContentItemByCodeByNameResponseMessage GetMarketplaceContentItemByCodeByName(GetMarketplaceContentItemByCodeByNameRequestMessage request);
+	}
+}

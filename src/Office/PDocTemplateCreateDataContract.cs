@@ -1,0 +1,32 @@
+namespace AlneDex.Services.Marketplace.Contracts.Office
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    /// The PDoc template create data contract.
+    /// </summary>
+    [Serializable]
+    [DataContract(Namespace = "http://www.alnedex.pt/marketplace/Office", Name = "PDocTemplateCreate")]
+    public class PDocTemplateCreateDataContract : EntityDataContract
+    {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public bool IsDefaultTemplate { get; set; }
+
+        [DataMember]
+        public string Template { get; set; }
+
+        [DataMember]
+        public Nullable<PDocTargetDataContract> Target { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+    }
+}
