@@ -1,5 +1,5 @@
-// The project's own namespaces that files import and that no file of the build declares (or that an area
-// not yet in the build declares): each is declared once, empty, so that its using directive compiles.
+// The project's own namespaces that files import and that no file declares: each is declared once, empty,
+// so that its using directive compiles.
 namespace AlneDex.Services.Marketplace.Constants.Tendering { }
 namespace AlneDex.Services.Marketplace.ContractingStatistics { }
 namespace AlneDex.Services.Marketplace.Contracts.Account { }
@@ -8,11 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.AccountCompanyServiceSearchResu
 namespace AlneDex.Services.Marketplace.Contracts.AccountCompanyServiceSearchs { }
 namespace AlneDex.Services.Marketplace.Contracts.AccountCompanyServiceSearchs.Message { }
 namespace AlneDex.Services.Marketplace.Contracts.ActionProcedure { }
-namespace AlneDex.Services.Marketplace.Contracts.Administration { }
-namespace AlneDex.Services.Marketplace.Contracts.Administrativedocuments { }
 namespace AlneDex.Services.Marketplace.Contracts.Alert { }
 namespace AlneDex.Services.Marketplace.Contracts.Alerts { }
-namespace AlneDex.Services.Marketplace.Contracts.App { }
 namespace AlneDex.Services.Marketplace.Contracts.Approval { }
 namespace AlneDex.Services.Marketplace.Contracts.Association { }
 namespace AlneDex.Services.Marketplace.Contracts.Ateco { }
@@ -26,7 +23,6 @@ namespace AlneDex.Services.Marketplace.Contracts.BaseDossierTemplates { }
 namespace AlneDex.Services.Marketplace.Contracts.Bids { }
 namespace AlneDex.Services.Marketplace.Contracts.BillingItems { }
 namespace AlneDex.Services.Marketplace.Contracts.BillingItems.Message { }
-namespace AlneDex.Services.Marketplace.Contracts.Businessunits { }
 namespace AlneDex.Services.Marketplace.Contracts.BuyerClarification { }
 namespace AlneDex.Services.Marketplace.Contracts.BuyerDossierContactPersons { }
 namespace AlneDex.Services.Marketplace.Contracts.BuyerDossierDocumentShares { }
@@ -44,7 +40,6 @@ namespace AlneDex.Services.Marketplace.Contracts.CPVCategories { }
 namespace AlneDex.Services.Marketplace.Contracts.CatalogBuyer { }
 namespace AlneDex.Services.Marketplace.Contracts.CatalogVersions { }
 namespace AlneDex.Services.Marketplace.Contracts.CatalogVersions.Message { }
-namespace AlneDex.Services.Marketplace.Contracts.Catalogs { }
 namespace AlneDex.Services.Marketplace.Contracts.Catalogs.Message { }
 namespace AlneDex.Services.Marketplace.Contracts.Catalogs.Offers { }
 namespace AlneDex.Services.Marketplace.Contracts.Catalogs.Offers.Order { }
@@ -56,9 +51,7 @@ namespace AlneDex.Services.Marketplace.Contracts.CategoryCodes { }
 namespace AlneDex.Services.Marketplace.Contracts.Checkpoints { }
 namespace AlneDex.Services.Marketplace.Contracts.ClassifierPersonalization { }
 namespace AlneDex.Services.Marketplace.Contracts.CommercialLogic { }
-namespace AlneDex.Services.Marketplace.Contracts.Common { }
 namespace AlneDex.Services.Marketplace.Contracts.Common.DataContracts { }
-namespace AlneDex.Services.Marketplace.Contracts.Common.Generated { }
 namespace AlneDex.Services.Marketplace.Contracts.CommonBusiness { }
 namespace AlneDex.Services.Marketplace.Contracts.CommonMarketplace { }
 namespace AlneDex.Services.Marketplace.Contracts.CommonObjects { }
@@ -76,8 +69,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Components { }
 namespace AlneDex.Services.Marketplace.Contracts.Contacts { }
 namespace AlneDex.Services.Marketplace.Contracts.Container { }
 namespace AlneDex.Services.Marketplace.Contracts.ContractExecution { }
-namespace AlneDex.Services.Marketplace.Contracts.DataSheet { }
-namespace AlneDex.Services.Marketplace.Contracts.DataSheet.Generated { }
 namespace AlneDex.Services.Marketplace.Contracts.DataSheetAnswer { }
 namespace AlneDex.Services.Marketplace.Contracts.DataSheetItemLineValues { }
 namespace AlneDex.Services.Marketplace.Contracts.DataSheetTemplate { }
@@ -85,7 +76,6 @@ namespace AlneDex.Services.Marketplace.Contracts.DigitalSigns { }
 namespace AlneDex.Services.Marketplace.Contracts.DigitalSigns.Message { }
 namespace AlneDex.Services.Marketplace.Contracts.DocumentAttachments { }
 namespace AlneDex.Services.Marketplace.Contracts.DossierLanguages { }
-namespace AlneDex.Services.Marketplace.Contracts.Eauctions { }
 namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Configuration { }
 namespace AlneDex.Services.Marketplace.Contracts.Eauctions.Validation.Configuration { }
 namespace AlneDex.Services.Marketplace.Contracts.EditBusinessUnitPermissionAndContacts { }
@@ -101,7 +91,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Expertissues { }
 namespace AlneDex.Services.Marketplace.Contracts.Expertprofileview { }
 namespace AlneDex.Services.Marketplace.Contracts.Expertproposal { }
 namespace AlneDex.Services.Marketplace.Contracts.Expertsearchresults { }
-namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration { }
 namespace AlneDex.Services.Marketplace.Contracts.ExternalReferenceData.Dto { }
 namespace AlneDex.Services.Marketplace.Contracts.FavoritesDossiers { }
 namespace AlneDex.Services.Marketplace.Contracts.FenlalioSettings { }
@@ -139,9 +128,7 @@ namespace AlneDex.Services.Marketplace.Contracts.MaterializedViewStatus { }
 namespace AlneDex.Services.Marketplace.Contracts.Media { }
 namespace AlneDex.Services.Marketplace.Contracts.MessageBoxes { }
 namespace AlneDex.Services.Marketplace.Contracts.MessageBoxesInvitations { }
-namespace AlneDex.Services.Marketplace.Contracts.Messages { }
 namespace AlneDex.Services.Marketplace.Contracts.Messages.Enums { }
-namespace AlneDex.Services.Marketplace.Contracts.Messages.Generated { }
 namespace AlneDex.Services.Marketplace.Contracts.Myexpert { }
 namespace AlneDex.Services.Marketplace.Contracts.Negotiation { }
 namespace AlneDex.Services.Marketplace.Contracts.Negotiations { }
@@ -151,7 +138,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Offers { }
 namespace AlneDex.Services.Marketplace.Contracts.Offers.Message { }
 namespace AlneDex.Services.Marketplace.Contracts.OperationPricingType { }
 namespace AlneDex.Services.Marketplace.Contracts.OperationalRoleTemplate { }
-namespace AlneDex.Services.Marketplace.Contracts.OpportunityBudget { }
 namespace AlneDex.Services.Marketplace.Contracts.OpportunityDossiers { }
 namespace AlneDex.Services.Marketplace.Contracts.Orchestration { }
 namespace AlneDex.Services.Marketplace.Contracts.Outcome { }
@@ -167,10 +153,8 @@ namespace AlneDex.Services.Marketplace.Contracts.PriceLists { }
 namespace AlneDex.Services.Marketplace.Contracts.PriceLists.Message { }
 namespace AlneDex.Services.Marketplace.Contracts.ProcedureMetaData { }
 namespace AlneDex.Services.Marketplace.Contracts.ProcedurePartner { }
-namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile { }
 namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile.BPIN { }
 namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Common { }
-namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams { }
 namespace AlneDex.Services.Marketplace.Contracts.Procurement.Analysis { }
 namespace AlneDex.Services.Marketplace.Contracts.Procurement.Authority { }
 namespace AlneDex.Services.Marketplace.Contracts.Procurement.Cataloging { }
@@ -209,7 +193,6 @@ namespace AlneDex.Services.Marketplace.Contracts.RefData { }
 namespace AlneDex.Services.Marketplace.Contracts.Reference { }
 namespace AlneDex.Services.Marketplace.Contracts.ReferenceData { }
 namespace AlneDex.Services.Marketplace.Contracts.ReferenceTables { }
-namespace AlneDex.Services.Marketplace.Contracts.References { }
 namespace AlneDex.Services.Marketplace.Contracts.References.ApplicationProfile.ApplicationProfiles.Messages { }
 namespace AlneDex.Services.Marketplace.Contracts.References.Entities.CompanyRefs.Messages { }
 namespace AlneDex.Services.Marketplace.Contracts.References.Entities.ContractNoticeRefs.Messages { }
@@ -239,7 +222,6 @@ namespace AlneDex.Services.Marketplace.Contracts.SuppliersSupport { }
 namespace AlneDex.Services.Marketplace.Contracts.Supply.Callorder { }
 namespace AlneDex.Services.Marketplace.Contracts.TemplateBuilderLog { }
 namespace AlneDex.Services.Marketplace.Contracts.TenderDecision { }
-namespace AlneDex.Services.Marketplace.Contracts.Tendering { }
 namespace AlneDex.Services.Marketplace.Contracts.Tendering.Analytics { }
 namespace AlneDex.Services.Marketplace.Contracts.Tendering.AttributeGroups { }
 namespace AlneDex.Services.Marketplace.Contracts.Tendering.Common { }
@@ -257,7 +239,6 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingOffer { }
 namespace AlneDex.Services.Marketplace.Contracts.TenderingPublic { }
 namespace AlneDex.Services.Marketplace.Contracts.TenderingQualificationApplication { }
 namespace AlneDex.Services.Marketplace.Contracts.TenderingServicesOffered { }
-namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport { }
 namespace AlneDex.Services.Marketplace.Contracts.TenderingTender { }
 namespace AlneDex.Services.Marketplace.Contracts.TenderingTenderDocuments { }
 namespace AlneDex.Services.Marketplace.Contracts.Trainees { }
@@ -280,8 +261,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Util.Common { }
 namespace AlneDex.Services.Marketplace.Contracts.Utilities { }
 namespace AlneDex.Services.Marketplace.Contracts.Viewcatalog { }
 namespace AlneDex.Services.Marketplace.Contracts.Viewexpert { }
-namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect { }
-namespace AlneDex.Services.Marketplace.Contracts.Workflow { }
 namespace AlneDex.Services.Marketplace.Contracts.WorkflowFilterSorting { }
 namespace AlneDex.Services.Marketplace.Contracts.WorkflowInstances { }
 namespace AlneDex.Services.Marketplace.Contracts.WorkflowRecipients { }

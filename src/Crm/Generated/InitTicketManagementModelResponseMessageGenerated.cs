@@ -72,7 +72,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm.Generated
 		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
 		
 		/// <summary>
-		/// With IsRequired=false, a missing element deserializes as null instead of faulting the
+		/// A body member is optional, so a missing element deserializes as null instead of faulting the
 		/// message.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute()]

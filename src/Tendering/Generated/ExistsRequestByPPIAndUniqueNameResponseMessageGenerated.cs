@@ -32,7 +32,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         #region Public Properties
 
 		/// <summary>
-		/// IsRequired false lets the service omit the result, for example on a failed call, without
+		/// A body member is optional: the service may omit the result, for example on a failed call, without
 		/// the message failing to deserialize.
 		/// </summary>
 		[MessageBodyMemberAttribute()]
