@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies;
 
 using Generated;
 
@@ -16,5 +15,4 @@ public class InitCompanyPlatformResourceManagementModelRequestMessage : InitComp
 	public InitCompanyPlatformResourceManagementModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller) { }
     
 	public InitCompanyPlatformResourceManagementModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo) { }
-}
 }

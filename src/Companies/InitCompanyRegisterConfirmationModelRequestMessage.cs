@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies;
 
 using Generated;
 
@@ -15,5 +14,4 @@ public class InitCompanyRegisterConfirmationModelRequestMessage : InitCompanyReg
 	public InitCompanyRegisterConfirmationModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller) { }
     
 	public InitCompanyRegisterConfirmationModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo) { }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies;
 
 using Generated;
 
@@ -10,5 +9,4 @@ using Generated;
 public class InitCompanySearchViewModelResponseMessage : InitCompanySearchViewModelResponseMessageGenerated
 {
 	public InitCompanySearchViewModelResponseMessage() { }
-}
 }

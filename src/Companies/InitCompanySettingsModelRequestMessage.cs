@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies;
 
 using Generated;
 
@@ -14,5 +13,4 @@ public class InitCompanySettingsModelRequestMessage : InitCompanySettingsModelRe
 	public InitCompanySettingsModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller) { }
     
 	public InitCompanySettingsModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo) { }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering;
 
 /// <summary>
 /// The explicit Name fixes the wire name as "LotList", so renaming this class does not change the
@@ -8,5 +7,4 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 [System.Runtime.Serialization.DataContractAttribute(Name="LotList", Namespace="http://www.alnedex.example/marketplace/Tendering")]
 [System.SerializableAttribute()]
 public class LotListDataContract : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.LotListDataContractGenerated {
-}
 }

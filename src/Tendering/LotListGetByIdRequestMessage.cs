@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering;
 
 /// <summary>
 /// Concrete request type. Its constructors only forward to the generated base, so the same creation
@@ -21,5 +20,4 @@ public class LotListGetByIdRequestMessage : AlneDex.Services.Marketplace.Contrac
     public LotListGetByIdRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
             base(reqInfo) {
     }
-}
 }

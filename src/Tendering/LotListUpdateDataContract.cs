@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering;
 
 /// <summary>
 /// The explicit Name fixes the wire name as "LotListUpdate".
@@ -7,5 +6,4 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 [System.Runtime.Serialization.DataContractAttribute(Name="LotListUpdate", Namespace="http://www.alnedex.example/marketplace/Tendering")]
 [System.SerializableAttribute()]
 public class LotListUpdateDataContract : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.LotListUpdateDataContractGenerated {
-}
 }

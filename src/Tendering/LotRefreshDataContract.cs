@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering;
 
 /// <summary>
 /// The explicit Name fixes the wire name as "LotRefresh".
@@ -7,5 +6,4 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 [System.Runtime.Serialization.DataContractAttribute(Name="LotRefresh", Namespace="http://www.alnedex.example/marketplace/Tendering")]
 [System.SerializableAttribute()]
 public class LotRefreshDataContract : AlneDex.Services.Marketplace.Contracts.Tendering.Generated.LotRefreshDataContractGenerated {
-}
 }

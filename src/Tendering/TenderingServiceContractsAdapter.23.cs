@@ -12,10 +12,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static OpportunityDossierCounterUpdateDataContract TransformToUpdateAttributeGroup(OpportunityDossierCounterDataContract ent)
     {
       OpportunityDossierCounterUpdateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new OpportunityDossierCounterUpdateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }
@@ -37,7 +37,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static CustomListDataContract<OpportunityDossierCounterUpdateDataContract> TransformToUpdateAttributeGroup(CustomList<OpportunityDossierCounterDataContract> ents)
     {
       CustomListDataContract<OpportunityDossierCounterUpdateDataContract> ret = null;
-      if (ents != null && ents.Count > 0)
+      if (ents is not null && ents.Count > 0)
       {
         ret = new CustomListDataContract<OpportunityDossierCounterUpdateDataContract>();
         ret.Items = new CustomList<OpportunityDossierCounterUpdateDataContract>();
@@ -61,10 +61,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static ContractDocumentCreateDataContract TransformToCreateAttributeGroup(ContractDocumentDataContract ent)
     {
       ContractDocumentCreateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new ContractDocumentCreateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }
@@ -99,7 +99,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static CustomListDataContract<ContractDocumentCreateDataContract> TransformToCreateAttributeGroup(CustomList<ContractDocumentDataContract> ents)
     {
       CustomListDataContract<ContractDocumentCreateDataContract> ret = null;
-      if (ents != null && ents.Count > 0)
+      if (ents is not null && ents.Count > 0)
       {
         ret = new CustomListDataContract<ContractDocumentCreateDataContract>();
         ret.Items = new CustomList<ContractDocumentCreateDataContract>();
@@ -120,10 +120,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static ContractDocumentUpdateDataContract TransformToUpdateAttributeGroup(ContractDocumentDataContract ent)
     {
       ContractDocumentUpdateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new ContractDocumentUpdateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }
@@ -160,7 +160,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static CustomListDataContract<ContractDocumentUpdateDataContract> TransformToUpdateAttributeGroup(CustomList<ContractDocumentDataContract> ents)
     {
       CustomListDataContract<ContractDocumentUpdateDataContract> ret = null;
-      if (ents != null && ents.Count > 0)
+      if (ents is not null && ents.Count > 0)
       {
         ret = new CustomListDataContract<ContractDocumentUpdateDataContract>();
         ret.Items = new CustomList<ContractDocumentUpdateDataContract>();
@@ -180,10 +180,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static UserTaskAttachmentCreateDataContract TransformToCreateAttributeGroup(UserTaskAttachmentDataContract ent)
     {
       UserTaskAttachmentCreateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new UserTaskAttachmentCreateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }
@@ -205,7 +205,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static CustomListDataContract<UserTaskAttachmentCreateDataContract> TransformToCreateAttributeGroup(CustomList<UserTaskAttachmentDataContract> ents)
     {
       CustomListDataContract<UserTaskAttachmentCreateDataContract> ret = null;
-      if (ents != null && ents.Count > 0)
+      if (ents is not null && ents.Count > 0)
       {
         ret = new CustomListDataContract<UserTaskAttachmentCreateDataContract>();
         ret.Items = new CustomList<UserTaskAttachmentCreateDataContract>();
@@ -225,10 +225,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static UserTaskAttachmentUpdateDataContract TransformToUpdateAttributeGroup(UserTaskAttachmentDataContract ent)
     {
       UserTaskAttachmentUpdateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new UserTaskAttachmentUpdateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }
@@ -251,7 +251,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static CustomListDataContract<UserTaskAttachmentUpdateDataContract> TransformToUpdateAttributeGroup(CustomList<UserTaskAttachmentDataContract> ents)
     {
       CustomListDataContract<UserTaskAttachmentUpdateDataContract> ret = null;
-      if (ents != null && ents.Count > 0)
+      if (ents is not null && ents.Count > 0)
       {
         ret = new CustomListDataContract<UserTaskAttachmentUpdateDataContract>();
         ret.Items = new CustomList<UserTaskAttachmentUpdateDataContract>();
@@ -271,10 +271,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static AssessmentPhaseAvailableStateCreateDataContract TransformToCreateAttributeGroup(AssessmentPhaseAvailableStateDataContract ent)
     {
       AssessmentPhaseAvailableStateCreateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new AssessmentPhaseAvailableStateCreateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }
@@ -291,7 +291,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static CustomListDataContract<AssessmentPhaseAvailableStateCreateDataContract> TransformToCreateAttributeGroup(CustomList<AssessmentPhaseAvailableStateDataContract> ents)
     {
       CustomListDataContract<AssessmentPhaseAvailableStateCreateDataContract> ret = null;
-      if (ents != null && ents.Count > 0)
+      if (ents is not null && ents.Count > 0)
       {
         ret = new CustomListDataContract<AssessmentPhaseAvailableStateCreateDataContract>();
         ret.Items = new CustomList<AssessmentPhaseAvailableStateCreateDataContract>();
@@ -310,10 +310,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static AssessmentPhaseAvailableStateUpdateDataContract TransformToUpdateAttributeGroup(AssessmentPhaseAvailableStateDataContract ent)
     {
       AssessmentPhaseAvailableStateUpdateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new AssessmentPhaseAvailableStateUpdateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }
@@ -330,7 +330,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static CustomListDataContract<AssessmentPhaseAvailableStateUpdateDataContract> TransformToUpdateAttributeGroup(CustomList<AssessmentPhaseAvailableStateDataContract> ents)
     {
       CustomListDataContract<AssessmentPhaseAvailableStateUpdateDataContract> ret = null;
-      if (ents != null && ents.Count > 0)
+      if (ents is not null && ents.Count > 0)
       {
         ret = new CustomListDataContract<AssessmentPhaseAvailableStateUpdateDataContract>();
         ret.Items = new CustomList<AssessmentPhaseAvailableStateUpdateDataContract>();
@@ -351,10 +351,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static ProcurementContractModificationCreateDataContract TransformToCreateAttributeGroup(ProcurementContractModificationDataContract ent)
     {
       ProcurementContractModificationCreateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new ProcurementContractModificationCreateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }
@@ -465,7 +465,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static CustomListDataContract<ProcurementContractModificationCreateDataContract> TransformToCreateAttributeGroup(CustomList<ProcurementContractModificationDataContract> ents)
     {
       CustomListDataContract<ProcurementContractModificationCreateDataContract> ret = null;
-      if (ents != null && ents.Count > 0)
+      if (ents is not null && ents.Count > 0)
       {
         ret = new CustomListDataContract<ProcurementContractModificationCreateDataContract>();
         ret.Items = new CustomList<ProcurementContractModificationCreateDataContract>();
@@ -485,10 +485,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static ProcurementContractModificationUpdateDataContract TransformToUpdateAttributeGroup(ProcurementContractModificationDataContract ent)
     {
       ProcurementContractModificationUpdateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new ProcurementContractModificationUpdateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }
@@ -598,7 +598,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static CustomListDataContract<ProcurementContractModificationUpdateDataContract> TransformToUpdateAttributeGroup(CustomList<ProcurementContractModificationDataContract> ents)
     {
       CustomListDataContract<ProcurementContractModificationUpdateDataContract> ret = null;
-      if (ents != null && ents.Count > 0)
+      if (ents is not null && ents.Count > 0)
       {
         ret = new CustomListDataContract<ProcurementContractModificationUpdateDataContract>();
         ret.Items = new CustomList<ProcurementContractModificationUpdateDataContract>();
@@ -618,10 +618,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static ProcessInstanceDataCreateDataContract TransformToCreateAttributeGroup(ProcessInstanceDataDataContract ent)
     {
       ProcessInstanceDataCreateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new ProcessInstanceDataCreateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }
@@ -640,7 +640,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static CustomListDataContract<ProcessInstanceDataCreateDataContract> TransformToCreateAttributeGroup(CustomList<ProcessInstanceDataDataContract> ents)
     {
       CustomListDataContract<ProcessInstanceDataCreateDataContract> ret = null;
-      if (ents != null && ents.Count > 0)
+      if (ents is not null && ents.Count > 0)
       {
         ret = new CustomListDataContract<ProcessInstanceDataCreateDataContract>();
         ret.Items = new CustomList<ProcessInstanceDataCreateDataContract>();
@@ -659,10 +659,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static ProcessInstanceDataUpdateDataContract TransformToUpdateAttributeGroup(ProcessInstanceDataDataContract ent)
     {
       ProcessInstanceDataUpdateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new ProcessInstanceDataUpdateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }
@@ -682,7 +682,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static CustomListDataContract<ProcessInstanceDataUpdateDataContract> TransformToUpdateAttributeGroup(CustomList<ProcessInstanceDataDataContract> ents)
     {
       CustomListDataContract<ProcessInstanceDataUpdateDataContract> ret = null;
-      if (ents != null && ents.Count > 0)
+      if (ents is not null && ents.Count > 0)
       {
         ret = new CustomListDataContract<ProcessInstanceDataUpdateDataContract>();
         ret.Items = new CustomList<ProcessInstanceDataUpdateDataContract>();
@@ -702,10 +702,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public static GetMessageConnectCreateDataContract TransformToCreateAttributeGroup(GetMessageConnectDataContract ent)
     {
       GetMessageConnectCreateDataContract ret = null;
-      if (ent != null)
+      if (ent is not null)
       {
         ret = new GetMessageConnectCreateDataContract();
-        if (ent != null)
+        if (ent is not null)
         {
           ret.InternalUID = ent.InternalUID;
         }

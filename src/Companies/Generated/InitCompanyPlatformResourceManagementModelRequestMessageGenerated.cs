@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -126,5 +125,4 @@ public class InitCompanyPlatformResourceManagementModelRequestMessageGenerated :
             _extensionDataField = value;
         }
     }
-}
 }

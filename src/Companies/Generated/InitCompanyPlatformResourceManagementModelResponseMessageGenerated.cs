@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -248,5 +247,4 @@ public class InitCompanyPlatformResourceManagementModelResponseMessageGenerated 
             _extensionDataField = value;
         }
     }
-}
 }

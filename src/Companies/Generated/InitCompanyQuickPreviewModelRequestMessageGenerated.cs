@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -67,5 +66,4 @@ public class InitCompanyQuickPreviewModelRequestMessageGenerated : Fenlalio.Comm
             _extensionDataField = value;
         }
     }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -57,5 +56,4 @@ public class InitCompanyQuickPreviewModelResponseMessageGenerated : Fenlalio.Com
             _extensionDataField = value;
         }
     }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -113,5 +112,4 @@ public class InitCompanyRegisterConfirmationModelRequestMessageGenerated : Fenla
             _extensionDataField = value;
         }
     }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -136,5 +135,4 @@ public class InitCompanyRegisterConfirmationModelResponseMessageGenerated : Fenl
             _extensionDataField = value;
         }
     }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -45,5 +44,4 @@ public class InitCompanySearchViewModelRequestMessageGenerated : Fenlalio.Common
             _extensionDataField = value;
         }
     }
-}
 }

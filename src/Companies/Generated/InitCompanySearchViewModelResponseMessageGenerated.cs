@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -282,5 +281,4 @@ public class InitCompanySearchViewModelResponseMessageGenerated : Fenlalio.Commo
             _extensionDataField = value;
         }
     }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Companies.Generated;
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -34,5 +33,4 @@ public class InitCompanySettingsModelRequestMessageGenerated : Fenlalio.CommonLi
             _extensionDataField = value;
         }
     }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 /// <summary>
 /// Wire contract for a lot list. The data contract name defaults to the class name with no Name
@@ -59,5 +58,4 @@ public class LotListDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDat
             this._extensionDataField = value;
         }
     }
-}
 }

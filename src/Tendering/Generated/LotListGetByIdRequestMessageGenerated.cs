@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 /// <summary>
 /// Message contract for fetching a lot list by id. Its members form the SOAP body, not a data
@@ -75,5 +74,4 @@ public class LotListGetByIdRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.
             this._extensionDataField = value;
         }
     }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 /// <summary>
 /// Response to the by-id fetch. It wraps a single lot list rather than a collection.
@@ -40,5 +39,4 @@ public class LotListGetByIdResponseMessageGenerated : Fenlalio.CommonLibrary.SOA
             this._extensionDataField = value;
         }
     }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 /// <summary>
 /// Payload for updating a lot list. It carries identity plus the version used to detect concurrent
@@ -69,5 +68,4 @@ public class LotListUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.Ent
             this._extensionDataField = value;
         }
     }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 /// <summary>
 /// Catalog view of a lot: id, content type, name and category.
@@ -86,5 +85,4 @@ public class LotLotViewCatalogDataContractGenerated : Fenlalio.CommonLibrary.SOA
             this._extensionDataField = value;
         }
     }
-}
 }

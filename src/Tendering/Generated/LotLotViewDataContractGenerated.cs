@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 /// <summary>
 /// Lot view keyed by Identifier, with no numeric id, unlike the catalog view.
@@ -67,5 +66,4 @@ public class LotLotViewDataContractGenerated : Fenlalio.CommonLibrary.SOA.Entity
             this._extensionDataField = value;
         }
     }
-}
 }

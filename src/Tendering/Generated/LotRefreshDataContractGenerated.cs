@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 /// <summary>
 /// Minimal lot state for refreshing: identifier, version and number.
@@ -67,5 +66,4 @@ public class LotRefreshDataContractGenerated : Fenlalio.CommonLibrary.SOA.Entity
             this._extensionDataField = value;
         }
     }
-}
 }

@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 /// <summary>
 /// Short lot summary with prices and links to related procedure lots. Only Id, Identifier and Name
@@ -174,5 +173,4 @@ public class LotSimpleViewDataContractGenerated : Fenlalio.CommonLibrary.SOA.Ent
             this._extensionDataField = value;
         }
     }
-}
 }

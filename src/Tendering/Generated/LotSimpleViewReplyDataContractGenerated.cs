@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 /// <summary>
 /// Summary of a lot from the reply side, with reply and selection flags and the version.
@@ -155,5 +154,4 @@ public class LotSimpleViewReplyDataContractGenerated : Fenlalio.CommonLibrary.SO
             this._extensionDataField = value;
         }
     }
-}
 }

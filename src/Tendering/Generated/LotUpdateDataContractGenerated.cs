@@ -1,5 +1,4 @@
-namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
-{
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 /// <summary>
 /// Full editable lot state. Only Identifier, Name, Id and VersionNumber are required. Every other
@@ -569,5 +568,4 @@ public class LotUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityD
             this._extensionDataField = value;
         }
     }
-}
 }
