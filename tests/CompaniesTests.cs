@@ -1,5 +1,9 @@
+using System.IO;
+using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.ServiceModel.Description;
 using AlneDex.Services.Marketplace.Contracts.Companies;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using BackEnd;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
@@ -28,6 +32,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Tests
                 Assert.Equal("C1", response.Code);
                 Assert.Equal(new[] { "BeforeRequest " + Operation, "AfterRequest " + Operation }, trace.Lines);
             }
+        }
+
+        [Fact]
+        public void PlatformResourceEditingModelCanCarryADeliveryExecutionQuestion()
+        {
+            var operation = ContractDescription.GetContract(typeof(ICompaniesService)).Operations.Find("InitCompanyPlatformResourceEditingModel");
+            var serializer = new DataContractSerializer(typeof(object), operation.KnownTypes);
+
+            serializer.WriteObject(new MemoryStream(), new DeliveryExecutionQuestionDataContract());
         }
 
         [Fact]

@@ -686,6 +686,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies
         [ServiceKnownType(typeof(AlneDex.Services.Marketplace.Contracts.TenderingSupport.BidValueByBidderQuestionDataContract))]
         [ServiceKnownType(typeof(AlneDex.Services.Marketplace.Contracts.TenderingSupport.SingleEmailQuestionDataContract))]
         [ServiceKnownType(typeof(AlneDex.Services.Marketplace.Contracts.TenderingSupport.BidValueQuestionDataContract))]
+        [ServiceKnownType(typeof(AlneDex.Services.Marketplace.Contracts.TenderingSupport.DeliveryExecutionQuestionDataContract))]
         [ServiceKnownType(typeof(AlneDex.Services.Marketplace.Contracts.TenderingSupport.AcknowledgeQuestionDataContract))]
         [ServiceKnownType(typeof(AlneDex.Services.Marketplace.Contracts.TenderingSupport.BidderIdentificationQuestionDataContract))]
         [ServiceKnownType(typeof(AlneDex.Services.Marketplace.Contracts.TenderingSupport.SingleTimeDurationQuestionDataContract))]
