@@ -77,7 +77,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitGetBusinessUnitsByCompanyAndUser", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitGetBusinessUnitsByCompanyAndUser", request);
                 
                 // The response is returned from inside the try, so the finally block and
                 // AfterRequest run after the service call completes and before the caller gets the
@@ -88,7 +88,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             {
                 // OnError only observes the failure. The exception still propagates afterwards, so
                 // a hook cannot turn a fault into a normal result.
-                Channel.OnError("Marketplace.Businessunits.BusinessUnitGetBusinessUnitsByCompanyAndUser", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.BusinessUnitGetBusinessUnitsByCompanyAndUser", request, exception);
                 // A bare throw rethrows the same exception object with its original stack trace,
                 // so callers see the service or channel fault rather than one raised here.
                 // Changing it to "throw exception" would reset the trace.
@@ -97,7 +97,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitGetBusinessUnitsByCompanyAndUser", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitGetBusinessUnitsByCompanyAndUser", request);
             }
         }
         
@@ -112,7 +112,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.AddUserToRootBusinessUnit", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.AddUserToRootBusinessUnit", request);
                 
                 // Any fault from the service proxy, including communication and timeout failures,
                 // is reported through OnError with the same operation name used for BeforeRequest.
@@ -122,14 +122,14 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             {
                 // The exception passed to OnError is the original one. Wrapping it here would
                 // change what callers catch.
-                Channel.OnError("Marketplace.Businessunits.AddUserToRootBusinessUnit", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.AddUserToRootBusinessUnit", request, exception);
                 // Rethrown unchanged so that callers can still catch specific fault types.
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.AddUserToRootBusinessUnit", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.AddUserToRootBusinessUnit", request);
             }
         }
         
@@ -142,7 +142,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetAllChildBusinessUnitsByIdList", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetAllChildBusinessUnitsByIdList", request);
                 
                 // The list of business units goes to the service exactly as given. This facade
                 // does not filter or check empty or duplicate identifiers.
@@ -152,13 +152,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             {
                 // The request is reported with the failure so that the hook can record which
                 // identifiers were involved.
-                Channel.OnError("Marketplace.Businessunits.GetAllChildBusinessUnitsByIdList", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetAllChildBusinessUnitsByIdList", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetAllChildBusinessUnitsByIdList", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetAllChildBusinessUnitsByIdList", request);
             }
         }
         
@@ -172,7 +172,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.UpdateBusinessUnit", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.UpdateBusinessUnit", request);
                 
                 // Nothing is retried. If this call fails once, the caller sees the failure.
                 return Channel.Service.UpdateBusinessUnit(request);
@@ -181,13 +181,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             {
                 // OnError runs before AfterRequest. The finally block runs only after the catch
                 // block has finished.
-                Channel.OnError("Marketplace.Businessunits.UpdateBusinessUnit", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.UpdateBusinessUnit", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.UpdateBusinessUnit", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.UpdateBusinessUnit", request);
             }
         }
         
@@ -202,7 +202,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.CompanyBusinessUnitsSearch", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.CompanyBusinessUnitsSearch", request);
                 
                 // The search parameters decide which criteria apply. This facade passes them
                 // through unchanged.
@@ -210,13 +210,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.CompanyBusinessUnitsSearch", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.CompanyBusinessUnitsSearch", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.CompanyBusinessUnitsSearch", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.CompanyBusinessUnitsSearch", request);
             }
         }
         
@@ -230,20 +230,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.InitBusinessUnitSearchViewModel", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.InitBusinessUnitSearchViewModel", request);
                 
                 // The response from the service is returned unchanged.
                 return Channel.Service.InitBusinessUnitSearchViewModel(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.InitBusinessUnitSearchViewModel", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.InitBusinessUnitSearchViewModel", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.InitBusinessUnitSearchViewModel", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.InitBusinessUnitSearchViewModel", request);
             }
         }
         
@@ -257,7 +257,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsByCompanyCode", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsByCompanyCode", request);
                 
                 // Whatever company the service treats as current, the request passes through
                 // unchanged.
@@ -265,13 +265,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsByCompanyCode", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsByCompanyCode", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsByCompanyCode", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsByCompanyCode", request);
             }
         }
         
@@ -286,7 +286,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitActivate", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitActivate", request);
                 
                 // Activation has side effects on the service, so a caller that retries after a
                 // timeout should expect the unit may already be active.
@@ -296,13 +296,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             {
                 // The same operation name as in BeforeRequest, so error records can be matched to
                 // the request.
-                Channel.OnError("Marketplace.Businessunits.BusinessUnitActivate", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.BusinessUnitActivate", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitActivate", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitActivate", request);
             }
         }
         
@@ -315,20 +315,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompany", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompany", request);
                 
                 // The call goes through Channel.Service, the typed proxy held by the base client.
                 return Channel.Service.GetRootBusinessUnitsByCompany(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetRootBusinessUnitsByCompany", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetRootBusinessUnitsByCompany", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompany", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompany", request);
             }
         }
         
@@ -341,7 +341,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitsSelectSearch", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitsSelectSearch", request);
                 
                 // The result is returned directly. No paging or filtering is applied on the
                 // client.
@@ -349,13 +349,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.BusinessUnitsSelectSearch", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.BusinessUnitsSelectSearch", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitsSelectSearch", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitsSelectSearch", request);
             }
         }
         
@@ -368,7 +368,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitLastModifiedObjects", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitLastModifiedObjects", request);
                 
                 // The service decides what counts as last modified. The request is passed through
                 // unchanged.
@@ -376,13 +376,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.BusinessUnitLastModifiedObjects", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.BusinessUnitLastModifiedObjects", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitLastModifiedObjects", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitLastModifiedObjects", request);
             }
         }
         
@@ -395,7 +395,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitChildren", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitChildren", request);
                 
                 // Only direct children come back from this call, according to the summary.
                 // GetAllChildBusinessUnitsByIdList is the list-based lookup.
@@ -403,13 +403,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitChildren", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitChildren", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitChildren", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitChildren", request);
             }
         }
         
@@ -423,7 +423,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.RemoveBusinessUnitsByUniqueIdentifierList", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.RemoveBusinessUnitsByUniqueIdentifierList", request);
                 
                 // No confirmation or pre-check happens here. Whatever the request lists is sent to
                 // the service.
@@ -433,13 +433,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             {
                 // The full request goes to OnError, so the hook can see which identifiers were
                 // meant to be removed.
-                Channel.OnError("Marketplace.Businessunits.RemoveBusinessUnitsByUniqueIdentifierList", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.RemoveBusinessUnitsByUniqueIdentifierList", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.RemoveBusinessUnitsByUniqueIdentifierList", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.RemoveBusinessUnitsByUniqueIdentifierList", request);
             }
         }
         
@@ -451,7 +451,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitByUniqueId", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitByUniqueId", request);
                 
                 // If no unit matches, the service decides how that appears in the response. This
                 // facade adds nothing.
@@ -459,13 +459,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitByUniqueId", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitByUniqueId", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitByUniqueId", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitByUniqueId", request);
             }
         }
         
@@ -478,20 +478,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfo", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfo", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfo(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfo", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfo", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfo", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsByCompanyCodeAttributesGroupsDisplayInfo", request);
             }
         }
         
@@ -503,20 +503,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetContactsFromUserBU", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetContactsFromUserBU", request);
                 
                 // The response is returned as received from the service.
                 return Channel.Service.GetContactsFromUserBU(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetContactsFromUserBU", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetContactsFromUserBU", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetContactsFromUserBU", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetContactsFromUserBU", request);
             }
         }
         
@@ -529,20 +529,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitByParentBusinessUnit", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitByParentBusinessUnit", request);
                 
                 // The parent unit is taken from the request. This facade does not check it.
                 return Channel.Service.GetBusinessUnitByParentBusinessUnit(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitByParentBusinessUnit", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitByParentBusinessUnit", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitByParentBusinessUnit", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitByParentBusinessUnit", request);
             }
         }
         
@@ -554,7 +554,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.InitBusinessUnitDisplayModel", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.InitBusinessUnitDisplayModel", request);
                 
                 // Model initialisation happens on the service side. Only the response message
                 // comes back here.
@@ -562,13 +562,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.InitBusinessUnitDisplayModel", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.InitBusinessUnitDisplayModel", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.InitBusinessUnitDisplayModel", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.InitBusinessUnitDisplayModel", request);
             }
         }
         
@@ -582,7 +582,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.RemoveBusinessUnitsByIdList", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.RemoveBusinessUnitsByIdList", request);
                 
                 // Ids are sent as given. No empty-list or duplicate handling happens here.
                 return Channel.Service.RemoveBusinessUnitsByIdList(request);
@@ -590,13 +590,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             catch (Exception exception)
             {
                 // The failure is reported with the whole request before it is rethrown.
-                Channel.OnError("Marketplace.Businessunits.RemoveBusinessUnitsByIdList", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.RemoveBusinessUnitsByIdList", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.RemoveBusinessUnitsByIdList", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.RemoveBusinessUnitsByIdList", request);
             }
         }
         
@@ -608,20 +608,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitData", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitData", request);
                 
                 // The data is returned unchanged from the service.
                 return Channel.Service.GetBusinessUnitData(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitData", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitData", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitData", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitData", request);
             }
         }
         
@@ -634,20 +634,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.PersistFunctionalRole", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.PersistFunctionalRole", request);
                 
                 // The role request is forwarded without validation.
                 return Channel.Service.PersistFunctionalRole(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.PersistFunctionalRole", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.PersistFunctionalRole", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.PersistFunctionalRole", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.PersistFunctionalRole", request);
             }
         }
         
@@ -659,20 +659,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.InitBusinessUnitManagementModel", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.InitBusinessUnitManagementModel", request);
                 
                 // The response is returned unchanged.
                 return Channel.Service.InitBusinessUnitManagementModel(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.InitBusinessUnitManagementModel", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.InitBusinessUnitManagementModel", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.InitBusinessUnitManagementModel", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.InitBusinessUnitManagementModel", request);
             }
         }
         
@@ -686,20 +686,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyGroupUniqueIdentifier", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyGroupUniqueIdentifier", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetRootBusinessUnitsByCompanyGroupUniqueIdentifier(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyGroupUniqueIdentifier", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyGroupUniqueIdentifier", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyGroupUniqueIdentifier", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyGroupUniqueIdentifier", request);
             }
         }
         
@@ -712,20 +712,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsFullByIdList", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsFullByIdList", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetBusinessUnitsFullByIdList(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsFullByIdList", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsFullByIdList", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsFullByIdList", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsFullByIdList", request);
             }
         }
         
@@ -739,20 +739,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsUsersRecursive", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsUsersRecursive", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetBusinessUnitsUsersRecursive(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsUsersRecursive", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsUsersRecursive", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsUsersRecursive", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsUsersRecursive", request);
             }
         }
         
@@ -765,20 +765,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetRootBusinessUnitsCompaniesSearchByName", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetRootBusinessUnitsCompaniesSearchByName", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetRootBusinessUnitsCompaniesSearchByName(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetRootBusinessUnitsCompaniesSearchByName", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetRootBusinessUnitsCompaniesSearchByName", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetRootBusinessUnitsCompaniesSearchByName", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetRootBusinessUnitsCompaniesSearchByName", request);
             }
         }
         
@@ -792,20 +792,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitGetChildrenById", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitGetChildrenById", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.BusinessUnitGetChildrenById(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.BusinessUnitGetChildrenById", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.BusinessUnitGetChildrenById", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitGetChildrenById", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitGetChildrenById", request);
             }
         }
         
@@ -819,20 +819,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitSearchBusinessUnitsByCompany", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitSearchBusinessUnitsByCompany", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.BusinessUnitSearchBusinessUnitsByCompany(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.BusinessUnitSearchBusinessUnitsByCompany", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.BusinessUnitSearchBusinessUnitsByCompany", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitSearchBusinessUnitsByCompany", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitSearchBusinessUnitsByCompany", request);
             }
         }
         
@@ -844,20 +844,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.PersistUserFunctionalRole", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.PersistUserFunctionalRole", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.PersistUserFunctionalRole(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.PersistUserFunctionalRole", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.PersistUserFunctionalRole", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.PersistUserFunctionalRole", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.PersistUserFunctionalRole", request);
             }
         }
         
@@ -869,20 +869,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetUsersFromBUList", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetUsersFromBUList", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetUsersFromBUList(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetUsersFromBUList", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetUsersFromBUList", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetUsersFromBUList", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetUsersFromBUList", request);
             }
         }
         
@@ -896,20 +896,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyAndState", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyAndState", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.BusinessUnitGetAllBusinessUnitsByCompanyAndState(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyAndState", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyAndState", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyAndState", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyAndState", request);
             }
         }
         
@@ -923,7 +923,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.CreateBusinessUnit", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.CreateBusinessUnit", request);
                 
                 // If the call times out, the unit and company may still have been created. A blind
                 // retry could create them twice.
@@ -932,13 +932,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             catch (Exception exception)
             {
                 // The failure is reported with the full creation request before it is rethrown.
-                Channel.OnError("Marketplace.Businessunits.CreateBusinessUnit", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.CreateBusinessUnit", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.CreateBusinessUnit", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.CreateBusinessUnit", request);
             }
         }
         
@@ -952,20 +952,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetRootBusinessUnitsSearchByName", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetRootBusinessUnitsSearchByName", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetRootBusinessUnitsSearchByName(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetRootBusinessUnitsSearchByName", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetRootBusinessUnitsSearchByName", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetRootBusinessUnitsSearchByName", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetRootBusinessUnitsSearchByName", request);
             }
         }
         
@@ -977,20 +977,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetContactsFromBU", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetContactsFromBU", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetContactsFromBU(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetContactsFromBU", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetContactsFromBU", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetContactsFromBU", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetContactsFromBU", request);
             }
         }
         
@@ -1003,20 +1003,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyCode", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyCode", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetRootBusinessUnitsByCompanyCode(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyCode", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyCode", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyCode", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetRootBusinessUnitsByCompanyCode", request);
             }
         }
         
@@ -1030,20 +1030,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.AddUsersToBusinessUnit", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.AddUsersToBusinessUnit", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.AddUsersToBusinessUnit(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.AddUsersToBusinessUnit", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.AddUsersToBusinessUnit", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.AddUsersToBusinessUnit", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.AddUsersToBusinessUnit", request);
             }
         }
         
@@ -1056,20 +1056,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsByName", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsByName", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetBusinessUnitsByName(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsByName", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsByName", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsByName", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsByName", request);
             }
         }
         
@@ -1084,7 +1084,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitDeactivate", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitDeactivate", request);
                 
                 // Deactivation also changes the company state, according to the summary. Retrying
                 // after a timeout may find it already done.
@@ -1092,13 +1092,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.BusinessUnitDeactivate", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.BusinessUnitDeactivate", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitDeactivate", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitDeactivate", request);
             }
         }
         
@@ -1111,20 +1111,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.PersistBusinessUnit", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.PersistBusinessUnit", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.PersistBusinessUnit(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.PersistBusinessUnit", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.PersistBusinessUnit", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.PersistBusinessUnit", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.PersistBusinessUnit", request);
             }
         }
         
@@ -1137,20 +1137,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsByIdList", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsByIdList", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetBusinessUnitsByIdList(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsByIdList", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsByIdList", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsByIdList", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsByIdList", request);
             }
         }
         
@@ -1160,20 +1160,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitsByUniqueIDs", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitsByUniqueIDs", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.BusinessUnitsByUniqueIDs(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.BusinessUnitsByUniqueIDs", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.BusinessUnitsByUniqueIDs", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitsByUniqueIDs", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitsByUniqueIDs", request);
             }
         }
         
@@ -1187,20 +1187,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndState", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndState", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndState(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndState", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndState", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndState", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.BusinessUnitGetAllBusinessUnitsByCompanyRefCodeAndState", request);
             }
         }
         
@@ -1213,20 +1213,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsFullByCompanyCode", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsFullByCompanyCode", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetBusinessUnitsFullByCompanyCode(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsFullByCompanyCode", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsFullByCompanyCode", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsFullByCompanyCode", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsFullByCompanyCode", request);
             }
         }
         
@@ -1241,20 +1241,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
             try
             {   
                 // call intercepting methods
-                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitUsers", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitUsers", request);
                 
                 // The request is forwarded unchanged.
                 return Channel.Service.GetBusinessUnitUsers(request);
             }
             catch (Exception exception)
             {
-                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitUsers", (RequestMessageDataContract)request, exception);
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitUsers", request, exception);
                 throw;
             } 
             finally 
             {
                 // call intercepting methods
-                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitUsers", (RequestMessageDataContract)request);
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitUsers", request);
             }
         }
     }

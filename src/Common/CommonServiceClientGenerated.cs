@@ -63,7 +63,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
             try {
                 // BeforeRequest sits inside the try block. If it throws, OnError and AfterRequest
                 // still run for this call, and the service is never reached.
-                base.Channel.BeforeRequest("Marketplace.Common.InitErrorsImportViewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitErrorsImportViewModel", request);
                 // The value is returned only after the finally block has run. AfterRequest
                 // therefore runs before the caller receives the response.
                 return base.Channel.Service.InitErrorsImportViewModel(request);
@@ -71,7 +71,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
             catch (System.Exception ex) {
                 // Runs only when BeforeRequest or the service call throws. It runs before
                 // AfterRequest, so on failure the order is Before, Error, After.
-                base.Channel.OnError("Marketplace.Common.InitErrorsImportViewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitErrorsImportViewModel", request, ex);
                 // A bare throw rethrows the same exception with its original stack trace. Callers
                 // see exactly what the channel raised, and the hooks do not wrap or swallow it.
                 throw;
@@ -79,7 +79,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
             finally {
                 // Runs on success and on failure, so every BeforeRequest is matched by one
                 // AfterRequest. If this throws, it replaces any exception already in flight.
-                base.Channel.AfterRequest("Marketplace.Common.InitErrorsImportViewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitErrorsImportViewModel", request);
             }
         }
         
@@ -89,57 +89,57 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual InitSmartPageSolvelinBuyersBudgetingUsageModelResponseMessage InitSmartPageSolvelinBuyersBudgetingUsageModel(InitSmartPageSolvelinBuyersBudgetingUsageModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBudgetingUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBudgetingUsageModel", request);
                 return base.Channel.Service.InitSmartPageSolvelinBuyersBudgetingUsageModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageSolvelinBuyersBudgetingUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageSolvelinBuyersBudgetingUsageModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBudgetingUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBudgetingUsageModel", request);
             }
         }
         
         public virtual InitSmartPageGovBuyersBusinessModelResponseMessage InitSmartPageGovBuyersBusinessModel(InitSmartPageGovBuyersBusinessModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageGovBuyersBusinessModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageGovBuyersBusinessModel", request);
                 return base.Channel.Service.InitSmartPageGovBuyersBusinessModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageGovBuyersBusinessModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageGovBuyersBusinessModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageGovBuyersBusinessModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageGovBuyersBusinessModel", request);
             }
         }
         
         public virtual InitRecentProceduresModelResponseMessage InitRecentProceduresModel(InitRecentProceduresModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitRecentProceduresModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitRecentProceduresModel", request);
                 return base.Channel.Service.InitRecentProceduresModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitRecentProceduresModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitRecentProceduresModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitRecentProceduresModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitRecentProceduresModel", request);
             }
         }
         
         public virtual InitReceivedMessagesModelResponseMessage InitReceivedMessagesModel(InitReceivedMessagesModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitReceivedMessagesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitReceivedMessagesModel", request);
                 return base.Channel.Service.InitReceivedMessagesModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitReceivedMessagesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitReceivedMessagesModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitReceivedMessagesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitReceivedMessagesModel", request);
             }
         }
         
@@ -149,29 +149,29 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual CUDMarketplaceContentItemResponseMessage CUDMarketplaceContentItem(CUDMarketplaceContentItemRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.CUDMarketplaceContentItem", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.CUDMarketplaceContentItem", request);
                 return base.Channel.Service.CUDMarketplaceContentItem(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.CUDMarketplaceContentItem", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.CUDMarketplaceContentItem", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.CUDMarketplaceContentItem", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.CUDMarketplaceContentItem", request);
             }
         }
         
         public virtual InitRecentOpportunitiesModelResponseMessage InitRecentOpportunitiesModel(InitRecentOpportunitiesModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitRecentOpportunitiesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitRecentOpportunitiesModel", request);
                 return base.Channel.Service.InitRecentOpportunitiesModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitRecentOpportunitiesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitRecentOpportunitiesModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitRecentOpportunitiesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitRecentOpportunitiesModel", request);
             }
         }
         
@@ -181,85 +181,85 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual UpdateFeedbackLinkCountersResponseMessage UpdateFeedbackLinkCounters(UpdateFeedbackLinkCountersRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.UpdateFeedbackLinkCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.UpdateFeedbackLinkCounters", request);
                 return base.Channel.Service.UpdateFeedbackLinkCounters(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.UpdateFeedbackLinkCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.UpdateFeedbackLinkCounters", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.UpdateFeedbackLinkCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.UpdateFeedbackLinkCounters", request);
             }
         }
         
         public virtual InitSmartPageModelResponseMessage InitSmartPageModel(InitSmartPageModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageModel", request);
                 return base.Channel.Service.InitSmartPageModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageModel", request);
             }
         }
         
         public virtual InitSmartPagePageControlModelResponseMessage InitSmartPagePageControlModel(InitSmartPagePageControlModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPagePageControlModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPagePageControlModel", request);
                 return base.Channel.Service.InitSmartPagePageControlModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPagePageControlModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPagePageControlModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPagePageControlModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPagePageControlModel", request);
             }
         }
         
         public virtual InitContentZoneModelResponseMessage InitContentZoneModel(InitContentZoneModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitContentZoneModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitContentZoneModel", request);
                 return base.Channel.Service.InitContentZoneModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitContentZoneModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitContentZoneModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitContentZoneModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitContentZoneModel", request);
             }
         }
         
         public virtual InitCompanySearchPopupModelResponseMessage InitCompanySearchPopupModel(InitCompanySearchPopupModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitCompanySearchPopupModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitCompanySearchPopupModel", request);
                 return base.Channel.Service.InitCompanySearchPopupModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitCompanySearchPopupModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitCompanySearchPopupModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitCompanySearchPopupModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitCompanySearchPopupModel", request);
             }
         }
         
         public virtual InitSmartPageSpendAnalysisUsageIndicatorsBuyerModelResponseMessage InitSmartPageSpendAnalysisUsageIndicatorsBuyerModel(InitSmartPageSpendAnalysisUsageIndicatorsBuyerModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsBuyerModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsBuyerModel", request);
                 return base.Channel.Service.InitSmartPageSpendAnalysisUsageIndicatorsBuyerModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsBuyerModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsBuyerModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsBuyerModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsBuyerModel", request);
             }
         }
         
@@ -269,239 +269,239 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual GetMarketAndPortalFromProcedureRequestUIDResponseMessage GetMarketAndPortalFromProcedureRequestUID(GetMarketAndPortalFromProcedureRequestUIDRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.GetMarketAndPortalFromProcedureRequestUID", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.GetMarketAndPortalFromProcedureRequestUID", request);
                 return base.Channel.Service.GetMarketAndPortalFromProcedureRequestUID(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.GetMarketAndPortalFromProcedureRequestUID", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.GetMarketAndPortalFromProcedureRequestUID", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.GetMarketAndPortalFromProcedureRequestUID", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.GetMarketAndPortalFromProcedureRequestUID", request);
             }
         }
         
         public virtual InitContactEditModelResponseMessage InitContactEditModel(InitContactEditModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitContactEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitContactEditModel", request);
                 return base.Channel.Service.InitContactEditModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitContactEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitContactEditModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitContactEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitContactEditModel", request);
             }
         }
         
         public virtual InitAskForARecommendationModelResponseMessage InitAskForARecommendationModel(InitAskForARecommendationModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitAskForARecommendationModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitAskForARecommendationModel", request);
                 return base.Channel.Service.InitAskForARecommendationModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitAskForARecommendationModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitAskForARecommendationModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitAskForARecommendationModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitAskForARecommendationModel", request);
             }
         }
         
         public virtual InitMyCompanyDataModelResponseMessage InitMyCompanyDataModel(InitMyCompanyDataModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitMyCompanyDataModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitMyCompanyDataModel", request);
                 return base.Channel.Service.InitMyCompanyDataModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitMyCompanyDataModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitMyCompanyDataModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitMyCompanyDataModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitMyCompanyDataModel", request);
             }
         }
         
         public virtual MarketplaceContentItemSearchResponseMessage MarketplaceContentItemSearch(MarketplaceContentItemSearchRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.MarketplaceContentItemSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.MarketplaceContentItemSearch", request);
                 return base.Channel.Service.MarketplaceContentItemSearch(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.MarketplaceContentItemSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.MarketplaceContentItemSearch", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.MarketplaceContentItemSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.MarketplaceContentItemSearch", request);
             }
         }
         
         public virtual InitLocationEditInMarketplaceModelResponseMessage InitLocationEditInMarketplaceModel(InitLocationEditInMarketplaceModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitLocationEditInMarketplaceModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitLocationEditInMarketplaceModel", request);
                 return base.Channel.Service.InitLocationEditInMarketplaceModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitLocationEditInMarketplaceModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitLocationEditInMarketplaceModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitLocationEditInMarketplaceModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitLocationEditInMarketplaceModel", request);
             }
         }
         
         public virtual GetAllMarketplaceContentItemByCodeResponseMessage GetAllMarketplaceContentItemByCode(GetAllMarketplaceContentItemByCodeRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.GetAllMarketplaceContentItemByCode", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.GetAllMarketplaceContentItemByCode", request);
                 return base.Channel.Service.GetAllMarketplaceContentItemByCode(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.GetAllMarketplaceContentItemByCode", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.GetAllMarketplaceContentItemByCode", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.GetAllMarketplaceContentItemByCode", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.GetAllMarketplaceContentItemByCode", request);
             }
         }
         
         public virtual InitSmartPageSuppliersBusinessModelResponseMessage InitSmartPageSuppliersBusinessModel(InitSmartPageSuppliersBusinessModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSuppliersBusinessModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSuppliersBusinessModel", request);
                 return base.Channel.Service.InitSmartPageSuppliersBusinessModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageSuppliersBusinessModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageSuppliersBusinessModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSuppliersBusinessModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSuppliersBusinessModel", request);
             }
         }
         
         public virtual InitAsynchronousDownloadsManagementModelResponseMessage InitAsynchronousDownloadsManagementModel(InitAsynchronousDownloadsManagementModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitAsynchronousDownloadsManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitAsynchronousDownloadsManagementModel", request);
                 return base.Channel.Service.InitAsynchronousDownloadsManagementModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitAsynchronousDownloadsManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitAsynchronousDownloadsManagementModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitAsynchronousDownloadsManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitAsynchronousDownloadsManagementModel", request);
             }
         }
         
         public virtual InitPendingActivitiesModelResponseMessage InitPendingActivitiesModel(InitPendingActivitiesModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitPendingActivitiesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitPendingActivitiesModel", request);
                 return base.Channel.Service.InitPendingActivitiesModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitPendingActivitiesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitPendingActivitiesModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitPendingActivitiesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitPendingActivitiesModel", request);
             }
         }
         
         public virtual InitSmartPageDormeroGoodBestSellingModelResponseMessage InitSmartPageDormeroGoodBestSellingModel(InitSmartPageDormeroGoodBestSellingModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageDormeroGoodBestSellingModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageDormeroGoodBestSellingModel", request);
                 return base.Channel.Service.InitSmartPageDormeroGoodBestSellingModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageDormeroGoodBestSellingModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageDormeroGoodBestSellingModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageDormeroGoodBestSellingModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageDormeroGoodBestSellingModel", request);
             }
         }
         
         public virtual InitRecentLeadsModelResponseMessage InitRecentLeadsModel(InitRecentLeadsModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitRecentLeadsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitRecentLeadsModel", request);
                 return base.Channel.Service.InitRecentLeadsModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitRecentLeadsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitRecentLeadsModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitRecentLeadsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitRecentLeadsModel", request);
             }
         }
         
         public virtual InitSmartPageDormeroSuppliersMostContractedModelResponseMessage InitSmartPageDormeroSuppliersMostContractedModel(InitSmartPageDormeroSuppliersMostContractedModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageDormeroSuppliersMostContractedModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageDormeroSuppliersMostContractedModel", request);
                 return base.Channel.Service.InitSmartPageDormeroSuppliersMostContractedModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageDormeroSuppliersMostContractedModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageDormeroSuppliersMostContractedModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageDormeroSuppliersMostContractedModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageDormeroSuppliersMostContractedModel", request);
             }
         }
         
         public virtual InitAddUserModalModelResponseMessage InitAddUserModalModel(InitAddUserModalModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitAddUserModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitAddUserModalModel", request);
                 return base.Channel.Service.InitAddUserModalModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitAddUserModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitAddUserModalModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitAddUserModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitAddUserModalModel", request);
             }
         }
         
         public virtual InitCalendarModelResponseMessage InitCalendarModel(InitCalendarModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitCalendarModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitCalendarModel", request);
                 return base.Channel.Service.InitCalendarModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitCalendarModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitCalendarModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitCalendarModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitCalendarModel", request);
             }
         }
         
         public virtual InitMoreOptionsModelResponseMessage InitMoreOptionsModel(InitMoreOptionsModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitMoreOptionsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitMoreOptionsModel", request);
                 return base.Channel.Service.InitMoreOptionsModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitMoreOptionsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitMoreOptionsModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitMoreOptionsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitMoreOptionsModel", request);
             }
         }
         
         public virtual InitMainNotificationMailEditModelResponseMessage InitMainNotificationMailEditModel(InitMainNotificationMailEditModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitMainNotificationMailEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitMainNotificationMailEditModel", request);
                 return base.Channel.Service.InitMainNotificationMailEditModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitMainNotificationMailEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitMainNotificationMailEditModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitMainNotificationMailEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitMainNotificationMailEditModel", request);
             }
         }
         
@@ -512,15 +512,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual AlneDex.Services.Community.Contracts.Administration.GetCurrentScopeResponseMessage CallGetCurentScope(AlneDex.Services.Community.Contracts.Administration.GetCurrentScopeRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.CallGetCurentScope", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.CallGetCurentScope", request);
                 return base.Channel.Service.CallGetCurentScope(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.CallGetCurentScope", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.CallGetCurentScope", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.CallGetCurentScope", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.CallGetCurentScope", request);
             }
         }
         
@@ -530,29 +530,29 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual GetNotificationAreaCountersResponseMessage GetNotificationAreaCounters(GetNotificationAreaCountersRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.GetNotificationAreaCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.GetNotificationAreaCounters", request);
                 return base.Channel.Service.GetNotificationAreaCounters(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.GetNotificationAreaCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.GetNotificationAreaCounters", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.GetNotificationAreaCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.GetNotificationAreaCounters", request);
             }
         }
         
         public virtual InitSmartPageSpendAnalysisUsageIndicatorsSupplierModelResponseMessage InitSmartPageSpendAnalysisUsageIndicatorsSupplierModel(InitSmartPageSpendAnalysisUsageIndicatorsSupplierModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsSupplierModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsSupplierModel", request);
                 return base.Channel.Service.InitSmartPageSpendAnalysisUsageIndicatorsSupplierModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsSupplierModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsSupplierModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsSupplierModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSpendAnalysisUsageIndicatorsSupplierModel", request);
             }
         }
         
@@ -562,99 +562,99 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual ERPIntegrationMappingGetByIdResponseMessage ERPIntegrationMappingGetById(ERPIntegrationMappingGetByIdRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.ERPIntegrationMappingGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.ERPIntegrationMappingGetById", request);
                 return base.Channel.Service.ERPIntegrationMappingGetById(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.ERPIntegrationMappingGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.ERPIntegrationMappingGetById", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.ERPIntegrationMappingGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.ERPIntegrationMappingGetById", request);
             }
         }
         
         public virtual InitTasksQuickPreviewModelResponseMessage InitTasksQuickPreviewModel(InitTasksQuickPreviewModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitTasksQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitTasksQuickPreviewModel", request);
                 return base.Channel.Service.InitTasksQuickPreviewModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitTasksQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitTasksQuickPreviewModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitTasksQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitTasksQuickPreviewModel", request);
             }
         }
         
         public virtual InitRefreshServiceModelResponseMessage InitRefreshServiceModel(InitRefreshServiceModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitRefreshServiceModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitRefreshServiceModel", request);
                 return base.Channel.Service.InitRefreshServiceModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitRefreshServiceModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitRefreshServiceModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitRefreshServiceModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitRefreshServiceModel", request);
             }
         }
         
         public virtual InitSmartPageSolvelinBuyersBusinessModelResponseMessage InitSmartPageSolvelinBuyersBusinessModel(InitSmartPageSolvelinBuyersBusinessModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBusinessModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBusinessModel", request);
                 return base.Channel.Service.InitSmartPageSolvelinBuyersBusinessModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageSolvelinBuyersBusinessModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageSolvelinBuyersBusinessModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBusinessModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBusinessModel", request);
             }
         }
         
         public virtual InitBarometerModelResponseMessage InitBarometerModel(InitBarometerModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitBarometerModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitBarometerModel", request);
                 return base.Channel.Service.InitBarometerModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitBarometerModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitBarometerModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitBarometerModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitBarometerModel", request);
             }
         }
         
         public virtual InitConfigurationManagementModelResponseMessage InitConfigurationManagementModel(InitConfigurationManagementModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitConfigurationManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitConfigurationManagementModel", request);
                 return base.Channel.Service.InitConfigurationManagementModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitConfigurationManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitConfigurationManagementModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitConfigurationManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitConfigurationManagementModel", request);
             }
         }
         
         public virtual InitAlertGroupManagementModelResponseMessage InitAlertGroupManagementModel(InitAlertGroupManagementModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitAlertGroupManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitAlertGroupManagementModel", request);
                 return base.Channel.Service.InitAlertGroupManagementModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitAlertGroupManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitAlertGroupManagementModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitAlertGroupManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitAlertGroupManagementModel", request);
             }
         }
         
@@ -664,15 +664,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual ExternalIntegrationIdentifierIndexationResponseMessage ExternalIntegrationIdentifierIndexation(ExternalIntegrationIdentifierIndexationRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.ExternalIntegrationIdentifierIndexation", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.ExternalIntegrationIdentifierIndexation", request);
                 return base.Channel.Service.ExternalIntegrationIdentifierIndexation(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.ExternalIntegrationIdentifierIndexation", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.ExternalIntegrationIdentifierIndexation", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.ExternalIntegrationIdentifierIndexation", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.ExternalIntegrationIdentifierIndexation", request);
             }
         }
         
@@ -683,155 +683,155 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual Fenlalio.CommonLibrary.Services.Contracts.Alerts.AlertGroupSearchResponseMessage AlertGroupSearch(Fenlalio.CommonLibrary.Services.Contracts.Alerts.AlertGroupSearchRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.AlertGroupSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.AlertGroupSearch", request);
                 return base.Channel.Service.AlertGroupSearch(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.AlertGroupSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.AlertGroupSearch", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.AlertGroupSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.AlertGroupSearch", request);
             }
         }
         
         public virtual LocationInstanceGetByIdResponseMessage LocationInstanceGetById(LocationInstanceGetByIdRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.LocationInstanceGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.LocationInstanceGetById", request);
                 return base.Channel.Service.LocationInstanceGetById(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.LocationInstanceGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.LocationInstanceGetById", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.LocationInstanceGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.LocationInstanceGetById", request);
             }
         }
         
         public virtual InitSmartPageSolvelinRidesModelResponseMessage InitSmartPageSolvelinRidesModel(InitSmartPageSolvelinRidesModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSolvelinRidesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSolvelinRidesModel", request);
                 return base.Channel.Service.InitSmartPageSolvelinRidesModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageSolvelinRidesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageSolvelinRidesModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSolvelinRidesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSolvelinRidesModel", request);
             }
         }
         
         public virtual InitDayTipsModelResponseMessage InitDayTipsModel(InitDayTipsModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitDayTipsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitDayTipsModel", request);
                 return base.Channel.Service.InitDayTipsModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitDayTipsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitDayTipsModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitDayTipsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitDayTipsModel", request);
             }
         }
         
         public virtual InitFeedbackLinksContainerModelResponseMessage InitFeedbackLinksContainerModel(InitFeedbackLinksContainerModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitFeedbackLinksContainerModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitFeedbackLinksContainerModel", request);
                 return base.Channel.Service.InitFeedbackLinksContainerModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitFeedbackLinksContainerModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitFeedbackLinksContainerModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitFeedbackLinksContainerModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitFeedbackLinksContainerModel", request);
             }
         }
         
         public virtual InitWorkAreaModelResponseMessage InitWorkAreaModel(InitWorkAreaModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitWorkAreaModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitWorkAreaModel", request);
                 return base.Channel.Service.InitWorkAreaModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitWorkAreaModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitWorkAreaModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitWorkAreaModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitWorkAreaModel", request);
             }
         }
         
         public virtual InitSmartPageDormeroTotalSalesModelResponseMessage InitSmartPageDormeroTotalSalesModel(InitSmartPageDormeroTotalSalesModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageDormeroTotalSalesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageDormeroTotalSalesModel", request);
                 return base.Channel.Service.InitSmartPageDormeroTotalSalesModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageDormeroTotalSalesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageDormeroTotalSalesModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageDormeroTotalSalesModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageDormeroTotalSalesModel", request);
             }
         }
         
         public virtual InitNoAccessQuickPreviewModelResponseMessage InitNoAccessQuickPreviewModel(InitNoAccessQuickPreviewModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitNoAccessQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitNoAccessQuickPreviewModel", request);
                 return base.Channel.Service.InitNoAccessQuickPreviewModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitNoAccessQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitNoAccessQuickPreviewModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitNoAccessQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitNoAccessQuickPreviewModel", request);
             }
         }
         
         public virtual InitAlertGroupEditModelResponseMessage InitAlertGroupEditModel(InitAlertGroupEditModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitAlertGroupEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitAlertGroupEditModel", request);
                 return base.Channel.Service.InitAlertGroupEditModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitAlertGroupEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitAlertGroupEditModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitAlertGroupEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitAlertGroupEditModel", request);
             }
         }
         
         public virtual InitCreditsQuickPreviewModelResponseMessage InitCreditsQuickPreviewModel(InitCreditsQuickPreviewModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitCreditsQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitCreditsQuickPreviewModel", request);
                 return base.Channel.Service.InitCreditsQuickPreviewModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitCreditsQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitCreditsQuickPreviewModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitCreditsQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitCreditsQuickPreviewModel", request);
             }
         }
         
         public virtual InitNextGlobalActionsModelResponseMessage InitNextGlobalActionsModel(InitNextGlobalActionsModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitNextGlobalActionsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitNextGlobalActionsModel", request);
                 return base.Channel.Service.InitNextGlobalActionsModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitNextGlobalActionsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitNextGlobalActionsModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitNextGlobalActionsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitNextGlobalActionsModel", request);
             }
         }
         
@@ -841,141 +841,141 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual CUDERPIntegrationMappingResponseMessage CUDERPIntegrationMapping(CUDERPIntegrationMappingRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.CUDERPIntegrationMapping", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.CUDERPIntegrationMapping", request);
                 return base.Channel.Service.CUDERPIntegrationMapping(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.CUDERPIntegrationMapping", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.CUDERPIntegrationMapping", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.CUDERPIntegrationMapping", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.CUDERPIntegrationMapping", request);
             }
         }
         
         public virtual InitHelpModelResponseMessage InitHelpModel(InitHelpModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitHelpModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitHelpModel", request);
                 return base.Channel.Service.InitHelpModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitHelpModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitHelpModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitHelpModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitHelpModel", request);
             }
         }
         
         public virtual InitAddGroupsModalModelResponseMessage InitAddGroupsModalModel(InitAddGroupsModalModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitAddGroupsModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitAddGroupsModalModel", request);
                 return base.Channel.Service.InitAddGroupsModalModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitAddGroupsModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitAddGroupsModalModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitAddGroupsModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitAddGroupsModalModel", request);
             }
         }
         
         public virtual InitSmartPageManagementModelResponseMessage InitSmartPageManagementModel(InitSmartPageManagementModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageManagementModel", request);
                 return base.Channel.Service.InitSmartPageManagementModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageManagementModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageManagementModel", request);
             }
         }
         
         public virtual InitSmartPageSolvelinBuyersBuyingUsageModelResponseMessage InitSmartPageSolvelinBuyersBuyingUsageModel(InitSmartPageSolvelinBuyersBuyingUsageModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBuyingUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBuyingUsageModel", request);
                 return base.Channel.Service.InitSmartPageSolvelinBuyersBuyingUsageModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageSolvelinBuyersBuyingUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageSolvelinBuyersBuyingUsageModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBuyingUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageSolvelinBuyersBuyingUsageModel", request);
             }
         }
         
         public virtual InitMessagesQuickPreviewModelResponseMessage InitMessagesQuickPreviewModel(InitMessagesQuickPreviewModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitMessagesQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitMessagesQuickPreviewModel", request);
                 return base.Channel.Service.InitMessagesQuickPreviewModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitMessagesQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitMessagesQuickPreviewModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitMessagesQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitMessagesQuickPreviewModel", request);
             }
         }
         
         public virtual InitInterestCategoriesModalModelResponseMessage InitInterestCategoriesModalModel(InitInterestCategoriesModalModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitInterestCategoriesModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitInterestCategoriesModalModel", request);
                 return base.Channel.Service.InitInterestCategoriesModalModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitInterestCategoriesModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitInterestCategoriesModalModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitInterestCategoriesModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitInterestCategoriesModalModel", request);
             }
         }
         
         public virtual InitLocationSelectViewInMarketplaceModelResponseMessage InitLocationSelectViewInMarketplaceModel(InitLocationSelectViewInMarketplaceModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitLocationSelectViewInMarketplaceModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitLocationSelectViewInMarketplaceModel", request);
                 return base.Channel.Service.InitLocationSelectViewInMarketplaceModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitLocationSelectViewInMarketplaceModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitLocationSelectViewInMarketplaceModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitLocationSelectViewInMarketplaceModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitLocationSelectViewInMarketplaceModel", request);
             }
         }
         
         public virtual InitSmartPageGovBuyersUsageModelResponseMessage InitSmartPageGovBuyersUsageModel(InitSmartPageGovBuyersUsageModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageGovBuyersUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageGovBuyersUsageModel", request);
                 return base.Channel.Service.InitSmartPageGovBuyersUsageModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageGovBuyersUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageGovBuyersUsageModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageGovBuyersUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageGovBuyersUsageModel", request);
             }
         }
         
         public virtual InitAddBusinessUnitsModalModelResponseMessage InitAddBusinessUnitsModalModel(InitAddBusinessUnitsModalModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitAddBusinessUnitsModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitAddBusinessUnitsModalModel", request);
                 return base.Channel.Service.InitAddBusinessUnitsModalModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitAddBusinessUnitsModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitAddBusinessUnitsModalModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitAddBusinessUnitsModalModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitAddBusinessUnitsModalModel", request);
             }
         }
         
@@ -985,15 +985,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual UpdateNotificationAreaCountersResponseMessage UpdateNotificationAreaCounters(UpdateNotificationAreaCountersRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.UpdateNotificationAreaCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.UpdateNotificationAreaCounters", request);
                 return base.Channel.Service.UpdateNotificationAreaCounters(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.UpdateNotificationAreaCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.UpdateNotificationAreaCounters", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.UpdateNotificationAreaCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.UpdateNotificationAreaCounters", request);
             }
         }
         
@@ -1003,57 +1003,57 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual GetFeedbackLinkCountersResponseMessage GetFeedbackLinkCounters(GetFeedbackLinkCountersRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.GetFeedbackLinkCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.GetFeedbackLinkCounters", request);
                 return base.Channel.Service.GetFeedbackLinkCounters(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.GetFeedbackLinkCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.GetFeedbackLinkCounters", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.GetFeedbackLinkCounters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.GetFeedbackLinkCounters", request);
             }
         }
         
         public virtual InitHomePageAlertsModelResponseMessage InitHomePageAlertsModel(InitHomePageAlertsModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitHomePageAlertsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitHomePageAlertsModel", request);
                 return base.Channel.Service.InitHomePageAlertsModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitHomePageAlertsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitHomePageAlertsModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitHomePageAlertsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitHomePageAlertsModel", request);
             }
         }
         
         public virtual InitSmartPageRequestReplysMetricsModelResponseMessage InitSmartPageRequestReplysMetricsModel(InitSmartPageRequestReplysMetricsModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageRequestReplysMetricsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageRequestReplysMetricsModel", request);
                 return base.Channel.Service.InitSmartPageRequestReplysMetricsModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageRequestReplysMetricsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageRequestReplysMetricsModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageRequestReplysMetricsModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageRequestReplysMetricsModel", request);
             }
         }
         
         public virtual InitHomePageAlertsManagementModelResponseMessage InitHomePageAlertsManagementModel(InitHomePageAlertsManagementModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitHomePageAlertsManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitHomePageAlertsManagementModel", request);
                 return base.Channel.Service.InitHomePageAlertsManagementModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitHomePageAlertsManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitHomePageAlertsManagementModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitHomePageAlertsManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitHomePageAlertsManagementModel", request);
             }
         }
         
@@ -1063,29 +1063,29 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual CUDContactResponseMessage CUDContact(CUDContactRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.CUDContact", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.CUDContact", request);
                 return base.Channel.Service.CUDContact(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.CUDContact", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.CUDContact", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.CUDContact", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.CUDContact", request);
             }
         }
         
         public virtual InitSmartPageRENSATOUsageModelResponseMessage InitSmartPageRENSATOUsageModel(InitSmartPageRENSATOUsageModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageRENSATOUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.InitSmartPageRENSATOUsageModel", request);
                 return base.Channel.Service.InitSmartPageRENSATOUsageModel(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.InitSmartPageRENSATOUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.InitSmartPageRENSATOUsageModel", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageRENSATOUsageModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.InitSmartPageRENSATOUsageModel", request);
             }
         }
         
@@ -1095,15 +1095,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// </summary>
         public virtual GetMarketplaceContentItemByCodeByNameResponseMessage GetMarketplaceContentItemByCodeByName(GetMarketplaceContentItemByCodeByNameRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Common.GetMarketplaceContentItemByCodeByName", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Common.GetMarketplaceContentItemByCodeByName", request);
                 return base.Channel.Service.GetMarketplaceContentItemByCodeByName(request);
             }
             catch (System.Exception ex) {
-                base.Channel.OnError("Marketplace.Common.GetMarketplaceContentItemByCodeByName", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), ex);
+                base.Channel.OnError("Marketplace.Common.GetMarketplaceContentItemByCodeByName", request, ex);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Common.GetMarketplaceContentItemByCodeByName", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Common.GetMarketplaceContentItemByCodeByName", request);
             }
         }
     }

@@ -57,7 +57,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
                 // exception and AfterRequest still runs. Moving it above the try would skip both
                 // hooks for a failure in BeforeRequest. The same layout is used by every operation
                 // below.
-                base.Channel.BeforeRequest("Marketplace.Crm.CreateAccount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.CreateAccount", request);
                 // The service result is returned only after the finally block has run.
                 // AfterRequest therefore always sees a finished call, and an exception it throws
                 // replaces this result.
@@ -67,7 +67,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
                 // The operation name passed here must be the same string used in BeforeRequest and
                 // AfterRequest. The channel gets no other key to tie the three notifications of
                 // one call together.
-                base.Channel.OnError("Marketplace.Crm.CreateAccount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.CreateAccount", request, exception);
                 // A bare throw rethrows the original exception with its stack trace. If OnError
                 // itself throws, that new exception propagates instead, and AfterRequest still
                 // runs.
@@ -76,7 +76,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
             finally {
                 // Runs on success, on failure and after OnError. Every BeforeRequest is therefore
                 // matched by exactly one AfterRequest, unless the process dies mid-call.
-                base.Channel.AfterRequest("Marketplace.Crm.CreateAccount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.CreateAccount", request);
             }
         }
         
@@ -89,15 +89,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
             try {
                 // The cast to RequestMessageDataContract only selects the base type the channel
                 // hooks accept; the same object is passed to the service.
-                base.Channel.BeforeRequest("Marketplace.Crm.LoadAccountCompanyLeadsAndOpportunites", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.LoadAccountCompanyLeadsAndOpportunites", request);
                 return base.Channel.Service.LoadAccountCompanyLeadsAndOpportunites(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.LoadAccountCompanyLeadsAndOpportunites", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.LoadAccountCompanyLeadsAndOpportunites", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.LoadAccountCompanyLeadsAndOpportunites", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.LoadAccountCompanyLeadsAndOpportunites", request);
             }
         }
         
@@ -109,15 +109,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
             try {
                 // BeforeRequest is reported before the remote call starts, so time spent in the
                 // hook is not part of the service call.
-                base.Channel.BeforeRequest("Marketplace.Crm.TicketSearchByText", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.TicketSearchByText", request);
                 return base.Channel.Service.TicketSearchByText(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.TicketSearchByText", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.TicketSearchByText", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.TicketSearchByText", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.TicketSearchByText", request);
             }
         }
         
@@ -127,17 +127,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual CUDTicketResponseMessage CUDTicket(CUDTicketRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.CUDTicket", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.CUDTicket", request);
                 // Any exception from the proxy, including communication and fault exceptions,
                 // reaches the catch below, because it catches System.Exception.
                 return base.Channel.Service.CUDTicket(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.CUDTicket", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.CUDTicket", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.CUDTicket", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.CUDTicket", request);
             }
         }
         
@@ -146,15 +146,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitLeadDetailModelResponseMessage InitLeadDetailModel(InitLeadDetailModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitLeadDetailModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitLeadDetailModel", request);
                 return base.Channel.Service.InitLeadDetailModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitLeadDetailModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitLeadDetailModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitLeadDetailModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitLeadDetailModel", request);
             }
         }
         
@@ -163,15 +163,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitLeadEditModelResponseMessage InitLeadEditModel(InitLeadEditModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitLeadEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitLeadEditModel", request);
                 return base.Channel.Service.InitLeadEditModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitLeadEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitLeadEditModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitLeadEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitLeadEditModel", request);
             }
         }
         
@@ -181,15 +181,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitLeadRequestCancelationPopupModelResponseMessage InitLeadRequestCancelationPopupModel(InitLeadRequestCancelationPopupModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitLeadRequestCancelationPopupModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitLeadRequestCancelationPopupModel", request);
                 return base.Channel.Service.InitLeadRequestCancelationPopupModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitLeadRequestCancelationPopupModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitLeadRequestCancelationPopupModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitLeadRequestCancelationPopupModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitLeadRequestCancelationPopupModel", request);
             }
         }
         
@@ -198,15 +198,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual LeadSearchResponseMessage LeadSearch(LeadSearchRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.LeadSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.LeadSearch", request);
                 return base.Channel.Service.LeadSearch(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.LeadSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.LeadSearch", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.LeadSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.LeadSearch", request);
             }
         }
         
@@ -216,15 +216,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual LeadGetByIdResponseMessage LeadGetById(LeadGetByIdRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.LeadGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.LeadGetById", request);
                 return base.Channel.Service.LeadGetById(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.LeadGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.LeadGetById", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.LeadGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.LeadGetById", request);
             }
         }
         
@@ -233,15 +233,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitAccountEditModelResponseMessage InitAccountEditModel(InitAccountEditModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitAccountEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitAccountEditModel", request);
                 return base.Channel.Service.InitAccountEditModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitAccountEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitAccountEditModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitAccountEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitAccountEditModel", request);
             }
         }
         
@@ -251,15 +251,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual CUDAccountContactResponseMessage CUDAccountContact(CUDAccountContactRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.CUDAccountContact", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.CUDAccountContact", request);
                 return base.Channel.Service.CUDAccountContact(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.CUDAccountContact", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.CUDAccountContact", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.CUDAccountContact", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.CUDAccountContact", request);
             }
         }
         
@@ -268,15 +268,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual CUDLeadResponseMessage CUDLead(CUDLeadRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.CUDLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.CUDLead", request);
                 return base.Channel.Service.CUDLead(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.CUDLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.CUDLead", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.CUDLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.CUDLead", request);
             }
         }
         
@@ -285,15 +285,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual AccountCompanyLeadSearchResponseMessage AccountCompanyLeadSearch(AccountCompanyLeadSearchRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.AccountCompanyLeadSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.AccountCompanyLeadSearch", request);
                 return base.Channel.Service.AccountCompanyLeadSearch(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.AccountCompanyLeadSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.AccountCompanyLeadSearch", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.AccountCompanyLeadSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.AccountCompanyLeadSearch", request);
             }
         }
         
@@ -302,15 +302,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitAccountManagementBulkActionModelResponseMessage InitAccountManagementBulkActionModel(InitAccountManagementBulkActionModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitAccountManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitAccountManagementBulkActionModel", request);
                 return base.Channel.Service.InitAccountManagementBulkActionModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitAccountManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitAccountManagementBulkActionModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitAccountManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitAccountManagementBulkActionModel", request);
             }
         }
         
@@ -320,15 +320,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual AccountDeactivateResponseMessage AccountDeactivate(AccountDeactivateRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.AccountDeactivate", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.AccountDeactivate", request);
                 return base.Channel.Service.AccountDeactivate(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.AccountDeactivate", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.AccountDeactivate", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.AccountDeactivate", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.AccountDeactivate", request);
             }
         }
         
@@ -338,15 +338,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual AccountActivateResponseMessage AccountActivate(AccountActivateRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.AccountActivate", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.AccountActivate", request);
                 return base.Channel.Service.AccountActivate(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.AccountActivate", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.AccountActivate", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.AccountActivate", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.AccountActivate", request);
             }
         }
         
@@ -355,15 +355,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitAccountDisplayModelResponseMessage InitAccountDisplayModel(InitAccountDisplayModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitAccountDisplayModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitAccountDisplayModel", request);
                 return base.Channel.Service.InitAccountDisplayModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitAccountDisplayModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitAccountDisplayModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitAccountDisplayModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitAccountDisplayModel", request);
             }
         }
         
@@ -372,15 +372,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual AccountSearchResponseMessage AccountSearch(AccountSearchRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.AccountSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.AccountSearch", request);
                 return base.Channel.Service.AccountSearch(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.AccountSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.AccountSearch", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.AccountSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.AccountSearch", request);
             }
         }
         
@@ -389,15 +389,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual TicketUserAttributeGetAllResponseMessage TicketUserAttributeGetAll(TicketUserAttributeGetAllRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.TicketUserAttributeGetAll", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.TicketUserAttributeGetAll", request);
                 return base.Channel.Service.TicketUserAttributeGetAll(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.TicketUserAttributeGetAll", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.TicketUserAttributeGetAll", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.TicketUserAttributeGetAll", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.TicketUserAttributeGetAll", request);
             }
         }
         
@@ -406,15 +406,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual AccountCompanySearchResponseMessage AccountCompanySearch(AccountCompanySearchRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.AccountCompanySearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.AccountCompanySearch", request);
                 return base.Channel.Service.AccountCompanySearch(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.AccountCompanySearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.AccountCompanySearch", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.AccountCompanySearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.AccountCompanySearch", request);
             }
         }
         
@@ -423,15 +423,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitAccountManagementModelResponseMessage InitAccountManagementModel(InitAccountManagementModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitAccountManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitAccountManagementModel", request);
                 return base.Channel.Service.InitAccountManagementModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitAccountManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitAccountManagementModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitAccountManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitAccountManagementModel", request);
             }
         }
         
@@ -441,15 +441,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual GetLeadByContractNoticeUniqueIdentifierResponseMessage GetLeadByContractNoticeUniqueIdentifier(GetLeadByContractNoticeUniqueIdentifierRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.GetLeadByContractNoticeUniqueIdentifier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.GetLeadByContractNoticeUniqueIdentifier", request);
                 return base.Channel.Service.GetLeadByContractNoticeUniqueIdentifier(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.GetLeadByContractNoticeUniqueIdentifier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.GetLeadByContractNoticeUniqueIdentifier", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.GetLeadByContractNoticeUniqueIdentifier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.GetLeadByContractNoticeUniqueIdentifier", request);
             }
         }
         
@@ -458,15 +458,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual CreateModifyTicketResponseMessage CreateModifyTicket(CreateModifyTicketRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.CreateModifyTicket", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.CreateModifyTicket", request);
                 return base.Channel.Service.CreateModifyTicket(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.CreateModifyTicket", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.CreateModifyTicket", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.CreateModifyTicket", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.CreateModifyTicket", request);
             }
         }
         
@@ -475,15 +475,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitLeadManagementBulkActionModelResponseMessage InitLeadManagementBulkActionModel(InitLeadManagementBulkActionModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitLeadManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitLeadManagementBulkActionModel", request);
                 return base.Channel.Service.InitLeadManagementBulkActionModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitLeadManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitLeadManagementBulkActionModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitLeadManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitLeadManagementBulkActionModel", request);
             }
         }
         
@@ -492,15 +492,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual UpdateLeadResponseMessage UpdateLead(UpdateLeadRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.UpdateLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.UpdateLead", request);
                 return base.Channel.Service.UpdateLead(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.UpdateLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.UpdateLead", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.UpdateLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.UpdateLead", request);
             }
         }
         
@@ -509,15 +509,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual CancelLeadResponseMessage CancelLead(CancelLeadRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.CancelLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.CancelLead", request);
                 return base.Channel.Service.CancelLead(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.CancelLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.CancelLead", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.CancelLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.CancelLead", request);
             }
         }
         
@@ -526,15 +526,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual LoadAccountCompanyProvisioningAndContractsResponseMessage LoadAccountCompanyProvisioningAndContracts(LoadAccountCompanyProvisioningAndContractsRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.LoadAccountCompanyProvisioningAndContracts", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.LoadAccountCompanyProvisioningAndContracts", request);
                 return base.Channel.Service.LoadAccountCompanyProvisioningAndContracts(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.LoadAccountCompanyProvisioningAndContracts", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.LoadAccountCompanyProvisioningAndContracts", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.LoadAccountCompanyProvisioningAndContracts", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.LoadAccountCompanyProvisioningAndContracts", request);
             }
         }
         
@@ -543,15 +543,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual LeadLastModifiedObjectsResponseMessage LeadLastModifiedObjects(LeadLastModifiedObjectsRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.LeadLastModifiedObjects", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.LeadLastModifiedObjects", request);
                 return base.Channel.Service.LeadLastModifiedObjects(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.LeadLastModifiedObjects", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.LeadLastModifiedObjects", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.LeadLastModifiedObjects", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.LeadLastModifiedObjects", request);
             }
         }
         
@@ -561,15 +561,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual CUDAccountResponseMessage CUDAccount(CUDAccountRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.CUDAccount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.CUDAccount", request);
                 return base.Channel.Service.CUDAccount(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.CUDAccount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.CUDAccount", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.CUDAccount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.CUDAccount", request);
             }
         }
         
@@ -578,15 +578,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual CUDTicketUserAttributeResponseMessage CUDTicketUserAttribute(CUDTicketUserAttributeRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.CUDTicketUserAttribute", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.CUDTicketUserAttribute", request);
                 return base.Channel.Service.CUDTicketUserAttribute(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.CUDTicketUserAttribute", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.CUDTicketUserAttribute", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.CUDTicketUserAttribute", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.CUDTicketUserAttribute", request);
             }
         }
         
@@ -595,15 +595,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitTicketManagementBulkActionModelResponseMessage InitTicketManagementBulkActionModel(InitTicketManagementBulkActionModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitTicketManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitTicketManagementBulkActionModel", request);
                 return base.Channel.Service.InitTicketManagementBulkActionModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitTicketManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitTicketManagementBulkActionModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitTicketManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitTicketManagementBulkActionModel", request);
             }
         }
         
@@ -612,15 +612,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual RecentLeadSearchResponseMessage RecentLeadSearch(RecentLeadSearchRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.RecentLeadSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.RecentLeadSearch", request);
                 return base.Channel.Service.RecentLeadSearch(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.RecentLeadSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.RecentLeadSearch", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.RecentLeadSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.RecentLeadSearch", request);
             }
         }
         
@@ -629,15 +629,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual GetCompanyCodeByAccountIdResponseMessage GetCompanyCodeByAccountId(GetCompanyCodeByAccountIdRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.GetCompanyCodeByAccountId", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.GetCompanyCodeByAccountId", request);
                 return base.Channel.Service.GetCompanyCodeByAccountId(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.GetCompanyCodeByAccountId", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.GetCompanyCodeByAccountId", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.GetCompanyCodeByAccountId", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.GetCompanyCodeByAccountId", request);
             }
         }
         
@@ -646,15 +646,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual AccountCompanyTicketSearchResponseMessage AccountCompanyTicketSearch(AccountCompanyTicketSearchRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.AccountCompanyTicketSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.AccountCompanyTicketSearch", request);
                 return base.Channel.Service.AccountCompanyTicketSearch(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.AccountCompanyTicketSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.AccountCompanyTicketSearch", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.AccountCompanyTicketSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.AccountCompanyTicketSearch", request);
             }
         }
         
@@ -663,15 +663,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual AccountGetByIdResponseMessage AccountGetById(AccountGetByIdRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.AccountGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.AccountGetById", request);
                 return base.Channel.Service.AccountGetById(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.AccountGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.AccountGetById", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.AccountGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.AccountGetById", request);
             }
         }
         
@@ -680,15 +680,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual TicketDeleteResponseMessage TicketDelete(TicketDeleteRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.TicketDelete", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.TicketDelete", request);
                 return base.Channel.Service.TicketDelete(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.TicketDelete", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.TicketDelete", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.TicketDelete", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.TicketDelete", request);
             }
         }
         
@@ -697,15 +697,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitTicketManagementModelResponseMessage InitTicketManagementModel(InitTicketManagementModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitTicketManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitTicketManagementModel", request);
                 return base.Channel.Service.InitTicketManagementModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitTicketManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitTicketManagementModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitTicketManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitTicketManagementModel", request);
             }
         }
         
@@ -714,15 +714,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual CreateLeadResponseMessage CreateLead(CreateLeadRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.CreateLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.CreateLead", request);
                 return base.Channel.Service.CreateLead(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.CreateLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.CreateLead", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.CreateLead", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.CreateLead", request);
             }
         }
         
@@ -731,15 +731,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual LeadSimpleSearchResponseMessage LeadSimpleSearch(LeadSimpleSearchRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.LeadSimpleSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.LeadSimpleSearch", request);
                 return base.Channel.Service.LeadSimpleSearch(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.LeadSimpleSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.LeadSimpleSearch", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.LeadSimpleSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.LeadSimpleSearch", request);
             }
         }
         
@@ -748,15 +748,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitLeadManagementModelResponseMessage InitLeadManagementModel(InitLeadManagementModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitLeadManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitLeadManagementModel", request);
                 return base.Channel.Service.InitLeadManagementModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitLeadManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitLeadManagementModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitLeadManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitLeadManagementModel", request);
             }
         }
         
@@ -765,15 +765,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual PersistAccountResponseMessage PersistAccount(PersistAccountRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.PersistAccount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.PersistAccount", request);
                 return base.Channel.Service.PersistAccount(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.PersistAccount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.PersistAccount", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.PersistAccount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.PersistAccount", request);
             }
         }
         
@@ -782,15 +782,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual TicketAssignResponseMessage TicketAssign(TicketAssignRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.TicketAssign", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.TicketAssign", request);
                 return base.Channel.Service.TicketAssign(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.TicketAssign", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.TicketAssign", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.TicketAssign", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.TicketAssign", request);
             }
         }
         
@@ -799,15 +799,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual TicketUserAttributeGetByIdResponseMessage TicketUserAttributeGetById(TicketUserAttributeGetByIdRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.TicketUserAttributeGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.TicketUserAttributeGetById", request);
                 return base.Channel.Service.TicketUserAttributeGetById(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.TicketUserAttributeGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.TicketUserAttributeGetById", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.TicketUserAttributeGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.TicketUserAttributeGetById", request);
             }
         }
         
@@ -818,15 +818,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual AlneDex.Services.Community.Contracts.MarketplaceSupport.GetAccountCompanyDirectoryDataResponseMessage GetAccountCompanyDirectoryDataGateway(AlneDex.Services.Community.Contracts.MarketplaceSupport.GetAccountCompanyDirectoryDataRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.GetAccountCompanyDirectoryDataGateway", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.GetAccountCompanyDirectoryDataGateway", request);
                 return base.Channel.Service.GetAccountCompanyDirectoryDataGateway(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.GetAccountCompanyDirectoryDataGateway", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.GetAccountCompanyDirectoryDataGateway", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.GetAccountCompanyDirectoryDataGateway", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.GetAccountCompanyDirectoryDataGateway", request);
             }
         }
         
@@ -835,15 +835,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitTicketDetailModelResponseMessage InitTicketDetailModel(InitTicketDetailModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitTicketDetailModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitTicketDetailModel", request);
                 return base.Channel.Service.InitTicketDetailModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitTicketDetailModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitTicketDetailModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitTicketDetailModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitTicketDetailModel", request);
             }
         }
         
@@ -852,15 +852,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual GetAccountByCompanyCodeResponseMessage GetAccountByCompanyCode(GetAccountByCompanyCodeRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.GetAccountByCompanyCode", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.GetAccountByCompanyCode", request);
                 return base.Channel.Service.GetAccountByCompanyCode(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.GetAccountByCompanyCode", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.GetAccountByCompanyCode", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.GetAccountByCompanyCode", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.GetAccountByCompanyCode", request);
             }
         }
         
@@ -870,15 +870,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual TicketGetByIdWithCompanyAccessControlResponseMessage TicketGetByIdWithCompanyAccessControl(TicketGetByIdWithCompanyAccessControlRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.TicketGetByIdWithCompanyAccessControl", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.TicketGetByIdWithCompanyAccessControl", request);
                 return base.Channel.Service.TicketGetByIdWithCompanyAccessControl(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.TicketGetByIdWithCompanyAccessControl", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.TicketGetByIdWithCompanyAccessControl", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.TicketGetByIdWithCompanyAccessControl", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.TicketGetByIdWithCompanyAccessControl", request);
             }
         }
         
@@ -887,15 +887,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual TicketSearchResponseMessage TicketSearch(TicketSearchRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.TicketSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.TicketSearch", request);
                 return base.Channel.Service.TicketSearch(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.TicketSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.TicketSearch", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.TicketSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.TicketSearch", request);
             }
         }
         
@@ -904,15 +904,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual InitTicketEditModelResponseMessage InitTicketEditModel(InitTicketEditModelRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.InitTicketEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.InitTicketEditModel", request);
                 return base.Channel.Service.InitTicketEditModel(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.InitTicketEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.InitTicketEditModel", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.InitTicketEditModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.InitTicketEditModel", request);
             }
         }
         
@@ -921,15 +921,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual GetAccountCompanyCodeByOwnerCompanyCodeResponseMessage GetAccountCompanyCodeByOwnerCompanyCode(GetAccountCompanyCodeByOwnerCompanyCodeRequestMessage request) {
             try {
-                base.Channel.BeforeRequest("Marketplace.Crm.GetAccountCompanyCodeByOwnerCompanyCode", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Marketplace.Crm.GetAccountCompanyCodeByOwnerCompanyCode", request);
                 return base.Channel.Service.GetAccountCompanyCodeByOwnerCompanyCode(request);
             }
             catch (System.Exception exception) {
-                base.Channel.OnError("Marketplace.Crm.GetAccountCompanyCodeByOwnerCompanyCode", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), exception);
+                base.Channel.OnError("Marketplace.Crm.GetAccountCompanyCodeByOwnerCompanyCode", request, exception);
                 throw;
             }
             finally {
-                base.Channel.AfterRequest("Marketplace.Crm.GetAccountCompanyCodeByOwnerCompanyCode", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Marketplace.Crm.GetAccountCompanyCodeByOwnerCompanyCode", request);
             }
         }
     }

@@ -66,7 +66,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 // goes through OnError and AfterRequest like any service fault. A null request
                 // casts to null without throwing, so null reaches BeforeRequest and the service
                 // call as it is.
-                Channel.BeforeRequest("Marketplace.Tendering.GetSupplierEvaluationQuestByEvaluationLocationAndBuyerCompanyCode", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetSupplierEvaluationQuestByEvaluationLocationAndBuyerCompanyCode", request);
                 // The return value is computed before the finally block runs. AfterRequest
                 // therefore runs after the service has answered, but before the caller gets the
                 // response.
@@ -101,7 +101,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             try
             {
                 // The name must match those at the OnError and AfterRequest calls below.
-                Channel.BeforeRequest("Marketplace.Tendering.EvaluationSheetGetById", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.EvaluationSheetGetById", request);
                 return Channel.Service.EvaluationSheetGetById(request);
             }
             catch (Exception e)
@@ -123,7 +123,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.SupplierConnectGetAll", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.SupplierConnectGetAll", request);
                 return Channel.Service.SupplierConnectGetAll(request);
             }
             catch (Exception e)
@@ -148,7 +148,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             {
                 // The name here must stay identical to the ones at the OnError and AfterRequest
                 // calls in this method.
-                Channel.BeforeRequest("Marketplace.Tendering.BuyerDossierBulkDelete", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.BuyerDossierBulkDelete", request);
                 return Channel.Service.BuyerDossierBulkDelete(request);
             }
             catch (Exception e)
@@ -171,7 +171,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopeNotesByEnvelopeId", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopeNotesByEnvelopeId", request);
                 return Channel.Service.GetInboxEnvelopeNotesByEnvelopeId(request);
             }
             catch (Exception e)
@@ -192,7 +192,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetEvaluationConfigItemModelListByEvaluationConfigPhaseId", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetEvaluationConfigItemModelListByEvaluationConfigPhaseId", request);
                 return Channel.Service.GetEvaluationConfigItemModelListByEvaluationConfigPhaseId(request);
             }
             catch (Exception e)
@@ -213,7 +213,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetAllBuyerCatalogLots", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetAllBuyerCatalogLots", request);
                 return Channel.Service.GetAllBuyerCatalogLots(request);
             }
             catch (Exception e)
@@ -236,7 +236,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             try
             {
                 // This string must match the method name exactly, digit included.
-                Channel.BeforeRequest("Marketplace.Tendering.GetBudgetOptions4ComparativeAnalysis", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetBudgetOptions4ComparativeAnalysis", request);
                 return Channel.Service.GetBudgetOptions4ComparativeAnalysis(request);
             }
             catch (Exception e)
@@ -257,7 +257,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetUserThatSubmittedReplyBySalesContractUniqueIdentifier", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetUserThatSubmittedReplyBySalesContractUniqueIdentifier", request);
                 return Channel.Service.GetUserThatSubmittedReplyBySalesContractUniqueIdentifier(request);
             }
             catch (Exception e)
@@ -279,7 +279,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.AwardGetById", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.AwardGetById", request);
                 return Channel.Service.AwardGetById(request);
             }
             catch (Exception e)
@@ -301,7 +301,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.ProcedureInboxGetAll", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.ProcedureInboxGetAll", request);
                 return Channel.Service.ProcedureInboxGetAll(request);
             }
             catch (Exception e)
@@ -323,7 +323,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.PersistRequestAmendmentDetail", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.PersistRequestAmendmentDetail", request);
                 // The response comes straight from Channel.Service. This layer does not inspect or
                 // alter it.
                 return Channel.Service.PersistRequestAmendmentDetail(request);
@@ -346,7 +346,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.RequestCounterGetById", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.RequestCounterGetById", request);
                 return Channel.Service.RequestCounterGetById(request);
             }
             catch (Exception e)
@@ -367,7 +367,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetAwardConnectGetAll", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetAwardConnectGetAll", request);
                 return Channel.Service.GetAwardConnectGetAll(request);
             }
             catch (Exception e)
@@ -388,7 +388,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetAmendmentPublicContractDocumentsDocumentModel", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetAmendmentPublicContractDocumentsDocumentModel", request);
                 return Channel.Service.GetAmendmentPublicContractDocumentsDocumentModel(request);
             }
             catch (Exception e)
@@ -409,7 +409,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.ProcurementContractUserAttributeGetById", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.ProcurementContractUserAttributeGetById", request);
                 return Channel.Service.ProcurementContractUserAttributeGetById(request);
             }
             catch (Exception e)
@@ -432,7 +432,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             try
             {
                 // The operation name keeps the method name exactly as it stands, casing included.
-                Channel.BeforeRequest("Marketplace.Tendering.DeleteRelatedNABuyerDossiersWithWrongAppId", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.DeleteRelatedNABuyerDossiersWithWrongAppId", request);
                 return Channel.Service.DeleteRelatedNABuyerDossiersWithWrongAppId(request);
             }
             catch (Exception e)
@@ -453,7 +453,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.CUDSupplierWarrantiesExternalIntegrationConnect", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.CUDSupplierWarrantiesExternalIntegrationConnect", request);
                 return Channel.Service.CUDSupplierWarrantiesExternalIntegrationConnect(request);
             }
             catch (Exception e)
@@ -475,7 +475,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.SupplierEvaluationActivate", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.SupplierEvaluationActivate", request);
                 return Channel.Service.SupplierEvaluationActivate(request);
             }
             catch (Exception e)
@@ -496,7 +496,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetAwardConnectLotObjectGetAll", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetAwardConnectLotObjectGetAll", request);
                 return Channel.Service.GetAwardConnectLotObjectGetAll(request);
             }
             catch (Exception e)
@@ -517,7 +517,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopeNonCompliancesByEnvelopeId", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopeNonCompliancesByEnvelopeId", request);
                 return Channel.Service.GetInboxEnvelopeNonCompliancesByEnvelopeId(request);
             }
             catch (Exception e)
@@ -539,7 +539,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.NegotiationsUpdateState", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.NegotiationsUpdateState", request);
                 return Channel.Service.NegotiationsUpdateState(request);
             }
             catch (Exception e)
@@ -561,7 +561,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.RequestAmendmentGetLotsAndPricesByUniqueIdentifier", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.RequestAmendmentGetLotsAndPricesByUniqueIdentifier", request);
                 return Channel.Service.RequestAmendmentGetLotsAndPricesByUniqueIdentifier(request);
             }
             catch (Exception e)
@@ -583,7 +583,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetSalesContractModificationByProcurementContractModificationUniqueIdentifier", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetSalesContractModificationByProcurementContractModificationUniqueIdentifier", request);
                 return Channel.Service.GetSalesContractModificationByProcurementContractModificationUniqueIdentifier(request);
             }
             catch (Exception e)
@@ -605,7 +605,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.SupplierReceiptSearch", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.SupplierReceiptSearch", request);
                 return Channel.Service.SupplierReceiptSearch(request);
             }
             catch (Exception e)
@@ -626,7 +626,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopeActionsByEnvelopeId", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopeActionsByEnvelopeId", request);
                 return Channel.Service.GetInboxEnvelopeActionsByEnvelopeId(request);
             }
             catch (Exception e)
@@ -647,7 +647,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.RepliesListGetExternalProposals", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.RepliesListGetExternalProposals", request);
                 return Channel.Service.RepliesListGetExternalProposals(request);
             }
             catch (Exception e)
@@ -668,7 +668,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetSalesContractsByRequestUniqueIdentifierForContractNotice", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetSalesContractsByRequestUniqueIdentifierForContractNotice", request);
                 return Channel.Service.GetSalesContractsByRequestUniqueIdentifierForContractNotice(request);
             }
             catch (Exception e)
@@ -690,7 +690,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.GetAveragePriceOfRepliesByDossierUniqueIdentifier", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.GetAveragePriceOfRepliesByDossierUniqueIdentifier", request);
                 return Channel.Service.GetAveragePriceOfRepliesByDossierUniqueIdentifier(request);
             }
             catch (Exception e)
@@ -714,7 +714,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             {
                 // The cast to RequestMessageDataContract happens before BeforeRequest runs. An
                 // invalid cast is therefore reported before anything is logged as started.
-                Channel.BeforeRequest("Marketplace.Tendering.CUDRequestAmendment", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.CUDRequestAmendment", request);
                 return Channel.Service.CUDRequestAmendment(request);
             }
             catch (Exception e)
@@ -735,7 +735,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.RecentBuyerDossierSearch", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.RecentBuyerDossierSearch", request);
                 return Channel.Service.RecentBuyerDossierSearch(request);
             }
             catch (Exception e)
@@ -757,7 +757,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.RepliesListGetReplyAnalysis", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.RepliesListGetReplyAnalysis", request);
                 return Channel.Service.RepliesListGetReplyAnalysis(request);
             }
             catch (Exception e)
@@ -778,7 +778,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.RepliesListGetInboxEnvelopes", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.RepliesListGetInboxEnvelopes", request);
                 return Channel.Service.RepliesListGetInboxEnvelopes(request);
             }
             catch (Exception e)
@@ -800,7 +800,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                Channel.BeforeRequest("Marketplace.Tendering.CUDGetMessageRecipientsConnect", (RequestMessageDataContract)request);
+                Channel.BeforeRequest("Marketplace.Tendering.CUDGetMessageRecipientsConnect", request);
                 return Channel.Service.CUDGetMessageRecipientsConnect(request);
             }
             catch (Exception e)

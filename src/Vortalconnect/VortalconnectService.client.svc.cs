@@ -55,7 +55,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 				// The request is cast to RequestMessageDataContract for tracing. If the message
 				// type does not derive from it, the cast throws inside the try, so OnError runs
 				// and then repeats the same cast.
-				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetInformationToFileTransferUpload", (RequestMessageDataContract)request);
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetInformationToFileTransferUpload", request);
 			
 				var result = this.Channel.Service.GetInformationToFileTransferUpload(request);
 				// The result is handed back unchanged. A null response from the service passes
@@ -67,7 +67,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 				// The key string must match the one passed to BeforeRequest and AfterRequest, so
 				// the error and both trace points refer to the same operation. Each method uses
 				// its own literal, so renaming an operation means editing all three.
-				this.Channel.OnError("Marketplace.Vortalconnect.GetInformationToFileTransferUpload", (RequestMessageDataContract)request, ex);
+				this.Channel.OnError("Marketplace.Vortalconnect.GetInformationToFileTransferUpload", request, ex);
 				// Rethrowing with a bare throw keeps the original stack trace. The finally block
 				// still runs afterwards, so OnError is always followed by AfterRequest for a
 				// failed call.
@@ -78,7 +78,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 				// AfterRequest sits in finally so that every BeforeRequest gets a matching
 				// AfterRequest, whether the service call returns or throws. Moving it into the try
 				// would skip it on failure and leave the trace unbalanced.
-				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetInformationToFileTransferUpload", (RequestMessageDataContract)request);
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetInformationToFileTransferUpload", request);
 			}
 		}
 		
@@ -89,19 +89,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 		{
 			try
 			{
-				this.Channel.BeforeRequest("Marketplace.Vortalconnect.LogOperationOutput", (RequestMessageDataContract)request);
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.LogOperationOutput", request);
 			
 				var result = this.Channel.Service.LogOperationOutput(request);
 				return result;
 			}
 			catch (Exception ex)
 			{			
-				this.Channel.OnError("Marketplace.Vortalconnect.LogOperationOutput", (RequestMessageDataContract)request, ex);
+				this.Channel.OnError("Marketplace.Vortalconnect.LogOperationOutput", request, ex);
 				throw;
 			}
 			finally
 			{
-				this.Channel.AfterRequest("Marketplace.Vortalconnect.LogOperationOutput", (RequestMessageDataContract)request);
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.LogOperationOutput", request);
 			}
 		}
 		
@@ -109,19 +109,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 		{
 			try
 			{
-				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAttachmentsByReplyAnalysis", (RequestMessageDataContract)request);
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAttachmentsByReplyAnalysis", request);
 			
 				var result = this.Channel.Service.GetAttachmentsByReplyAnalysis(request);
 				return result;
 			}
 			catch (Exception ex)
 			{			
-				this.Channel.OnError("Marketplace.Vortalconnect.GetAttachmentsByReplyAnalysis", (RequestMessageDataContract)request, ex);
+				this.Channel.OnError("Marketplace.Vortalconnect.GetAttachmentsByReplyAnalysis", request, ex);
 				throw;
 			}
 			finally
 			{
-				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetAttachmentsByReplyAnalysis", (RequestMessageDataContract)request);
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetAttachmentsByReplyAnalysis", request);
 			}
 		}
 		
@@ -129,19 +129,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 		{
 			try
 			{
-				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAttachmentsByProcurementContract", (RequestMessageDataContract)request);
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAttachmentsByProcurementContract", request);
 			
 				var result = this.Channel.Service.GetAttachmentsByProcurementContract(request);
 				return result;
 			}
 			catch (Exception ex)
 			{			
-				this.Channel.OnError("Marketplace.Vortalconnect.GetAttachmentsByProcurementContract", (RequestMessageDataContract)request, ex);
+				this.Channel.OnError("Marketplace.Vortalconnect.GetAttachmentsByProcurementContract", request, ex);
 				throw;
 			}
 			finally
 			{
-				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetAttachmentsByProcurementContract", (RequestMessageDataContract)request);
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetAttachmentsByProcurementContract", request);
 			}
 		}
 		
@@ -149,19 +149,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 		{
 			try
 			{
-				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetTelematicRegisterConfigByCompanyIdentifier", (RequestMessageDataContract)request);
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetTelematicRegisterConfigByCompanyIdentifier", request);
 			
 				var result = this.Channel.Service.GetTelematicRegisterConfigByCompanyIdentifier(request);
 				return result;
 			}
 			catch (Exception ex)
 			{			
-				this.Channel.OnError("Marketplace.Vortalconnect.GetTelematicRegisterConfigByCompanyIdentifier", (RequestMessageDataContract)request, ex);
+				this.Channel.OnError("Marketplace.Vortalconnect.GetTelematicRegisterConfigByCompanyIdentifier", request, ex);
 				throw;
 			}
 			finally
 			{
-				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetTelematicRegisterConfigByCompanyIdentifier", (RequestMessageDataContract)request);
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetTelematicRegisterConfigByCompanyIdentifier", request);
 			}
 		}
 		
@@ -173,19 +173,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 		{
 			try
 			{
-				this.Channel.BeforeRequest("Marketplace.Vortalconnect.CanUploadAttachments", (RequestMessageDataContract)request);
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.CanUploadAttachments", request);
 			
 				var result = this.Channel.Service.CanUploadAttachments(request);
 				return result;
 			}
 			catch (Exception ex)
 			{			
-				this.Channel.OnError("Marketplace.Vortalconnect.CanUploadAttachments", (RequestMessageDataContract)request, ex);
+				this.Channel.OnError("Marketplace.Vortalconnect.CanUploadAttachments", request, ex);
 				throw;
 			}
 			finally
 			{
-				this.Channel.AfterRequest("Marketplace.Vortalconnect.CanUploadAttachments", (RequestMessageDataContract)request);
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.CanUploadAttachments", request);
 			}
 		}
 		
@@ -197,19 +197,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 		{
 			try
 			{
-				this.Channel.BeforeRequest("Marketplace.Vortalconnect.LogOperationInput", (RequestMessageDataContract)request);
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.LogOperationInput", request);
 			
 				var result = this.Channel.Service.LogOperationInput(request);
 				return result;
 			}
 			catch (Exception ex)
 			{			
-				this.Channel.OnError("Marketplace.Vortalconnect.LogOperationInput", (RequestMessageDataContract)request, ex);
+				this.Channel.OnError("Marketplace.Vortalconnect.LogOperationInput", request, ex);
 				throw;
 			}
 			finally
 			{
-				this.Channel.AfterRequest("Marketplace.Vortalconnect.LogOperationInput", (RequestMessageDataContract)request);
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.LogOperationInput", request);
 			}
 		}
 		
@@ -217,19 +217,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 		{
 			try
 			{
-				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerAndSupplierAndCategoryCode", (RequestMessageDataContract)request);
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerAndSupplierAndCategoryCode", request);
 			
 				var result = this.Channel.Service.GetEvaluationByBuyerAndSupplierAndCategoryCode(request);
 				return result;
 			}
 			catch (Exception ex)
 			{			
-				this.Channel.OnError("Marketplace.Vortalconnect.GetEvaluationByBuyerAndSupplierAndCategoryCode", (RequestMessageDataContract)request, ex);
+				this.Channel.OnError("Marketplace.Vortalconnect.GetEvaluationByBuyerAndSupplierAndCategoryCode", request, ex);
 				throw;
 			}
 			finally
 			{
-				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerAndSupplierAndCategoryCode", (RequestMessageDataContract)request);
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerAndSupplierAndCategoryCode", request);
 			}
 		}
 		
@@ -237,19 +237,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 		{
 			try
 			{
-				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndType", (RequestMessageDataContract)request);
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndType", request);
 			
 				var result = this.Channel.Service.GetEvaluationByBuyerCompanyCodeAndType(request);
 				return result;
 			}
 			catch (Exception ex)
 			{			
-				this.Channel.OnError("Marketplace.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndType", (RequestMessageDataContract)request, ex);
+				this.Channel.OnError("Marketplace.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndType", request, ex);
 				throw;
 			}
 			finally
 			{
-				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndType", (RequestMessageDataContract)request);
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndType", request);
 			}
 		}
 		
@@ -257,19 +257,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 		{
 			try
 			{
-				this.Channel.BeforeRequest("Marketplace.Vortalconnect.UpdateProcedureRequestAttachment", (RequestMessageDataContract)request);
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.UpdateProcedureRequestAttachment", request);
 			
 				var result = this.Channel.Service.UpdateProcedureRequestAttachment(request);
 				return result;
 			}
 			catch (Exception ex)
 			{			
-				this.Channel.OnError("Marketplace.Vortalconnect.UpdateProcedureRequestAttachment", (RequestMessageDataContract)request, ex);
+				this.Channel.OnError("Marketplace.Vortalconnect.UpdateProcedureRequestAttachment", request, ex);
 				throw;
 			}
 			finally
 			{
-				this.Channel.AfterRequest("Marketplace.Vortalconnect.UpdateProcedureRequestAttachment", (RequestMessageDataContract)request);
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.UpdateProcedureRequestAttachment", request);
 			}
 		}
 		
@@ -281,19 +281,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 		{
 			try
 			{
-				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode", (RequestMessageDataContract)request);
+				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode", request);
 			
 				var result = this.Channel.Service.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode(request);
 				return result;
 			}
 			catch (Exception ex)
 			{			
-				this.Channel.OnError("Marketplace.Vortalconnect.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode", (RequestMessageDataContract)request, ex);
+				this.Channel.OnError("Marketplace.Vortalconnect.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode", request, ex);
 				throw;
 			}
 			finally
 			{
-				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode", (RequestMessageDataContract)request);
+				this.Channel.AfterRequest("Marketplace.Vortalconnect.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode", request);
 			}
 		}
 		
