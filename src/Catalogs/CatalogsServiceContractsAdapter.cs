@@ -48,7 +48,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // ODataDataContract, InternalUID keeps the default value of its type.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Number = ent.Number;
@@ -139,7 +139,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 {
                     // InternalUID is filled only for OData-derived sources. Every other source
                     // leaves the default in place.
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Number = ent.Number;
@@ -225,7 +225,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // default.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Id = ent.Id;
@@ -306,7 +306,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Id = ent.Id;
@@ -388,7 +388,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is set only when the source is an ODataDataContract.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.OfferId = ent.OfferId;
@@ -470,7 +470,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.OfferId = ent.OfferId;
@@ -553,7 +553,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID keeps its default for sources that are not OData-derived.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.OfferId = ent.OfferId;
@@ -638,7 +638,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.OfferId = ent.OfferId;
@@ -723,7 +723,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -814,7 +814,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -906,7 +906,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -979,7 +979,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -1054,7 +1054,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.BillingItemId = ent.BillingItemId;
@@ -1130,7 +1130,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.BillingItemId = ent.BillingItemId;
@@ -1207,7 +1207,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.ServiceName = ent.ServiceName;
@@ -1288,7 +1288,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.ServiceName = ent.ServiceName;
@@ -1369,7 +1369,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -1476,7 +1476,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -1580,7 +1580,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -1657,7 +1657,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -1736,7 +1736,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.SessionId = ent.SessionId;
@@ -1836,7 +1836,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.SessionId = ent.SessionId;
@@ -1935,7 +1935,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.CompanyId = ent.CompanyId;
@@ -2022,7 +2022,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.CompanyId = ent.CompanyId;
@@ -2109,7 +2109,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -2232,7 +2232,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -2353,7 +2353,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Code = ent.Code;
@@ -2428,7 +2428,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Code = ent.Code;
@@ -2505,7 +2505,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.CreditQueueTypeId = ent.CreditQueueTypeId;
@@ -2578,7 +2578,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.CreditQueueTypeId = ent.CreditQueueTypeId;
@@ -2653,7 +2653,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 // Items is assigned directly, not mapped with the shopping cart item methods
@@ -2748,7 +2748,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Items = ent.Items;
@@ -2841,7 +2841,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -2936,7 +2936,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -3033,7 +3033,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Number = ent.Number;
@@ -3118,7 +3118,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Number = ent.Number;
@@ -3203,7 +3203,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Id = ent.Id;
@@ -3282,7 +3282,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Id = ent.Id;
@@ -3363,7 +3363,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -3440,7 +3440,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Reference = ent.Reference;
@@ -3519,7 +3519,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Name = ent.Name;
@@ -3592,7 +3592,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.Name = ent.Name;
@@ -3667,7 +3667,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.ScopeId = ent.ScopeId;
@@ -3766,7 +3766,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.ScopeId = ent.ScopeId;
@@ -3863,7 +3863,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 // InternalUID is copied only for OData-derived sources.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.CreditTypeIdId = ent.CreditTypeIdId;
@@ -3942,7 +3942,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
-                    entReturn.InternalUID = (ent as ODataDataContract).InternalUID;
+                    entReturn.InternalUID = ent.InternalUID;
                 }
 
                 entReturn.CreditTypeIdId = ent.CreditTypeIdId;
