@@ -87,7 +87,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._nIF = (string)(value);
+                this._nIF = value;
             }
         }
         
@@ -108,7 +108,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._commercialName = (string)(value);
+                this._commercialName = value;
             }
         }
         
@@ -129,7 +129,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._legalName = (string)(value);
+                this._legalName = value;
             }
         }
         
@@ -152,7 +152,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._contact = (AlneDex.Services.Marketplace.Contracts.Common.ContactDataContract)(value);
+                this._contact = value;
             }
         }
         
@@ -175,7 +175,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._id = (long)(value);
+                this._id = value;
             }
         }
         
@@ -198,7 +198,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._versionNumber = (int)(value);
+                this._versionNumber = value;
             }
         }
         

@@ -119,7 +119,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._reference = (string)(value);
+                this._reference = value;
             }
         }
         
@@ -140,7 +140,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._documentUniqueIdentifier = (string)(value);
+                this._documentUniqueIdentifier = value;
             }
         }
         
@@ -161,7 +161,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._requestUniqueIdentifier = (string)(value);
+                this._requestUniqueIdentifier = value;
             }
         }
         
@@ -182,7 +182,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._notes = (string)(value);
+                this._notes = value;
             }
         }
         
@@ -205,7 +205,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._evaluationLocation = (SupplierEvaluationLocationDataContract)(value);
+                this._evaluationLocation = value;
             }
         }
         
@@ -226,7 +226,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._ownerId = (long)(value);
+                this._ownerId = value;
             }
         }
         
@@ -248,7 +248,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._data = (ReplyDataDataContract)(value);
+                this._data = value;
             }
         }
         
@@ -269,7 +269,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._supplierCompanyId = (long)(value);
+                this._supplierCompanyId = value;
             }
         }
         
@@ -292,7 +292,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._id = (long)(value);
+                this._id = value;
             }
         }
         
@@ -315,7 +315,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._activationState = (BaseStateDataContract)(value);
+                this._activationState = value;
             }
         }
         
@@ -338,7 +338,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._uniqueIdentifier = (string)(value);
+                this._uniqueIdentifier = value;
             }
         }
         

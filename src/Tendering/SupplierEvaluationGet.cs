@@ -103,7 +103,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._reference = (string)(value);
+                this._reference = value;
             }
         }
         
@@ -124,7 +124,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._documentUniqueIdentifier = (string)(value);
+                this._documentUniqueIdentifier = value;
             }
         }
         
@@ -145,7 +145,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._requestUniqueIdentifier = (string)(value);
+                this._requestUniqueIdentifier = value;
             }
         }
         
@@ -166,7 +166,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._notes = (string)(value);
+                this._notes = value;
             }
         }
         
@@ -189,7 +189,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._evaluationLocation = (SupplierEvaluationLocationDataContract)(value);
+                this._evaluationLocation = value;
             }
         }
         
@@ -210,7 +210,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._ownerId = (long)(value);
+                this._ownerId = value;
             }
         }
         
@@ -232,7 +232,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._data = (ReplyDataDataContract)(value);
+                this._data = value;
             }
         }
         
@@ -253,7 +253,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._supplierCompanyId = (long)(value);
+                this._supplierCompanyId = value;
             }
         }
         
@@ -274,7 +274,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._id = (long)(value);
+                this._id = value;
             }
         }
         
@@ -297,7 +297,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._activationState = (BaseStateDataContract)(value);
+                this._activationState = value;
             }
         }
         
@@ -320,7 +320,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._uniqueIdentifier = (string)(value);
+                this._uniqueIdentifier = value;
             }
         }
         

@@ -133,7 +133,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._companyCode = (string)(value);
+                this._companyCode = value;
             }
         }
         
@@ -154,7 +154,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._uniqueIdentifier = (string)(value);
+                this._uniqueIdentifier = value;
             }
         }
         
@@ -175,7 +175,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._reference = (string)(value);
+                this._reference = value;
             }
         }
         
@@ -196,7 +196,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._requestName = (string)(value);
+                this._requestName = value;
             }
         }
         
@@ -219,7 +219,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._evaluationLocation = (Nullable<SupplierEvaluationLocationDataContract>)(value);
+                this._evaluationLocation = value;
             }
         }
         
@@ -240,7 +240,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._supplierCompany = (string)(value);
+                this._supplierCompany = value;
             }
         }
         
@@ -261,7 +261,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._documentUniqueIdentifier = (string)(value);
+                this._documentUniqueIdentifier = value;
             }
         }
         
@@ -284,7 +284,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._createDateFrom = (Nullable<DateTime>)(value);
+                this._createDateFrom = value;
             }
         }
         
@@ -305,7 +305,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._createDateTo = (Nullable<DateTime>)(value);
+                this._createDateTo = value;
             }
         }
         
@@ -327,7 +327,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._state = (Nullable<BaseStateDataContract>)(value);
+                this._state = value;
             }
         }
         
@@ -350,7 +350,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._startIdx = (Nullable<long>)(value);
+                this._startIdx = value;
             }
         }
         
@@ -371,7 +371,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._endIdx = (Nullable<long>)(value);
+                this._endIdx = value;
             }
         }
         
@@ -394,7 +394,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._orderParam = (Nullable<SupplierEvaluationIndexedSearchOrderParamDataContract>)(value);
+                this._orderParam = value;
             }
         }
         
@@ -417,7 +417,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._userCode = (string)(value);
+                this._userCode = value;
             }
         }
         
@@ -438,7 +438,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._loggedCompanyCode = (string)(value);
+                this._loggedCompanyCode = value;
             }
         }
         
@@ -510,7 +510,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._id = (long)(value);
+                this._id = value;
             }
         }
         
@@ -531,7 +531,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._uniqueIdentifier = (string)(value);
+                this._uniqueIdentifier = value;
             }
         }
         
@@ -552,7 +552,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._reference = (string)(value);
+                this._reference = value;
             }
         }
         
@@ -573,7 +573,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._name = (string)(value);
+                this._name = value;
             }
         }
         
@@ -594,7 +594,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._requestName = (string)(value);
+                this._requestName = value;
             }
         }
         
@@ -615,7 +615,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._documentUniqueIdentifier = (string)(value);
+                this._documentUniqueIdentifier = value;
             }
         }
         
@@ -638,7 +638,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
             }
             set
             {
-                this._evaluationLocation = (SupplierEvaluationLocationDataContract)(value);
+                this._evaluationLocation = value;
             }
         }
         

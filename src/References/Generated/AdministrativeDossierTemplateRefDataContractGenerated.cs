@@ -32,7 +32,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _id = (long)value;
+                _id = value;
             }
         }
 
@@ -45,7 +45,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _code = (string)value;
+                _code = value;
             }
         }
         

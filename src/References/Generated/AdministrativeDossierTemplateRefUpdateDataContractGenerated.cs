@@ -31,7 +31,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _id = (long)value;
+                _id = value;
             }
         }
 
@@ -44,7 +44,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _code = (string)value;
+                _code = value;
             }
         }
 
@@ -61,7 +61,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _versionNumber = (int)value;
+                _versionNumber = value;
             }
         }
         

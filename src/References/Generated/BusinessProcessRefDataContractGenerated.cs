@@ -31,7 +31,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _businessProcessCode = (string)value;
+                _businessProcessCode = value;
             }
         }
 
@@ -44,7 +44,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _name = (string)value;
+                _name = value;
             }
         }
 
@@ -60,7 +60,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _id = (long)value;
+                _id = value;
             }
         }
         

@@ -37,7 +37,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _businessProcessCode = (string)value;
+                _businessProcessCode = value;
             }
         }
 
@@ -50,7 +50,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _name = (string)value;
+                _name = value;
             }
         }
 
@@ -63,7 +63,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _id = (long)value;
+                _id = value;
             }
         }
 
@@ -79,7 +79,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _versionNumber = (int)value;
+                _versionNumber = value;
             }
         }
         

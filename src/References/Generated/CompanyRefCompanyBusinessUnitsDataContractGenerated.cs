@@ -31,7 +31,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _id = (long)value;
+                _id = value;
             }
         }
 
@@ -48,7 +48,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _code = (string)value;
+                _code = value;
             }
         }
 
@@ -61,7 +61,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _name = (string)value;
+                _name = value;
             }
         }
         

@@ -128,7 +128,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _activationStateName = (string)value;
+                _activationStateName = value;
             }
         }
 
@@ -141,7 +141,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _name = (string)value;
+                _name = value;
             }
         }
 
@@ -154,7 +154,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _legalName = (string)value;
+                _legalName = value;
             }
         }
 
@@ -167,7 +167,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _commercialName = (string)value;
+                _commercialName = value;
             }
         }
 
@@ -184,7 +184,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _vAT = (string)value;
+                _vAT = value;
             }
         }
 
@@ -197,7 +197,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _isGroup = (System.Nullable<bool>)value;
+                _isGroup = value;
             }
         }
 
@@ -210,7 +210,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _isActive = (bool)value;
+                _isActive = value;
             }
         }
 
@@ -223,7 +223,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _logicalId = (string)value;
+                _logicalId = value;
             }
         }
 
@@ -236,7 +236,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _externalId = (string)value;
+                _externalId = value;
             }
         }
 
@@ -249,7 +249,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _teamsManagementSettingsTeams = (System.Nullable<bool>)value;
+                _teamsManagementSettingsTeams = value;
             }
         }
 
@@ -262,7 +262,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _teamsManagementSettingsTeamsForAPP = (System.Nullable<bool>)value;
+                _teamsManagementSettingsTeamsForAPP = value;
             }
         }
 
@@ -278,7 +278,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _teamsLimitedUsersAccess = (bool)value;
+                _teamsLimitedUsersAccess = value;
             }
         }
 
@@ -291,7 +291,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _teamsLimitedUsersAccessForAPP = (bool)value;
+                _teamsLimitedUsersAccessForAPP = value;
             }
         }
 
@@ -307,7 +307,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _participatingProcessesIds = (Fenlalio.CommonLibrary.SOA.AggregationListDataContract)value;
+                _participatingProcessesIds = value;
             }
         }
 
@@ -323,7 +323,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _marketplaceConfigurationId = (System.Nullable<long>)value;
+                _marketplaceConfigurationId = value;
             }
         }
 
@@ -340,7 +340,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _applicationProfilesIds = (Fenlalio.CommonLibrary.SOA.AggregationListDataContract)value;
+                _applicationProfilesIds = value;
             }
         }
 
@@ -353,7 +353,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _defaultApplicationProfileId = (System.Nullable<long>)value;
+                _defaultApplicationProfileId = value;
             }
         }
 
@@ -370,7 +370,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _filterAccessByBO = (bool)value;
+                _filterAccessByBO = value;
             }
         }
 
@@ -383,7 +383,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _fenlalioTrust = (bool)value;
+                _fenlalioTrust = value;
             }
         }
 
@@ -396,7 +396,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _wantToDO = (System.Nullable<WantToDODataContract>)value;
+                _wantToDO = value;
             }
         }
 
@@ -409,7 +409,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _logoImageName = (string)value;
+                _logoImageName = value;
             }
         }
 
@@ -422,7 +422,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _province = (string)value;
+                _province = value;
             }
         }
 
@@ -439,7 +439,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _id = (long)value;
+                _id = value;
             }
         }
 
@@ -452,7 +452,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryOriginCode = (string)value;
+                _countryOriginCode = value;
             }
         }
 
@@ -465,7 +465,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryOriginVersion = (string)value;
+                _countryOriginVersion = value;
             }
         }
 
@@ -478,7 +478,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryOriginNorm = (string)value;
+                _countryOriginNorm = value;
             }
         }
 
@@ -491,7 +491,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryTenderCode = (string)value;
+                _countryTenderCode = value;
             }
         }
 
@@ -504,7 +504,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryTenderVersion = (string)value;
+                _countryTenderVersion = value;
             }
         }
 
@@ -517,7 +517,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryTenderNorm = (string)value;
+                _countryTenderNorm = value;
             }
         }
 
@@ -530,7 +530,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryDivisionTenderCode = (string)value;
+                _countryDivisionTenderCode = value;
             }
         }
 
@@ -543,7 +543,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryDivisionTenderVersion = (string)value;
+                _countryDivisionTenderVersion = value;
             }
         }
 
@@ -556,7 +556,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryDivisionTenderNorm = (string)value;
+                _countryDivisionTenderNorm = value;
             }
         }
 
@@ -572,7 +572,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _code = (string)value;
+                _code = value;
             }
         }
 
@@ -588,7 +588,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _reportCatalogCompaniesId = (System.Nullable<long>)value;
+                _reportCatalogCompaniesId = value;
             }
         }
         

@@ -103,7 +103,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _activationStateName = (string)value;
+                _activationStateName = value;
             }
         }
 
@@ -116,7 +116,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _name = (string)value;
+                _name = value;
             }
         }
 
@@ -129,7 +129,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _legalName = (string)value;
+                _legalName = value;
             }
         }
 
@@ -142,7 +142,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _commercialName = (string)value;
+                _commercialName = value;
             }
         }
 
@@ -159,7 +159,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _vAT = (string)value;
+                _vAT = value;
             }
         }
 
@@ -175,7 +175,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _isGroup = (System.Nullable<bool>)value;
+                _isGroup = value;
             }
         }
 
@@ -191,7 +191,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _isActive = (bool)value;
+                _isActive = value;
             }
         }
 
@@ -204,7 +204,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _logicalId = (string)value;
+                _logicalId = value;
             }
         }
 
@@ -217,7 +217,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _externalId = (string)value;
+                _externalId = value;
             }
         }
 
@@ -234,7 +234,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _teamsManagementSettingsTeams = (System.Nullable<bool>)value;
+                _teamsManagementSettingsTeams = value;
             }
         }
 
@@ -247,7 +247,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _teamsManagementSettingsTeamsForAPP = (System.Nullable<bool>)value;
+                _teamsManagementSettingsTeamsForAPP = value;
             }
         }
 
@@ -260,7 +260,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _teamsLimitedUsersAccess = (bool)value;
+                _teamsLimitedUsersAccess = value;
             }
         }
 
@@ -273,7 +273,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _teamsLimitedUsersAccessForAPP = (bool)value;
+                _teamsLimitedUsersAccessForAPP = value;
             }
         }
 
@@ -289,7 +289,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _participatingProcessesIds = (Fenlalio.CommonLibrary.SOA.AggregationListDataContract)value;
+                _participatingProcessesIds = value;
             }
         }
 
@@ -306,7 +306,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _marketplaceConfigurationId = (System.Nullable<long>)value;
+                _marketplaceConfigurationId = value;
             }
         }
 
@@ -323,7 +323,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _applicationProfilesIds = (Fenlalio.CommonLibrary.SOA.AggregationListDataContract)value;
+                _applicationProfilesIds = value;
             }
         }
 
@@ -340,7 +340,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _defaultApplicationProfileId = (System.Nullable<long>)value;
+                _defaultApplicationProfileId = value;
             }
         }
 
@@ -356,7 +356,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _filterAccessByBO = (bool)value;
+                _filterAccessByBO = value;
             }
         }
 
@@ -369,7 +369,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _fenlalioTrust = (bool)value;
+                _fenlalioTrust = value;
             }
         }
 
@@ -386,7 +386,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _wantToDO = (System.Nullable<WantToDODataContract>)value;
+                _wantToDO = value;
             }
         }
 
@@ -399,7 +399,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _logoImageName = (string)value;
+                _logoImageName = value;
             }
         }
 
@@ -412,7 +412,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _province = (string)value;
+                _province = value;
             }
         }
 
@@ -428,7 +428,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _id = (long)value;
+                _id = value;
             }
         }
 
@@ -445,7 +445,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryOriginCode = (string)value;
+                _countryOriginCode = value;
             }
         }
 
@@ -458,7 +458,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryOriginVersion = (string)value;
+                _countryOriginVersion = value;
             }
         }
 
@@ -471,7 +471,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryOriginNorm = (string)value;
+                _countryOriginNorm = value;
             }
         }
 
@@ -484,7 +484,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryTenderCode = (string)value;
+                _countryTenderCode = value;
             }
         }
 
@@ -497,7 +497,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryTenderVersion = (string)value;
+                _countryTenderVersion = value;
             }
         }
 
@@ -510,7 +510,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryTenderNorm = (string)value;
+                _countryTenderNorm = value;
             }
         }
 
@@ -523,7 +523,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryDivisionTenderCode = (string)value;
+                _countryDivisionTenderCode = value;
             }
         }
 
@@ -536,7 +536,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryDivisionTenderVersion = (string)value;
+                _countryDivisionTenderVersion = value;
             }
         }
 
@@ -549,7 +549,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _countryDivisionTenderNorm = (string)value;
+                _countryDivisionTenderNorm = value;
             }
         }
 
@@ -562,7 +562,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _code = (string)value;
+                _code = value;
             }
         }
 
@@ -575,7 +575,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References.Generated
             }
             set
             {
-                _reportCatalogCompaniesId = (System.Nullable<long>)value;
+                _reportCatalogCompaniesId = value;
             }
         }
         
