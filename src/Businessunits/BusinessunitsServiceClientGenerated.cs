@@ -106,9 +106,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
         /// </summary>
         public virtual AddUserToRootBusinessUnitResponseMessage AddUserToRootBusinessUnit(AddUserToRootBusinessUnitRequestMessage request) 
         {
-            // The request is cast to RequestMessageDataContract for the hooks, so every request
-            // type handled here must derive from it. A null request passes the cast unchanged, and
-            // the hooks receive null.
+            // The hooks take a RequestMessageDataContract, so every request type handled here must
+            // derive from it. A null request is passed on unchanged, and the hooks receive null.
             try
             {   
                 // call intercepting methods
@@ -198,7 +197,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
         {
             // This operation uses request and response types from the Companies contracts rather
             // than the Businessunits ones. They must still derive from RequestMessageDataContract
-            // for the hook casts to work.
+            // for the hooks to take them.
             try
             {   
                 // call intercepting methods

@@ -44,8 +44,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
 
                 entReturn = new CatalogVersionCreateDataContract();
 
-                // The test guards the cast. When the source does not derive from
-                // ODataDataContract, InternalUID keeps the default value of its type.
+                // When the source does not derive from ODataDataContract, InternalUID keeps the
+                // default value of its type.
                 if (ent is ODataDataContract) // The attribute InternalUID exists on all OData contracts
                 {
                     entReturn.InternalUID = ent.InternalUID;

@@ -265,7 +265,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         
         /// <summary>
         /// A lookup by identifier. A null request is still passed through the hooks and the
-        /// channel; a null reference cast to RequestMessageDataContract stays null.
+        /// channel as null.
         /// </summary>
         public virtual GetMarketAndPortalFromProcedureRequestUIDResponseMessage GetMarketAndPortalFromProcedureRequestUID(GetMarketAndPortalFromProcedureRequestUIDRequestMessage request) {
             try {
@@ -508,7 +508,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         /// <summary>
         /// The tracking name is "CallGetCurentScope", spelled exactly as the method. The request
         /// and response types come from the Community Administration contracts, yet the request is
-        /// still cast to RequestMessageDataContract for the hooks.
+        /// still passed to the hooks as a RequestMessageDataContract.
         /// </summary>
         public virtual AlneDex.Services.Community.Contracts.Administration.GetCurrentScopeResponseMessage CallGetCurentScope(AlneDex.Services.Community.Contracts.Administration.GetCurrentScopeRequestMessage request) {
             try {
@@ -678,8 +678,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Common {
         
         /// <summary>
         /// The request and response types come from the shared Alerts contracts, not from this
-        /// namespace. The request must still convert to RequestMessageDataContract, or the cast
-        /// used for the hooks fails.
+        /// namespace. The request must still derive from RequestMessageDataContract, the type the
+        /// hooks take.
         /// </summary>
         public virtual Fenlalio.CommonLibrary.Services.Contracts.Alerts.AlertGroupSearchResponseMessage AlertGroupSearch(Fenlalio.CommonLibrary.Services.Contracts.Alerts.AlertGroupSearchRequestMessage request) {
             try {

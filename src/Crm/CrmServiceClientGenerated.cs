@@ -48,8 +48,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
 
         /// <summary>
         /// Each operation is virtual so the concrete client can wrap or replace one call without
-        /// repeating the notification pattern for the rest. A null request is passed on as is; the
-        /// cast does not reject null.
+        /// repeating the notification pattern for the rest. A null request is passed on as is.
         /// </summary>
         public virtual CreateAccountResponseMessage CreateAccount(CreateAccountRequestMessage request) {
             try {
@@ -87,8 +86,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         /// </summary>
         public virtual LoadAccountCompanyLeadsAndOpportunitesResponseMessage LoadAccountCompanyLeadsAndOpportunites(LoadAccountCompanyLeadsAndOpportunitesRequestMessage request) {
             try {
-                // The cast to RequestMessageDataContract only selects the base type the channel
-                // hooks accept; the same object is passed to the service.
+                // The hooks take the request as a RequestMessageDataContract; the same object is
+                // passed to the service.
                 base.Channel.BeforeRequest("Marketplace.Crm.LoadAccountCompanyLeadsAndOpportunites", request);
                 return base.Channel.Service.LoadAccountCompanyLeadsAndOpportunites(request);
             }
@@ -813,7 +812,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm {
         
         /// <summary>
         /// The request and response types come from the Community MarketplaceSupport contracts, yet
-        /// the call is still reported under the Marketplace.Crm name. The cast below requires that
+        /// the call is still reported under the Marketplace.Crm name. The hooks require that
         /// request type to derive from RequestMessageDataContract as well.
         /// </summary>
         public virtual AlneDex.Services.Community.Contracts.MarketplaceSupport.GetAccountCompanyDirectoryDataResponseMessage GetAccountCompanyDirectoryDataGateway(AlneDex.Services.Community.Contracts.MarketplaceSupport.GetAccountCompanyDirectoryDataRequestMessage request) {

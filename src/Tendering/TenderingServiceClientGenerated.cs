@@ -62,10 +62,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             // the pattern: announce, call, report on failure, then always close.
             try
             {
-                // The explicit cast sits inside the try. If it fails, the InvalidCastException
-                // goes through OnError and AfterRequest like any service fault. A null request
-                // casts to null without throwing, so null reaches BeforeRequest and the service
-                // call as it is.
+                // A null request reaches BeforeRequest and the service call as it is.
                 Channel.BeforeRequest("Marketplace.Tendering.GetSupplierEvaluationQuestByEvaluationLocationAndBuyerCompanyCode", request);
                 // The return value is computed before the finally block runs. AfterRequest
                 // therefore runs after the service has answered, but before the caller gets the
@@ -74,9 +71,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             }
             catch (Exception e)
             {
-                // OnError gets the uncast request, while BeforeRequest gets the cast one. If
-                // OnError itself throws, its exception replaces the original one, and AfterRequest
-                // still runs.
+                // OnError gets the same request as BeforeRequest. If OnError itself throws, its
+                // exception replaces the original one, and AfterRequest still runs.
                 Channel.OnError("Marketplace.Tendering.GetSupplierEvaluationQuestByEvaluationLocationAndBuyerCompanyCode", request, e);
                 // A bare throw rethrows the same exception with its original stack trace. Writing
                 // "throw e" here would reset the trace to this line and hide where the channel or
@@ -87,7 +83,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             {
                 // This runs on success and on failure, after OnError in the failure case. Every
                 // BeforeRequest is therefore matched by exactly one AfterRequest, even when the
-                // cast or the call throws.
+                // call throws.
                 Channel.AfterRequest("Marketplace.Tendering.GetSupplierEvaluationQuestByEvaluationLocationAndBuyerCompanyCode", request);
             }
         }
@@ -712,8 +708,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         {
             try
             {
-                // The cast to RequestMessageDataContract happens before BeforeRequest runs. An
-                // invalid cast is therefore reported before anything is logged as started.
                 Channel.BeforeRequest("Marketplace.Tendering.CUDRequestAmendment", request);
                 return Channel.Service.CUDRequestAmendment(request);
             }
