@@ -70,10 +70,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.CreditPackBillingGetAllCreditPacksByCreditsTransactions", request);
                 // The request is forwarded unchanged. The response object comes straight from the
                 // channel, and this layer neither inspects it nor checks it for null.
-                var result = Channel.Service.CreditPackBillingGetAllCreditPacksByCreditsTransactions(request);
                 // The return value is computed before the finally block runs. AfterRequest
                 // executes after the result has been captured but before the caller receives it.
-                return result;
+                return Channel.Service.CreditPackBillingGetAllCreditPacksByCreditsTransactions(request);
             }
             catch (System.Exception e)
             {
@@ -108,8 +107,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 // and AfterRequest have both run. This layer makes no retry, so a repeat attempt
                 // is the caller's decision.
                 Channel.BeforeRequest("Marketplace.Credits.PayCreditPacks", request);
-                var result = Channel.Service.PayCreditPacks(request);
-                return result;
+                return Channel.Service.PayCreditPacks(request);
             }
             catch (System.Exception e)
             {
@@ -136,8 +134,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 // Purchase call. It uses the same hook sequence as every other operation in this
                 // client.
                 Channel.BeforeRequest("Marketplace.Credits.BuyCreditPacks", request);
-                var result = Channel.Service.BuyCreditPacks(request);
-                return result;
+                return Channel.Service.BuyCreditPacks(request);
             }
             catch (System.Exception e)
             {
@@ -160,8 +157,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
             {
                 Channel.BeforeRequest("Marketplace.Credits.CreditPackSubscriptionGetAllByPaymentReference", request);
                 // The lookup by payment reference happens on the remote side.
-                var result = Channel.Service.CreditPackSubscriptionGetAllByPaymentReference(request);
-                return result;
+                return Channel.Service.CreditPackSubscriptionGetAllByPaymentReference(request);
             }
             catch (System.Exception e)
             {
@@ -183,8 +179,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
             {
                 Channel.BeforeRequest("Marketplace.Credits.CreditPackSubscriptionGetAllByCompanyAndState", request);
                 // The filtering happens on the remote side, not in this client.
-                var result = Channel.Service.CreditPackSubscriptionGetAllByCompanyAndState(request);
-                return result;
+                return Channel.Service.CreditPackSubscriptionGetAllByCompanyAndState(request);
             }
             catch (System.Exception e)
             {
@@ -208,8 +203,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 // Transactions are persisted remotely. The whole request object goes to each hook
                 // and to the service in one call, so the hooks receive the complete batch rather
                 // than individual items.
-                var result = Channel.Service.PersistCreditsTransactions(request);
-                return result;
+                return Channel.Service.PersistCreditsTransactions(request);
             }
             catch (System.Exception e)
             {
@@ -233,8 +227,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 // Create, update and delete travel through this one operation and this one request
                 // type. The hooks therefore see a single operation name, whichever change the
                 // request carries.
-                var result = Channel.Service.CUDCreditAccount(request);
-                return result;
+                return Channel.Service.CUDCreditAccount(request);
             }
             catch (System.Exception e)
             {
@@ -257,8 +250,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.CreditAccountGetCurrentAccountByCompany", request);
                 // The lookup is done by the service. The response is returned as received,
                 // whatever it contains.
-                var result = Channel.Service.CreditAccountGetCurrentAccountByCompany(request);
-                return result;
+                return Channel.Service.CreditAccountGetCurrentAccountByCompany(request);
             }
             catch (System.Exception e)
             {
@@ -281,8 +273,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.CreditsTransactionsSearch", request);
                 // Search criteria go in the request. The search runs on the remote service, and
                 // the response is returned without filtering or paging in this client.
-                var result = Channel.Service.CreditsTransactionsSearch(request);
-                return result;
+                return Channel.Service.CreditsTransactionsSearch(request);
             }
             catch (System.Exception e)
             {
@@ -305,8 +296,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.CreditAccountGetById", request);
                 // Lookup by identifier. The response is returned as received, whether or not an
                 // account was found.
-                var result = Channel.Service.CreditAccountGetById(request);
-                return result;
+                return Channel.Service.CreditAccountGetById(request);
             }
             catch (System.Exception e)
             {
@@ -329,8 +319,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.CreditAccountLineGetAll", request);
                 // The full set of lines comes back in a single response. This client does no
                 // paging.
-                var result = Channel.Service.CreditAccountLineGetAll(request);
-                return result;
+                return Channel.Service.CreditAccountLineGetAll(request);
             }
             catch (System.Exception e)
             {
@@ -353,8 +342,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.InsertCreditsTransactionsBillingInformation", request);
                 // Billing information is inserted remotely. On failure, OnError receives the
                 // request that was being inserted.
-                var result = Channel.Service.InsertCreditsTransactionsBillingInformation(request);
-                return result;
+                return Channel.Service.InsertCreditsTransactionsBillingInformation(request);
             }
             catch (System.Exception e)
             {
@@ -377,8 +365,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.CUDCreditAccountLine", request);
                 // Account lines use the same single-operation pattern as accounts, with one name
                 // and one request for all three kinds of change.
-                var result = Channel.Service.CUDCreditAccountLine(request);
-                return result;
+                return Channel.Service.CUDCreditAccountLine(request);
             }
             catch (System.Exception e)
             {
@@ -401,8 +388,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.InitCreditsTransactionsDisplayModel", request);
                 // The display model is built remotely. This client only forwards the request and
                 // hands back the response.
-                var result = Channel.Service.InitCreditsTransactionsDisplayModel(request);
-                return result;
+                return Channel.Service.InitCreditsTransactionsDisplayModel(request);
             }
             catch (System.Exception e)
             {
@@ -424,8 +410,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
             {
                 Channel.BeforeRequest("Marketplace.Credits.PersistCreditPackSubscription", request);
                 // Subscription persistence uses the same hook sequence as the other write calls.
-                var result = Channel.Service.PersistCreditPackSubscription(request);
-                return result;
+                return Channel.Service.PersistCreditPackSubscription(request);
             }
             catch (System.Exception e)
             {
@@ -447,8 +432,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
             {
                 Channel.BeforeRequest("Marketplace.Credits.InitBuyCreditsModel", request);
                 // The model is built by the service, and this layer adds no defaults.
-                var result = Channel.Service.InitBuyCreditsModel(request);
-                return result;
+                return Channel.Service.InitBuyCreditsModel(request);
             }
             catch (System.Exception e)
             {
@@ -471,8 +455,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.InitCreditsTransactionsManagementModel", request);
                 // Like the other model initializers, this forwards the request and returns the
                 // response unchanged.
-                var result = Channel.Service.InitCreditsTransactionsManagementModel(request);
-                return result;
+                return Channel.Service.InitCreditsTransactionsManagementModel(request);
             }
             catch (System.Exception e)
             {
@@ -494,8 +477,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
             {
                 Channel.BeforeRequest("Marketplace.Credits.CreditPackSubscriptionGetAllByCompanyAndCreditType", request);
                 // The filtering happens on the remote side, not in this client.
-                var result = Channel.Service.CreditPackSubscriptionGetAllByCompanyAndCreditType(request);
-                return result;
+                return Channel.Service.CreditPackSubscriptionGetAllByCompanyAndCreditType(request);
             }
             catch (System.Exception e)
             {
@@ -518,8 +500,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.CUDCreditPackSubscription", request);
                 // Subscriptions use the same single-operation pattern for create, update and
                 // delete.
-                var result = Channel.Service.CUDCreditPackSubscription(request);
-                return result;
+                return Channel.Service.CUDCreditPackSubscription(request);
             }
             catch (System.Exception e)
             {
@@ -542,8 +523,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.MarkBTLogEntry4Billing", request);
                 // The operation name includes the method name exactly as it stands, digits
                 // included. Keep it verbatim, because it must match across the three hooks.
-                var result = Channel.Service.MarkBTLogEntry4Billing(request);
-                return result;
+                return Channel.Service.MarkBTLogEntry4Billing(request);
             }
             catch (System.Exception e)
             {
@@ -566,8 +546,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Credits
                 Channel.BeforeRequest("Marketplace.Credits.PersistCreditAccount", request);
                 // Account persistence goes through the same hook sequence as the other write
                 // calls.
-                var result = Channel.Service.PersistCreditAccount(request);
-                return result;
+                return Channel.Service.PersistCreditAccount(request);
             }
             catch (System.Exception e)
             {

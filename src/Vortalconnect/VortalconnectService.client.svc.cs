@@ -52,15 +52,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 		{
 			try
 			{
-				// The request is cast to RequestMessageDataContract for tracing. If the message
-				// type does not derive from it, the cast throws inside the try, so OnError runs
-				// and then repeats the same cast.
+				// The request goes to the hooks as a RequestMessageDataContract for tracing.
 				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetInformationToFileTransferUpload", request);
 			
-				var result = this.Channel.Service.GetInformationToFileTransferUpload(request);
 				// The result is handed back unchanged. A null response from the service passes
 				// through to the caller without any check.
-				return result;
+				return this.Channel.Service.GetInformationToFileTransferUpload(request);
 			}
 			catch (Exception ex)
 			{			
@@ -91,8 +88,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 			{
 				this.Channel.BeforeRequest("Marketplace.Vortalconnect.LogOperationOutput", request);
 			
-				var result = this.Channel.Service.LogOperationOutput(request);
-				return result;
+				return this.Channel.Service.LogOperationOutput(request);
 			}
 			catch (Exception ex)
 			{			
@@ -111,8 +107,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 			{
 				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAttachmentsByReplyAnalysis", request);
 			
-				var result = this.Channel.Service.GetAttachmentsByReplyAnalysis(request);
-				return result;
+				return this.Channel.Service.GetAttachmentsByReplyAnalysis(request);
 			}
 			catch (Exception ex)
 			{			
@@ -131,8 +126,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 			{
 				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAttachmentsByProcurementContract", request);
 			
-				var result = this.Channel.Service.GetAttachmentsByProcurementContract(request);
-				return result;
+				return this.Channel.Service.GetAttachmentsByProcurementContract(request);
 			}
 			catch (Exception ex)
 			{			
@@ -151,8 +145,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 			{
 				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetTelematicRegisterConfigByCompanyIdentifier", request);
 			
-				var result = this.Channel.Service.GetTelematicRegisterConfigByCompanyIdentifier(request);
-				return result;
+				return this.Channel.Service.GetTelematicRegisterConfigByCompanyIdentifier(request);
 			}
 			catch (Exception ex)
 			{			
@@ -175,8 +168,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 			{
 				this.Channel.BeforeRequest("Marketplace.Vortalconnect.CanUploadAttachments", request);
 			
-				var result = this.Channel.Service.CanUploadAttachments(request);
-				return result;
+				return this.Channel.Service.CanUploadAttachments(request);
 			}
 			catch (Exception ex)
 			{			
@@ -199,8 +191,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 			{
 				this.Channel.BeforeRequest("Marketplace.Vortalconnect.LogOperationInput", request);
 			
-				var result = this.Channel.Service.LogOperationInput(request);
-				return result;
+				return this.Channel.Service.LogOperationInput(request);
 			}
 			catch (Exception ex)
 			{			
@@ -219,8 +210,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 			{
 				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerAndSupplierAndCategoryCode", request);
 			
-				var result = this.Channel.Service.GetEvaluationByBuyerAndSupplierAndCategoryCode(request);
-				return result;
+				return this.Channel.Service.GetEvaluationByBuyerAndSupplierAndCategoryCode(request);
 			}
 			catch (Exception ex)
 			{			
@@ -239,8 +229,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 			{
 				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetEvaluationByBuyerCompanyCodeAndType", request);
 			
-				var result = this.Channel.Service.GetEvaluationByBuyerCompanyCodeAndType(request);
-				return result;
+				return this.Channel.Service.GetEvaluationByBuyerCompanyCodeAndType(request);
 			}
 			catch (Exception ex)
 			{			
@@ -259,8 +248,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 			{
 				this.Channel.BeforeRequest("Marketplace.Vortalconnect.UpdateProcedureRequestAttachment", request);
 			
-				var result = this.Channel.Service.UpdateProcedureRequestAttachment(request);
-				return result;
+				return this.Channel.Service.UpdateProcedureRequestAttachment(request);
 			}
 			catch (Exception ex)
 			{			
@@ -283,8 +271,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
 			{
 				this.Channel.BeforeRequest("Marketplace.Vortalconnect.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode", request);
 			
-				var result = this.Channel.Service.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode(request);
-				return result;
+				return this.Channel.Service.GetAccessPlataformConfigurationByLogicalIdOrCompanyCode(request);
 			}
 			catch (Exception ex)
 			{			
