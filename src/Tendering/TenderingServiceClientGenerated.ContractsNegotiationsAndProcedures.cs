@@ -18,10 +18,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 				Channel.BeforeRequest("Marketplace.Tendering.GetAmendmentContractDocumentsDocumentModel", request);
 				// The request object is passed on as received. Nothing here checks it for null, so
 				// a null request reaches both the hooks and the service call unchanged.
-				GetAmendmentContractDocumentsDocumentModelResponseMessage response = Channel.Service.GetAmendmentContractDocumentsDocumentModel(request);
-				// The response is held in a local before returning. The finally block runs after
-				// the service call has produced it, but before the caller gets it back.
-				return response;
+				// The finally block runs after the service call has produced the response, but
+				// before the caller gets it back.
+				return Channel.Service.GetAmendmentContractDocumentsDocumentModel(request);
 			} catch (Exception ex) {
 				// OnError receives the same key and request as the other hooks, so a failure can
 				// be matched to its BeforeRequest entry. If OnError itself throws, that new
@@ -47,8 +46,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 				Channel.BeforeRequest("Marketplace.Tendering.WarrantyModificationGetById", request);
 				// Channel.Service is read on every call rather than cached in a field, so each
 				// call uses whatever Channel currently exposes.
-				WarrantyModificationGetByIdResponseMessage response = Channel.Service.WarrantyModificationGetById(request);
-				return response;
+				return Channel.Service.WarrantyModificationGetById(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.WarrantyModificationGetById", request, ex);
 				// Callers see the service's exception type unchanged. This wrapper adds no retry
@@ -68,8 +66,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 				// The key keeps the digit exactly as the method name has it. Any mismatch between
 				// these strings splits the before, error and after records for one operation.
 				Channel.BeforeRequest("Marketplace.Tendering.DocumentGroupDetailSearch4Widget", request);
-				DocumentGroupDetailSearch4WidgetResponseMessage response = Channel.Service.DocumentGroupDetailSearch4Widget(request);
-				return response;
+				return Channel.Service.DocumentGroupDetailSearch4Widget(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.DocumentGroupDetailSearch4Widget", request, ex);
 				throw;
@@ -83,8 +80,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 		public virtual WarrantyDocumentGetByIdResponseMessage WarrantyDocumentGetById(WarrantyDocumentGetByIdRequestMessage request) {
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.WarrantyDocumentGetById", request);
-				WarrantyDocumentGetByIdResponseMessage response = Channel.Service.WarrantyDocumentGetById(request);
-				return response;
+				return Channel.Service.WarrantyDocumentGetById(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.WarrantyDocumentGetById", request, ex);
 				throw;
@@ -100,8 +96,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// it. It still triggers AfterRequest.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.UserTaskIsCanceledAndDiscarded", request);
-				UserTaskIsCanceledAndDiscardedResponseMessage response = Channel.Service.UserTaskIsCanceledAndDiscarded(request);
-				return response;
+				return Channel.Service.UserTaskIsCanceledAndDiscarded(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.UserTaskIsCanceledAndDiscarded", request, ex);
 				throw;
@@ -120,8 +115,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 				Channel.BeforeRequest("Marketplace.Tendering.CUDSupplierEvaluation", request);
 				// Because the exception is rethrown and not handled here, any partial effect on
 				// the service side must be dealt with by the caller.
-				CUDSupplierEvaluationResponseMessage response = Channel.Service.CUDSupplierEvaluation(request);
-				return response;
+				return Channel.Service.CUDSupplierEvaluation(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.CUDSupplierEvaluation", request, ex);
 				throw;
@@ -137,8 +131,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// override that does not call base skips all three hooks for that operation.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetPartyByUniqueIdentifier", request);
-				GetPartyByUniqueIdentifierResponseMessage response = Channel.Service.GetPartyByUniqueIdentifier(request);
-				return response;
+				return Channel.Service.GetPartyByUniqueIdentifier(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetPartyByUniqueIdentifier", request, ex);
 				throw;
@@ -154,8 +147,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// other partial parts and a concrete subclass before use.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.CUDProcedureReply", request);
-				CUDProcedureReplyResponseMessage response = Channel.Service.CUDProcedureReply(request);
-				return response;
+				return Channel.Service.CUDProcedureReply(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.CUDProcedureReply", request, ex);
 				throw;
@@ -171,8 +163,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// client. Only the suffix after it identifies the operation.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetBuyerDossierChildrenRelated", request);
-				GetBuyerDossierChildrenRelatedResponseMessage response = Channel.Service.GetBuyerDossierChildrenRelated(request);
-				return response;
+				return Channel.Service.GetBuyerDossierChildrenRelated(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetBuyerDossierChildrenRelated", request, ex);
 				throw;
@@ -188,8 +179,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// the build, because the key is only a string.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetNegotiationRequestSummaryDataByUniqueIdentifier", request);
-				GetNegotiationRequestSummaryDataByUniqueIdentifierResponseMessage response = Channel.Service.GetNegotiationRequestSummaryDataByUniqueIdentifier(request);
-				return response;
+				return Channel.Service.GetNegotiationRequestSummaryDataByUniqueIdentifier(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetNegotiationRequestSummaryDataByUniqueIdentifier", request, ex);
 				throw;
@@ -205,8 +195,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// passes it back without checking it.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.RepliesListGetNegotiationsRounds", request);
-				RepliesListGetNegotiationsRoundsResponseMessage response = Channel.Service.RepliesListGetNegotiationsRounds(request);
-				return response;
+				return Channel.Service.RepliesListGetNegotiationsRounds(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.RepliesListGetNegotiationsRounds", request, ex);
 				throw;
@@ -222,8 +211,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// parameter this wrapper applies.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.Top6GetOpportunityDossierCounterByCompanyCode", request);
-				Top6GetOpportunityDossierCounterByCompanyCodeResponseMessage response = Channel.Service.Top6GetOpportunityDossierCounterByCompanyCode(request);
-				return response;
+				return Channel.Service.Top6GetOpportunityDossierCounterByCompanyCode(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.Top6GetOpportunityDossierCounterByCompanyCode", request, ex);
 				throw;
@@ -239,8 +227,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// ordering described on the first method applies here too.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetAwardQualificationItemOwnerCompanyCode", request);
-				GetAwardQualificationItemOwnerCompanyCodeResponseMessage response = Channel.Service.GetAwardQualificationItemOwnerCompanyCode(request);
-				return response;
+				return Channel.Service.GetAwardQualificationItemOwnerCompanyCode(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetAwardQualificationItemOwnerCompanyCode", request, ex);
 				throw;
@@ -256,8 +243,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// AfterRequest, and then the exception propagates to the caller.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.UpdateContractInvoicesToInEditionByContractUniqueIdentifierAndSide", request);
-				UpdateContractInvoicesToInEditionByContractUniqueIdentifierAndSideResponseMessage response = Channel.Service.UpdateContractInvoicesToInEditionByContractUniqueIdentifierAndSide(request);
-				return response;
+				return Channel.Service.UpdateContractInvoicesToInEditionByContractUniqueIdentifierAndSide(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.UpdateContractInvoicesToInEditionByContractUniqueIdentifierAndSide", request, ex);
 				throw;
@@ -273,8 +259,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// hook that changes it affects what is sent.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.PaymentsBalanceGetById", request);
-				PaymentsBalanceGetByIdResponseMessage response = Channel.Service.PaymentsBalanceGetById(request);
-				return response;
+				return Channel.Service.PaymentsBalanceGetById(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.PaymentsBalanceGetById", request, ex);
 				throw;
@@ -290,8 +275,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// service faults, goes through OnError before it propagates.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetComparativeEvaluationsSelectedToAwardByEvaluationSheet", request);
-				GetComparativeEvaluationsSelectedToAwardByEvaluationSheetResponseMessage response = Channel.Service.GetComparativeEvaluationsSelectedToAwardByEvaluationSheet(request);
-				return response;
+				return Channel.Service.GetComparativeEvaluationsSelectedToAwardByEvaluationSheet(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetComparativeEvaluationsSelectedToAwardByEvaluationSheet", request, ex);
 				throw;
@@ -307,8 +291,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// within this method.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.CUDProcedureQuestionItemConnect", request);
-				CUDProcedureQuestionItemConnectResponseMessage response = Channel.Service.CUDProcedureQuestionItemConnect(request);
-				return response;
+				return Channel.Service.CUDProcedureQuestionItemConnect(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.CUDProcedureQuestionItemConnect", request, ex);
 				throw;
@@ -324,8 +307,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// block runs before control returns to the caller.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.ComparativeAnalysisGetByUniqueIdentifier", request);
-				ComparativeAnalysisGetByUniqueIdentifierResponseMessage response = Channel.Service.ComparativeAnalysisGetByUniqueIdentifier(request);
-				return response;
+				return Channel.Service.ComparativeAnalysisGetByUniqueIdentifier(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.ComparativeAnalysisGetByUniqueIdentifier", request, ex);
 				throw;
@@ -341,8 +323,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// soon as the service call returns.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.StartBpmnProcess", request);
-				StartBpmnProcessResponseMessage response = Channel.Service.StartBpmnProcess(request);
-				return response;
+				return Channel.Service.StartBpmnProcess(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.StartBpmnProcess", request, ex);
 				throw;
@@ -358,8 +339,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// anything logged after the call cannot include it.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.CUDAttestationDocumentHistory", request);
-				CUDAttestationDocumentHistoryResponseMessage response = Channel.Service.CUDAttestationDocumentHistory(request);
-				return response;
+				return Channel.Service.CUDAttestationDocumentHistory(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.CUDAttestationDocumentHistory", request, ex);
 				throw;
@@ -375,8 +355,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// strings repeat it as written.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.CUDSaveProcurementContratModificationPreviousScope", request);
-				CUDSaveProcurementContratModificationPreviousScopeResponseMessage response = Channel.Service.CUDSaveProcurementContratModificationPreviousScope(request);
-				return response;
+				return Channel.Service.CUDSaveProcurementContratModificationPreviousScope(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.CUDSaveProcurementContratModificationPreviousScope", request, ex);
 				throw;
@@ -392,8 +371,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// Channel.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.PersistReplyAssessment", request);
-				PersistReplyAssessmentResponseMessage response = Channel.Service.PersistReplyAssessment(request);
-				return response;
+				return Channel.Service.PersistReplyAssessment(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.PersistReplyAssessment", request, ex);
 				throw;
@@ -409,8 +387,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// its records differ from the rest of the client.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.ProcedureRequestGetById", request);
-				ProcedureRequestGetByIdResponseMessage response = Channel.Service.ProcedureRequestGetById(request);
-				return response;
+				return Channel.Service.ProcedureRequestGetById(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.ProcedureRequestGetById", request, ex);
 				throw;
@@ -426,8 +403,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// It is never shortened.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetProcedureRequestsWithInvitationConfigByBuyerDossierUniqueIdentifier", request);
-				GetProcedureRequestsWithInvitationConfigByBuyerDossierUniqueIdentifierResponseMessage response = Channel.Service.GetProcedureRequestsWithInvitationConfigByBuyerDossierUniqueIdentifier(request);
-				return response;
+				return Channel.Service.GetProcedureRequestsWithInvitationConfigByBuyerDossierUniqueIdentifier(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetProcedureRequestsWithInvitationConfigByBuyerDossierUniqueIdentifier", request, ex);
 				throw;
@@ -439,12 +415,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 		/// Operation sent when the frontend application wants to request the operation GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifier
 		/// </summary>
 		public virtual GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierResponseMessage GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifier(GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierRequestMessage request) {
-			// If the service throws, the local response is never assigned and nothing is returned.
+			// If the service throws, nothing is returned.
 			// The caller sees only the rethrown exception.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifier", request);
-				GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierResponseMessage response = Channel.Service.GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifier(request);
-				return response;
+				return Channel.Service.GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifier(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifier", request, ex);
 				throw;
@@ -460,8 +435,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// does not interpret the response.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier", request);
-				CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifierResponseMessage response = Channel.Service.CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier(request);
-				return response;
+				return Channel.Service.CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier", request, ex);
 				throw;
@@ -477,8 +451,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// OnError and rethrown, with no rollback.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.UpdateAwardQualificationStateByAwardId", request);
-				UpdateAwardQualificationStateByAwardIdResponseMessage response = Channel.Service.UpdateAwardQualificationStateByAwardId(request);
-				return response;
+				return Channel.Service.UpdateAwardQualificationStateByAwardId(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.UpdateAwardQualificationStateByAwardId", request, ex);
 				throw;
@@ -494,8 +467,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// written in all four places in this method.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetUnaplliedSalesContractModificationByContractUniqueIdentifier", request);
-				GetUnaplliedSalesContractModificationByContractUniqueIdentifierResponseMessage response = Channel.Service.GetUnaplliedSalesContractModificationByContractUniqueIdentifier(request);
-				return response;
+				return Channel.Service.GetUnaplliedSalesContractModificationByContractUniqueIdentifier(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetUnaplliedSalesContractModificationByContractUniqueIdentifier", request, ex);
 				throw;
@@ -511,8 +483,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// method is named.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetMessageConnectGetById", request);
-				GetMessageConnectGetByIdResponseMessage response = Channel.Service.GetMessageConnectGetById(request);
-				return response;
+				return Channel.Service.GetMessageConnectGetById(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetMessageConnectGetById", request, ex);
 				throw;
@@ -528,8 +499,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// throws, and then until AfterRequest finishes.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetail", request);
-				GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailResponseMessage response = Channel.Service.GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetail(request);
-				return response;
+				return Channel.Service.GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetail(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetail", request, ex);
 				throw;
@@ -545,8 +515,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// trimmed or reformatted.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifier", request);
-				GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierResponseMessage response = Channel.Service.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifier(request);
-				return response;
+				return Channel.Service.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifier(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifier", request, ex);
 				throw;
@@ -562,8 +531,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// happens beyond Channel.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.GetRequestDateModelByRequestUniqueIdentifier", request);
-				GetRequestDateModelByRequestUniqueIdentifierResponseMessage response = Channel.Service.GetRequestDateModelByRequestUniqueIdentifier(request);
-				return response;
+				return Channel.Service.GetRequestDateModelByRequestUniqueIdentifier(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.GetRequestDateModelByRequestUniqueIdentifier", request, ex);
 				throw;
@@ -579,8 +547,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// method.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.NegotiationReplyGetById", request);
-				NegotiationReplyGetByIdResponseMessage response = Channel.Service.NegotiationReplyGetById(request);
-				return response;
+				return Channel.Service.NegotiationReplyGetById(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.NegotiationReplyGetById", request, ex);
 				throw;
@@ -596,8 +563,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering {
 			// this client.
 			try {
 				Channel.BeforeRequest("Marketplace.Tendering.BuyerCatalogSupplierByLotGetAll", request);
-				BuyerCatalogSupplierByLotGetAllResponseMessage response = Channel.Service.BuyerCatalogSupplierByLotGetAll(request);
-				return response;
+				return Channel.Service.BuyerCatalogSupplierByLotGetAll(request);
 			} catch (Exception ex) {
 				Channel.OnError("Marketplace.Tendering.BuyerCatalogSupplierByLotGetAll", request, ex);
 				throw;
