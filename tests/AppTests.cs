@@ -29,6 +29,21 @@ namespace AlneDex.Services.Marketplace.Contracts.Tests
         }
 
         [Fact]
+        public void NAChangesRequestCarriesThePlanAndTheNAIdToTheBackEnd()
+        {
+            using (var backEnd = new StandInBackEnd(typeof(IAppService)))
+            {
+                var client = new AppServiceClient(new EndpointAddress(backEnd.Address), new BasicHttpBinding());
+
+                client.GetNAChangesByAppIdAndNAId(new GetNAChangesByAppIdAndNAIdRequestMessage(new RequestMessageInfo()) { APPId = 12, NAId = 34 });
+
+                var received = Assert.IsType<GetNAChangesByAppIdAndNAIdRequestMessage>(backEnd.LastRequest);
+                Assert.Equal(12, received.APPId);
+                Assert.Equal(34, received.NAId);
+            }
+        }
+
+        [Fact]
         public void AdapterCopiesAPlanRelationIntoCreateAndUpdateContracts()
         {
             var relation = new AnnualPurchasingPlanRelationDataContract

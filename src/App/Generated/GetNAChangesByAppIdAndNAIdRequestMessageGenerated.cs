@@ -10,8 +10,8 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.Services.Marketplace.Contracts.App.Generated
 {
     /// <summary>
-    /// Request for 'GetNAChangesByAppIdAndNAId'; only the plan id is sent, with no paging or order
-    /// fields.
+    /// Request for 'GetNAChangesByAppIdAndNAId'; the plan id and the NA id are sent, with no paging
+    /// or order fields.
     /// </summary>
     [MessageContract()]
     public class GetNAChangesByAppIdAndNAIdRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
@@ -22,6 +22,7 @@ namespace AlneDex.Services.Marketplace.Contracts.App.Generated
         /// Non-nullable, so an unset id is sent as zero.
         /// </summary>
         private long _aPPId;
+        private long _nAId;
         [NonSerialized]
         private ExtensionDataObject _extensionDataField;
 
@@ -64,6 +65,19 @@ namespace AlneDex.Services.Marketplace.Contracts.App.Generated
             set
             {
                 _aPPId = value;
+            }
+        }
+
+        [MessageBodyMember()]
+        public long NAId
+        {
+            get
+            {
+                return _nAId;
+            }
+            set
+            {
+                _nAId = value;
             }
         }
 
