@@ -1,3 +1,5 @@
+using System.IO;
+using System.Runtime.Serialization;
 using System.ServiceModel;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using BackEnd;
@@ -28,6 +30,37 @@ namespace AlneDex.Services.Marketplace.Contracts.Tests
                 Assert.Equal("/tasks", received.prevCtxUrl);
                 Assert.Equal("/tasks", typed.prevCtxUrl);
                 Assert.Equal(new[] { "BeforeRequest " + Operation, "AfterRequest " + Operation }, trace.Lines);
+            }
+        }
+
+        [Fact]
+        public void CatalogSearchCarriesTheCatalogTypeFilterToTheBackEnd()
+        {
+            using (var backEnd = new StandInBackEnd(typeof(ITenderingService)))
+            {
+                var client = new TenderingServiceClient(new EndpointAddress(backEnd.Address), new BasicHttpBinding());
+
+                client.BuyerCatalogSearch(new BuyerCatalogSearchRequestMessage(new RequestMessageInfo())
+                {
+                    QueryParameters = new BuyerCatalogSearchQueryParametersDataContract { UserCode = "u1", LoggedCompanyCode = "C1", CatalogType = BuyerCatalogTypeDataContract.SimpleOrders },
+                });
+
+                var received = Assert.IsType<BuyerCatalogSearchRequestMessage>(backEnd.LastRequest);
+                Assert.Equal(BuyerCatalogTypeDataContract.SimpleOrders, received.QueryParameters.CatalogType);
+            }
+        }
+
+        [Fact]
+        public void InboxEnvelopesCountRowCarriesTheNumberOfEnvelopes()
+        {
+            var serializer = new DataContractSerializer(typeof(GetInboxEnvelopesCountByReplyIdentifierQueryResultSetDataContract));
+            using (var stream = new MemoryStream())
+            {
+                serializer.WriteObject(stream, new GetInboxEnvelopesCountByReplyIdentifierQueryResultSetDataContract { Count = 3 });
+                stream.Position = 0;
+
+                var row = (GetInboxEnvelopesCountByReplyIdentifierQueryResultSetDataContract)serializer.ReadObject(stream);
+                Assert.Equal(3, row.Count);
             }
         }
 

@@ -37,11 +37,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 
 		private String _catalogTitle;
 
-		/// <summary>
-		/// Typed as BuyerDossierStateDataContract, not the catalog type enum used in the result
-		/// rows; values must be chosen from that enum.
-		/// </summary>
-		private BuyerDossierStateDataContract? _catalogType;
+		private BuyerCatalogTypeDataContract? _catalogType;
 
 		/// <summary>
 		/// From and To bounds are independent nullable values; either may be sent alone for an
@@ -139,7 +135,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 		}
 
 		[DataMember(IsRequired = false)]
-		public BuyerDossierStateDataContract? CatalogType
+		public BuyerCatalogTypeDataContract? CatalogType
 		{
 			get { return _catalogType; }
 			set { _catalogType = value; }

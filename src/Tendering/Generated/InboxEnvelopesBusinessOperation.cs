@@ -1002,7 +1002,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tendering.example/marketplace/Tendering")]
     public class GetInboxEnvelopesCountByReplyIdentifierQueryResultSetDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         
-        private bool _count;
+        private int _count;
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
@@ -1011,7 +1011,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated {
         /// <para>Gets or sets the Count.</para>
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public bool Count {
+        public int Count {
             get {
                 return this._count;
             }
