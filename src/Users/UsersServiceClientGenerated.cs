@@ -404,7 +404,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Users
         }
 
         /// <summary>
-        /// The response carries the EntityId of the certificate request that was written.
+        /// The response carries the certificate requests that were created and updated.
         /// </summary>
         public virtual CertificateRequestCUDMarketplaceResponseMessage CertificateRequestCUDMarketplace(CertificateRequestCUDMarketplaceRequestMessage request)
         {
